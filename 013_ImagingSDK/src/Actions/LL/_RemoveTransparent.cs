@@ -1,0 +1,70 @@
+using System.Drawing.Imaging;
+using System.Drawing;
+
+namespace Imaging.SDK.Actions.LL
+{
+	public static class _RemoveTransparent
+	{
+		/// <summary>
+		/// Crops transparent borders on the sides selected by RemoveType; returns the input if
+		/// every pixel is transparent.
+		/// </summary>
+		public static unsafe Bitmap RemoveTransparent(Bitmap Image, RemoveTypes RemoveType)
+		{
+			Color REmoveColor = Color.Transparent;
+			Bitmap copy = (Bitmap)Image.Clone();
+			// _width/_height hold the min x/y of opaque pixels and _left/_top the exclusive max,
+			// despite their names.
+			int _top = 0, _width = Image.Width, _left = 0, _height = Image.Height;
+			BitmapData srcData = copy.LockBits(new Rectangle(0, 0,
+				Image.Width, Image.Height),
+					ImageLockMode.ReadOnly, Image.PixelFormat);
+
+			byte* p = (byte*)(void*)srcData.Scan0;
+			byte* pixel;
+			byte alpha;
+			for (int y = 0; y < Image.Height; y++)
+			{
+				for (int x = 0; x < Image.Width; x++)
+				{
+					// Reads 4 bytes per pixel and alpha at byte 3, so this assumes a 32-bit ARGB
+					// pixel format.
+					pixel = (byte*)((int*)p + x);
+					alpha = *(pixel + 3);
+					if (alpha != 0)
+					{
+						if (x < _width) _width = x;
+						if (x >= _left) _left = x + 1;
+						if (y < _height) _height = y;
+						if (y >= _top) _top = y + 1;
+					}
+				}
+				p += srcData.Stride;
+			}
+			copy.UnlockBits(srcData);
+
+			byte offset = (byte)RemoveType;
+			// Inverts the low four flag bits: sides not requested get their bound reset to the
+			// image edge.
+			offset = (byte)(~offset & 0x0F);
+
+			if ((RemoveTypes.Left & (RemoveTypes)offset) == RemoveTypes.Left)
+				_width = 0;
+			if ((RemoveTypes.Top & (RemoveTypes)offset) == RemoveTypes.Top)
+				_height = 0;
+			if ((RemoveTypes.Right & (RemoveTypes)offset) == RemoveTypes.Right)
+				_left = copy.Width;
+			if ((RemoveTypes.Bottom & (RemoveTypes)offset) == RemoveTypes.Bottom)
+				_top = copy.Height;
+
+			// False when no opaque pixel was found, since the bounds stayed inverted.
+			if (_width < _left && _height < _top)
+				return copy.Clone(new Rectangle(_width, _height, _left - _width, _top - _height), Image.PixelFormat);
+			else
+			{
+				SdkIntern.FreeImageMemory();
+				return Image;
+			}
+		}
+	}
+}

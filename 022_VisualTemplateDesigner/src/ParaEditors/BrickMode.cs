@@ -1,0 +1,371 @@
+using System.Collections;
+using System.Drawing;
+using System.Windows.Forms;
+using LogicNP.FolderView;
+using LogicNP.FileView;
+using CommonDialogs;
+using TelveTia;
+using Structures;
+using Paths;
+using Utilities;
+using LidorSystems.IntegralUI;
+using LidorSystems.IntegralUI.Animation;
+using LidorSystems.IntegralUI.Collections;
+using LidorSystems.IntegralUI.Containers;
+using LidorSystems.IntegralUI.Containers.Panel;
+using LidorSystems.IntegralUI.Containers.TabControl;
+using LidorSystems.IntegralUI.Containers.Splitter;
+using LidorSystems.IntegralUI.Containers.Toolbar;
+using LidorSystems.IntegralUI.ContextMenu;
+using LidorSystems.IntegralUI.ContextMenu.Menu;
+using LidorSystems.IntegralUI.ContextMenu.TabControl;
+using LidorSystems.IntegralUI.ContextMenu.Toolbar;
+using LidorSystems.IntegralUI.Controls.Button;
+using LidorSystems.IntegralUI.Controls.TreeView;
+using LidorSystems.IntegralUI.Graphics;
+using LidorSystems.IntegralUI.Lists;
+using LidorSystems.IntegralUI.Lists.ListView;
+
+using DataObjects;
+using MiniEditors;
+
+namespace VisualTemplateDesigner.ParaEditors {
+    /// <summary>
+    /// Style settings for a tile-style toggle, covering the open and closed states, each with a
+    /// normal and a hovered variant, plus the surrounding panel. It has the same layout as
+    /// ButtonMode, with an added bottom line (BottomLine, BottomHeight, BottomLineBg).
+    /// </summary>
+    public class BrickMode {
+        /// <summary>
+        /// Defaults for the bottom line: 2 and 4. Objects built by FillData keep these unless the
+        /// table supplies other values.
+        /// </summary>
+        private int _bottomline = 2;
+        private int _bottomheight = 4;
+
+        private int _panelFade = 0;
+
+        PaddingData _panelpadding = new PaddingData();
+        BorderData _panelborder = new BorderData();
+        RadiusData _panelradius = new RadiusData();
+        ShadowData _panelshadow = new ShadowData();
+
+        /// <summary>
+        /// Open and Closed hold class strings for the two states, defaulting to "btn btn-primary"
+        /// and "btn btn-default".
+        /// </summary>
+        string _open = "btn btn-primary";
+        int _align = 0;
+        int _distance = 2;
+        string _closed = "btn btn-default";
+        string _btnmode = "button";
+
+        private int _bottom = 0;
+
+        FontData _font = new FontData();
+        FontData _closedfont = new FontData();
+        FontData _closedfonthvr = new FontData();
+        FontData _openedfont = new FontData();
+        FontData _openedfonthvr = new FontData();
+        PaddingData _padding = new PaddingData();
+
+        BackgroundData _bottomlinebg = new BackgroundData();
+
+        BackgroundData _closedbackground = new BackgroundData();
+        BorderData _closedborder = new BorderData();
+        ShadowData _closedshadow = new ShadowData();
+        RadiusData _closedradius = new RadiusData();
+
+        BackgroundData _openedbackground = new BackgroundData();
+        BorderData _openedborder = new BorderData();
+        ShadowData _openedshadow = new ShadowData();
+        RadiusData _openedradius = new RadiusData();
+
+        BackgroundData _openedbackgroundhvr = new BackgroundData();
+        BorderData _openedborderhvr = new BorderData();
+        ShadowData _openedshadowhvr = new ShadowData();
+        RadiusData _openedradiushvr = new RadiusData();
+
+        BackgroundData _closedbackgroundhvr = new BackgroundData();
+        BorderData _closedborderhvr = new BorderData();
+        ShadowData _closedshadowhvr = new ShadowData();
+        RadiusData _closedradiushvr = new RadiusData();
+
+        /// <summary>
+        /// Only the open and closed fonts start active, with "inherit" colour and "-" as the size
+        /// and line-height unit. The shared Font starts with its colour switched off. The hover
+        /// sets and closed border keep the defaults of their own types.
+        /// </summary>
+        public BrickMode() {
+            Font.ColorActive = false;
+            ClosedFont.Active = true;
+            ClosedFont.FontSize.Unit = "-";
+            ClosedFont.LineHeight.Unit = "-";
+            ClosedFont.Color = "inherit";
+            OpenedFont.Active = true;
+            OpenedFont.FontSize.Unit = "-";
+            OpenedFont.LineHeight.Unit = "-";
+            OpenedFont.Color = "inherit";
+
+            // Only the open state gets a border by default: one unit, solid, with an inherited
+            // colour. Removing this changes every newly made and every newly loaded BrickMode.
+            OpenedBorder.Active = true;
+            OpenedBorder.All.ColorInherit = true;
+            OpenedBorder.All.Size = 1;
+            OpenedBorder.All.Style = "solid";
+        }
+
+        public int BottomLine { get => _bottomline; set => _bottomline = value; }
+        public int BottomHeight { get => _bottomheight; set => _bottomheight = value; }
+        public int PanelFade { get => _panelFade; set => _panelFade = value; }
+
+        public PaddingData PanelPadding { get => _panelpadding; set => _panelpadding = value; }
+        public BorderData PanelBorder { get => _panelborder; set => _panelborder = value; }
+        public RadiusData PanelRadius { get => _panelradius; set => _panelradius = value; }
+        public ShadowData PanelShadow { get => _panelshadow; set => _panelshadow = value; }
+        public string Open { get => _open; set => _open = value; }
+        public int Align { get => _align; set => _align = value; }
+        public int Distance { get => _distance; set => _distance = value; }
+        public string Closed { get => _closed; set => _closed = value; }
+        public string BtnMode { get => _btnmode; set => _btnmode = value; }
+        public int Bottom { get => _bottom; set => _bottom = value; }
+        public FontData Font { get => _font; set => _font = value; }
+        public FontData ClosedFont { get => _closedfont; set => _closedfont = value; }
+        public FontData ClosedFontHvr { get => _closedfonthvr; set => _closedfonthvr = value; }
+        public FontData OpenedFont { get => _openedfont; set => _openedfont = value; }
+        public FontData OpenedFontHvr { get => _openedfonthvr; set => _openedfonthvr = value; }
+        public PaddingData Padding { get => _padding; set => _padding = value; }
+        public BackgroundData BottomLineBg { get => _bottomlinebg; set => _bottomlinebg = value; }
+        public BackgroundData ClosedBackground { get => _closedbackground; set => _closedbackground = value; }
+        public BorderData ClosedBorder { get => _closedborder; set => _closedborder = value; }
+        public ShadowData ClosedShadow { get => _closedshadow; set => _closedshadow = value; }
+        public RadiusData ClosedRadius { get => _closedradius; set => _closedradius = value; }
+        public BackgroundData OpenedBackground { get => _openedbackground; set => _openedbackground = value; }
+        public BorderData OpenedBorder { get => _openedborder; set => _openedborder = value; }
+        public ShadowData OpenedShadow { get => _openedshadow; set => _openedshadow = value; }
+        public RadiusData OpenedRadius { get => _openedradius; set => _openedradius = value; }
+        public BackgroundData OpenedBackgroundHvr { get => _openedbackgroundhvr; set => _openedbackgroundhvr = value; }
+        public BorderData OpenedBorderHvr { get => _openedborderhvr; set => _openedborderhvr = value; }
+        public ShadowData OpenedShadowHvr { get => _openedshadowhvr; set => _openedshadowhvr = value; }
+        public RadiusData OpenedRadiusHvr { get => _openedradiushvr; set => _openedradiushvr = value; }
+        public BackgroundData ClosedBackgroundHvr { get => _closedbackgroundhvr; set => _closedbackgroundhvr = value; }
+        public BorderData ClosedBorderHvr { get => _closedborderhvr; set => _closedborderhvr = value; }
+        public ShadowData ClosedShadowHvr { get => _closedshadowhvr; set => _closedshadowhvr = value; }
+        public RadiusData ClosedRadiusHvr { get => _closedradiushvr; set => _closedradiushvr = value; }
+
+        /// <summary>
+        /// MemberwiseClone copies every int and string and every reference. Only Padding,
+        /// PanelPadding and the five FontData members are then replaced with their own copies. The
+        /// background, border, radius and shadow objects, including the panel ones and
+        /// BottomLineBg, stay the same instances in both copies, so editing one of them in the copy
+        /// also changes the source.
+        /// </summary>
+        public BrickMode Clone() {
+            // The instance built here is replaced by the MemberwiseClone result on the next line.
+            // The constructor defaults therefore do not reach the copy.
+            BrickMode c = new BrickMode();
+            c = (BrickMode)MemberwiseClone();
+            c.Padding = Padding.Clone();
+            c.Font = Font.Clone();
+            c.ClosedFont = ClosedFont.Clone();
+            c.OpenedFont = OpenedFont.Clone();
+            c.ClosedFontHvr = ClosedFontHvr.Clone();
+            c.OpenedFontHvr = OpenedFontHvr.Clone();
+
+            // These assignments put back the reference the copy already holds after
+            // MemberwiseClone, so they create no new objects.
+            c.ClosedBackground = ClosedBackground;
+            c.ClosedBorder = ClosedBorder;
+            c.ClosedRadius = ClosedRadius;
+            c.ClosedShadow = ClosedShadow;
+            c.OpenedBackground = OpenedBackground;
+            c.OpenedBorder = OpenedBorder;
+            c.OpenedRadius = OpenedRadius;
+            c.OpenedShadow = OpenedShadow;
+            c.ClosedBackgroundHvr = ClosedBackgroundHvr;
+            c.ClosedBorderHvr = ClosedBorderHvr;
+            c.ClosedRadiusHvr = ClosedRadiusHvr;
+            c.ClosedShadowHvr = ClosedShadowHvr;
+            c.OpenedBackground = OpenedBackground;
+            c.OpenedBorder = OpenedBorder;
+            c.OpenedRadius = OpenedRadius;
+            c.OpenedShadow = OpenedShadow;
+
+            c.PanelPadding = PanelPadding.Clone();
+            c.PanelBorder = PanelBorder;
+            c.BottomLineBg = BottomLineBg;
+            c.PanelRadius = PanelRadius;
+            c.PanelShadow = PanelShadow;
+
+            return c;
+        }
+
+        /// <summary>
+        /// Builds and returns a new BrickMode and leaves this instance unchanged, so the caller has
+        /// to use the return value. Any key missing from the table leaves that member at its
+        /// constructor default.
+        /// </summary>
+        public BrickMode FillData(Hashtable ht) {
+            BrickMode c = new BrickMode();
+            // The nested style keys are handled one by one in the loop below, and each replaces
+            // whatever this step put in the matching member.
+            c = (BrickMode)Utils.HashtableToObject(ht, c);
+
+            // Every key must be a string, or the foreach cast throws InvalidCastException. Keys
+            // that are not listed below are skipped by this loop.
+            foreach (string key in ht.Keys) {
+                // Each nested value must itself be a Hashtable. Any other object makes the cast
+                // throw InvalidCastException and stops the whole load.
+                if (key == "BottomLineBg") {
+                    BackgroundData t = new BackgroundData();
+                    t = t.FillData((Hashtable)ht[key]);
+                    // The result is cloned before it is stored, so the loaded object owns its own
+                    // copy.
+                    c.BottomLineBg = t.Clone();
+                }
+                if (key == "Padding") {
+                    PaddingData t = new PaddingData();
+                    t = t.FillData((Hashtable)ht[key]);
+                    c.Padding = t.Clone();
+                }
+                if (key == "PanelPadding") {
+                    PaddingData t = new PaddingData();
+                    t = t.FillData((Hashtable)ht[key]);
+                    c.PanelPadding = t.Clone();
+                }
+
+                if (key == "PanelBorder") {
+                    BorderData t = new BorderData();
+                    t = t.FillData((Hashtable)ht[key]);
+                    c.PanelBorder = t.Clone();
+                }
+                // The five font keys are loaded separately. Whatever font settings a table
+                // supplies replace the constructor defaults from the top of this class in full.
+                if (key == "Font") {
+                    FontData t = new FontData();
+                    t = t.FillData((Hashtable)ht[key]);
+                    c.Font = t.Clone();
+                }
+                if (key == "ClosedFont") {
+                    FontData t = new FontData();
+                    t = t.FillData((Hashtable)ht[key]);
+                    c.ClosedFont = t.Clone();
+                }
+                if (key == "OpenedFont") {
+                    FontData t = new FontData();
+                    t = t.FillData((Hashtable)ht[key]);
+                    c.OpenedFont = t.Clone();
+                }
+                if (key == "ClosedFontHvr") {
+                    FontData t = new FontData();
+                    t = t.FillData((Hashtable)ht[key]);
+                    c.ClosedFontHvr = t.Clone();
+                }
+                if (key == "OpenedFontHvr") {
+                    FontData t = new FontData();
+                    t = t.FillData((Hashtable)ht[key]);
+                    c.OpenedFontHvr = t.Clone();
+                }
+
+                if (key == "ClosedBorder") {
+                    BorderData t = new BorderData();
+                    t = t.FillData((Hashtable)ht[key]);
+                    c.ClosedBorder = t.Clone();
+                }
+                if (key == "ClosedShadow") {
+                    ShadowData t = new ShadowData();
+                    t = t.FillData((Hashtable)ht[key]);
+                    c.ClosedShadow = t.Clone();
+                }
+                if (key == "PanelRadius") {
+                    RadiusData t = new RadiusData();
+                    t = t.FillData((Hashtable)ht[key]);
+                    c.PanelRadius = t.Clone();
+                }
+                if (key == "PanelShadow") {
+                    ShadowData t = new ShadowData();
+                    t = t.FillData((Hashtable)ht[key]);
+                    c.PanelShadow = t.Clone();
+                }
+                if (key == "ClosedBackground") {
+                    BackgroundData t = new BackgroundData();
+                    t = t.FillData((Hashtable)ht[key]);
+                    c.ClosedBackground = t.Clone();
+                }
+                if (key == "ClosedRadius") {
+                    RadiusData t = new RadiusData();
+                    t = t.FillData((Hashtable)ht[key]);
+                    c.ClosedRadius = t.Clone();
+                }
+                // A stored OpenedBorder replaces the default one-unit solid border completely, so
+                // a table saved without a border switches the open-state border off.
+                if (key == "OpenedBorder") {
+                    BorderData t = new BorderData();
+                    t = t.FillData((Hashtable)ht[key]);
+                    c.OpenedBorder = t.Clone();
+                }
+                if (key == "OpenedShadow") {
+                    ShadowData t = new ShadowData();
+                    t = t.FillData((Hashtable)ht[key]);
+                    c.OpenedShadow = t.Clone();
+                }
+                if (key == "OpenedBackground") {
+                    BackgroundData t = new BackgroundData();
+                    t = t.FillData((Hashtable)ht[key]);
+                    c.OpenedBackground = t.Clone();
+                }
+                if (key == "OpenedRadius") {
+                    RadiusData t = new RadiusData();
+                    t = t.FillData((Hashtable)ht[key]);
+                    c.OpenedRadius = t.Clone();
+                }
+
+
+                // Hover variants use the suffix "Hvr", and the table keys must match the property
+                // names exactly, with case counted.
+                if (key == "ClosedBorderHvr") {
+                    BorderData t = new BorderData();
+                    t = t.FillData((Hashtable)ht[key]);
+                    c.ClosedBorderHvr = t.Clone();
+                }
+                if (key == "ClosedShadowHvr") {
+                    ShadowData t = new ShadowData();
+                    t = t.FillData((Hashtable)ht[key]);
+                    c.ClosedShadowHvr = t.Clone();
+                }
+                if (key == "ClosedBackgroundHvr") {
+                    BackgroundData t = new BackgroundData();
+                    t = t.FillData((Hashtable)ht[key]);
+                    c.ClosedBackgroundHvr = t.Clone();
+                }
+                if (key == "ClosedRadiusHvr") {
+                    RadiusData t = new RadiusData();
+                    t = t.FillData((Hashtable)ht[key]);
+                    c.ClosedRadiusHvr = t.Clone();
+                }
+
+                if (key == "OpenedBorderHvr") {
+                    BorderData t = new BorderData();
+                    t = t.FillData((Hashtable)ht[key]);
+                    c.OpenedBorderHvr = t.Clone();
+                }
+                if (key == "OpenedShadowHvr") {
+                    ShadowData t = new ShadowData();
+                    t = t.FillData((Hashtable)ht[key]);
+                    c.OpenedShadowHvr = t.Clone();
+                }
+                if (key == "OpenedBackgroundHvr") {
+                    BackgroundData t = new BackgroundData();
+                    t = t.FillData((Hashtable)ht[key]);
+                    c.OpenedBackgroundHvr = t.Clone();
+                }
+                if (key == "OpenedRadiusHvr") {
+                    RadiusData t = new RadiusData();
+                    t = t.FillData((Hashtable)ht[key]);
+                    c.OpenedRadiusHvr = t.Clone();
+                }
+            }
+            return c;
+        }
+    }
+}
