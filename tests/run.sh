@@ -1,0 +1,15 @@
+#!/usr/bin/env bash
+# Builds the program and its tests, then runs them under Mono and Xvfb; ends with "P passed, F failed".
+set -u
+cd "$(dirname "$0")/.."
+dotnet build tests/VisualTemplateDesigner.Tests.csproj -nologo -v q || exit 1
+runner=~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
+out=$(mktemp)
+MONO_IOMAP=all xvfb-run -a mono "$runner" tests/bin/Debug/net48/VisualTemplateDesigner.Tests.dll -noappdomain "$@" 2>&1 | tee "$out"
+line=$(grep -E 'Total: [0-9]+' "$out" | tail -n 1)
+rm -f "$out"
+[ -n "$line" ] || { echo "0 passed, 0 failed (the runner gave no summary)"; exit 1; }
+n=$(sed -E 's/.*Total: ([0-9]+).*/\1/' <<<"$line"); e=$(sed -E 's/.*Errors: ([0-9]+).*/\1/' <<<"$line")
+f=$(sed -E 's/.*Failed: ([0-9]+).*/\1/' <<<"$line"); s=$(sed -E 's/.*Skipped: ([0-9]+).*/\1/' <<<"$line")
+echo "$((n - f - e - s)) passed, $f failed"
+[ "$f" -eq 0 ] && [ "$e" -eq 0 ]
