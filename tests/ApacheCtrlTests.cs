@@ -5,17 +5,10 @@ namespace VisualTemplateDesigner.Tests
 {
     public class ApacheCtrlTests
     {
-        static string TempDir()
-        {
-            string dir = Path.Combine(Path.GetTempPath(), "vtd-test-" + Path.GetRandomFileName());
-            Directory.CreateDirectory(dir);
-            return dir;
-        }
-
         [Fact]
         public void Init1_WritesConfigurationFromTemplateAndRecordsProject()
         {
-            string dir = TempDir();
+            string dir = TestUtil.TempDir();
             string apache = Path.Combine(dir, "apache");
             Directory.CreateDirectory(Path.Combine(apache, "conf"));
             File.WriteAllText(Path.Combine(apache, "conf", "httpd.conf"),
@@ -45,7 +38,7 @@ namespace VisualTemplateDesigner.Tests
         [Fact]
         public void LogSizeAndLogDel_WorkOnTheLogsFolder()
         {
-            string dir = TempDir();
+            string dir = TestUtil.TempDir();
             var a = new ApacheCtrl.Apache { ApacheLogs = dir, Apachename = "no-such-server-binary" };
             File.WriteAllText(Path.Combine(dir, "error_log"), "12345");
 

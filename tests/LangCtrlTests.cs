@@ -9,7 +9,7 @@ namespace VisualTemplateDesigner.Tests
     {
         static string IniFile(string content)
         {
-            string file = Path.Combine(Path.GetTempPath(), "vtd-lang-" + Path.GetRandomFileName() + ".ini");
+            string file = Path.Combine(TestUtil.TempDir(), "lang.ini");
             File.WriteAllText(file, content);
             return file;
         }
