@@ -677,4 +677,100 @@ namespace DataObjects
 		
 		
 	} //BackgroundDecoData
+
+	// ********************************************************************
+    // BackgroundData
+	// ********************************************************************
+	
+	[Serializable]
+	public class BackgroundData
+	{
+		/// <summary>
+		/// A background as the editors set it: switched on or off, its mode, its colour, the
+		/// gradient and hatch files in BackDeco and the imported image. A new one is an inactive
+		/// colour background.
+		/// </summary>
+		private bool _active = false;
+		public bool Active
+		{
+			get { return _active; }
+			set { _active = value; }
+		}
+		
+		private string _backgroundmode = "Color";
+		public string BackGroundMode
+		{
+			get { return _backgroundmode; }
+			set { _backgroundmode = value; }
+		}
+		
+		private string _backpromode = "color";
+		public string BackProMode
+		{
+			get { return _backpromode; }
+			set { _backpromode = value; }
+		}
+		
+		private ColorData _backcolor = new ColorData();
+		public ColorData BackColor
+		{
+			get { return _backcolor; }
+			set { _backcolor = value; }
+		}
+		
+		private BackgroundDecoData _backdeco = new BackgroundDecoData();
+		public BackgroundDecoData BackDeco
+		{
+			get { return _backdeco; }
+			set { _backdeco = value; }
+		}
+		
+		private ImageObject _backgroundimage = new ImageObject();
+		public ImageObject BackGroundImage
+		{
+			get { return _backgroundimage; }
+			set { _backgroundimage = value; }
+		}
+		
+		/// <summary>
+		/// BackColor, BackDeco and BackGroundImage are objects, so each is cloned on its own.
+		/// </summary>
+		public BackgroundData Clone()
+    	{
+    	BackgroundData data = new BackgroundData();
+    	data = (BackgroundData) this.MemberwiseClone();
+    	data.BackColor = this.BackColor.Clone();
+    	data.BackDeco = this.BackDeco.Clone();
+    	data.BackGroundImage = this.BackGroundImage.Clone();
+    	return data;
+    	}
+		
+		/// <summary>
+		/// Builds a new BackgroundData from a table and leaves this instance unchanged. BackDeco
+		/// is read by FillDecoData from this same table; the other nested tables replace their
+		/// member when present.
+		/// </summary>
+		public BackgroundData FillData(Hashtable ht)
+        {   
+        	BackgroundData tmp = new BackgroundData();
+        	tmp = (BackgroundData) Utils.HashtableToObject(ht, tmp);
+        	tmp.BackDeco = tmp.BackDeco.FillDecoData(ht);
+        	
+        	foreach (string k in ht.Keys)
+    		{
+        		if (k == "BackColor") {
+        			ColorData props = new ColorData();
+        			props = (ColorData) Utils.HashtableToObject((Hashtable)ht[k],props);
+        			tmp.BackColor = props;
+        		}
+        		if (k == "BackGroundImage") {
+        			ImageObject props = new ImageObject();
+        			tmp.BackGroundImage = props.FillData((Hashtable)ht[k]);
+        		}
+         	} //foreach ht
+        	
+       		return tmp;
+        }
+		
+	} //BackgroundData
 }

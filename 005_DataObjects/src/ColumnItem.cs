@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 using Utilities;
-using VisualTemplateDesigner.InternClasses.Instances;
+using static VisualTemplateDesigner.InternClasses.Instances;
 
 namespace DataObjects
 {

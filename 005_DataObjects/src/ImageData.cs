@@ -162,4 +162,50 @@ namespace DataObjects
 			set {_selimage = value;}
 		}
 	}
+
+	/// <summary>
+	/// An imported image: the file it came from, the hash name it is kept under in the project
+	/// and the picture itself as Base64 text (see Graphic).
+	/// </summary>
+	[Serializable]
+	public class ImageObject
+	{
+		private string _filename = "";
+		public string FileName
+		{
+			get {return _filename;}
+			set {_filename = value;}
+		}
+		private string _orgname = "";
+		public string OrgName
+		{
+			get {return _orgname;}
+			set {_orgname = value;}
+		}
+		private string _hashname = "";
+		public string HashName
+		{
+			get {return _hashname;}
+			set {_hashname = value;}
+		}
+		private string _image = "";
+		public string Image
+		{
+			get {return _image;}
+			set {_image = value;}
+		}
+		
+		public ImageObject Clone()
+		{
+			return (ImageObject) this.MemberwiseClone();
+		}
+		
+		/// <summary>
+		/// Builds a new ImageObject from a table; keys that are missing keep "".
+		/// </summary>
+		public ImageObject FillData(System.Collections.Hashtable ht)
+		{
+			return (ImageObject) Utils.HashtableToObject(ht, new ImageObject());
+		}
+	}
 }

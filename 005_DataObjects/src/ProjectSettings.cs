@@ -3,7 +3,7 @@ using System.Collections;
 using System.IO;
 using Utilities;
 using VisualTemplateDesigner;
-using VisualTemplateDesigner.InternClasses.Instances;
+using static VisualTemplateDesigner.InternClasses.Instances;
 
 namespace DataObjects
 {

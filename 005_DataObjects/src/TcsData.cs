@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Linq;
 using VisualTemplateDesigner;
-using VisualTemplateDesigner.InternClasses.Instances;
+using static VisualTemplateDesigner.InternClasses.Instances;
 
 namespace DataObjects
 {
