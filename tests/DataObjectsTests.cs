@@ -181,5 +181,29 @@ namespace VisualTemplateDesigner.Tests
                 Assert.True(fd.Active);
             }
         }
+
+        [Fact]
+        public void FontEditor_EditsACopyAndShowsTheSizeOfEachUnit()
+        {
+            var fd = new FontData();
+            fd.FontSize.SizeEm = 150;
+            using (var ed = new UserControls.FontEditor())
+            {
+                FontData sent = null;
+                ed.Data = fd;
+                ed.FontDataChanged += (s, e) => sent = e;
+                ed.Show();
+                var boxes = ed.Controls.OfType<ComboBox>().ToDictionary(c => c.Name);
+                var size = ed.Controls.OfType<NumericUpDown>().Single(n => n.Name == "numericUpDown1");
+                boxes["comboBox5"].Text = "italic";
+                Assert.Equal("italic", sent.FontStyle);
+                boxes["comboBox2"].Text = "em";
+                Assert.Equal(150, size.Value);
+                size.Value = 120;
+                Assert.Equal(120, ed.Data.FontSize.SizeEm);
+                Assert.Equal(13, ed.Data.FontSize.SizePx);
+                Assert.Equal("-", fd.FontStyle);
+            }
+        }
     }
 }
