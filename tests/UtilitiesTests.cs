@@ -7,6 +7,9 @@ using Xunit;
 
 namespace VisualTemplateDesigner.Tests
 {
+    // In turn with DataObjectsTests, not beside it: forms built on two threads at once crash
+    // libgdiplus under Mono.
+    [Collection("Settings")]
     public class UtilitiesTests
     {
         [SerializableWithIgnore(new string[] { "UpdateHtml" })]
