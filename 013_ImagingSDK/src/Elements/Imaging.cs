@@ -257,7 +257,7 @@ namespace Imaging.SDK.Tools
         }
     }
 
-    public static class ColorTools
+    public static partial class ColorTools
     {
 
         /// <summary>

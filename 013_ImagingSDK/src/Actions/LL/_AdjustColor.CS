@@ -36,15 +36,15 @@ namespace Imaging.SDK.Actions.LL
                     {
                         nPixel = *((Byte*)p + 2) + Red;
                         nPixel = Math.Max(nPixel, 0);
-                        *((Byte*)p + 2) = (byte)Math.Min(255, nPixel);
+                        *((Byte*)p2 + 2) = (byte)Math.Min(255, nPixel);
                         
                         nPixel = *((Byte*)p + 1) + Green;
                         nPixel = Math.Max(nPixel, 0);
-                        *((Byte*)p + 1) = (byte)Math.Min(255, nPixel);
+                        *((Byte*)p2 + 1) = (byte)Math.Min(255, nPixel);
                         
                         nPixel = *((Byte*)p + 0) + Blue;
                         nPixel = Math.Max(nPixel, 0);
-                        *((Byte*)p + 0) = (byte)Math.Min(255, nPixel);
+                        *((Byte*)p2 + 0) = (byte)Math.Min(255, nPixel);
 
                         p += 4;
                         p2 += 4;

@@ -109,7 +109,7 @@ namespace Imaging.SDK.Actions.LL
             b.UnlockBits(bmData2);
             Image.UnlockBits(bmData);
 
-            Tools.SdkIntern.FreeImageMemory();
+            SdkIntern.FreeImageMemory();
 
             return b;
         }

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
+using Imaging.SDK.Tools;
 
 namespace Imaging.SDK.Actions.LL
 {

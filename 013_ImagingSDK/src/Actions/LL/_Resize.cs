@@ -70,8 +70,8 @@ namespace Imaging.SDK.Actions.LL
 
             var destRect = new Rectangle(0, 0, Size.Width, Size.Height);
             var destImage = new Bitmap(Size.Width, Size.Height);
-            // Keeps the source DPI on the result.
-            destImage.SetResolution(Image.HorizontalResolution, Image.VerticalResolution);
+            // Keeps the source DPI on the result, where it has one (bitmaps made in memory on Mono have 0).
+            if (Image.HorizontalResolution > 0) destImage.SetResolution(Image.HorizontalResolution, Image.VerticalResolution);
 
             using (var graphics = Graphics.FromImage(destImage))
             {

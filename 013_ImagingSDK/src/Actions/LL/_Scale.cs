@@ -19,7 +19,7 @@ namespace Imaging.SDK.Actions.LL
 
             var destRect = new Rectangle(0, 0, (int)newWidth, (int)newHeight);
             var destImage = new Bitmap(destRect.Width, destRect.Height);
-            destImage.SetResolution(Image.HorizontalResolution, Image.VerticalResolution);
+            if (Image.HorizontalResolution > 0) destImage.SetResolution(Image.HorizontalResolution, Image.VerticalResolution);
 
             using (var graphics = Graphics.FromImage(destImage))
             {
