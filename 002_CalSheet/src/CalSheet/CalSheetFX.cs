@@ -201,7 +201,7 @@ namespace CalSheet
             Polaroid c = new Polaroid();
 
             Fill f = new Fill();
-            f.FillMode = FillModes.Flat;
+            f.FillMode = FillModes.Color;
             f.Color = ColorTranslator.FromHtml(deco.BackGround);
             c.Background = f;
 
@@ -253,7 +253,7 @@ namespace CalSheet
         {
             Resize r = new Resize();
             r.Width = size.Width;
-            r.AspectRatio = AspectRatio.KeepAspectRatio;
+            r.AspectRatio = AspectRatio.WidthBased;
             return r.DoAction((Bitmap)img);
         }
 
@@ -267,7 +267,7 @@ namespace CalSheet
             d.Color = ColorTranslator.FromHtml(s.Color);
             d.Angel = s.Angel;
             img = d.DoAction((Bitmap)img);
-            img = _RemoveTransparent.RemoveTransparent((Bitmap)img, RemoveTypes.Alpha);
+            img = _RemoveTransparent.RemoveTransparent((Bitmap)img, RemoveTypes.All);
             return img;
         }
 
