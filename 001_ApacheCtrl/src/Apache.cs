@@ -101,6 +101,15 @@ namespace ApacheCtrl
         public string ServerPath { set { this._serverpath = value; } get { return this._serverpath; } }
         public bool ApplicationDir { set { this._applicationdir = value; } get { return this._applicationdir; } }
         /// <summary>
+        /// Under Mono a process's name is read when asked, so one that ended after the listing has
+        /// none and counts as not matching.
+        /// </summary>
+        private static bool NameStartsWith(Process proc, string name)
+        {
+            try { return proc.ProcessName.StartsWith(name); }
+            catch (InvalidOperationException) { return false; }
+        }
+        /// <summary>
         /// True only when no process name starts with the server name. With exactly one match, both
         /// this and CheckRunning return false.
         /// </summary>
@@ -109,7 +118,7 @@ namespace ApacheCtrl
             bool runned = true;
             foreach (Process proc in Process.GetProcesses())
             {
-                if (proc.ProcessName.StartsWith(this._apachename))
+                if (NameStartsWith(proc, this._apachename))
                 {
                     runned = false;
                     break;
@@ -129,7 +138,7 @@ namespace ApacheCtrl
             int is_apache = 0;
             foreach (Process proc in Process.GetProcesses())
             {
-                if (proc.ProcessName.StartsWith(this._apachename))
+                if (NameStartsWith(proc, this._apachename))
                 {
                     is_apache++;
                     if (is_apache == 2)
@@ -180,7 +189,7 @@ namespace ApacheCtrl
             {
                 // Prefix match, so every process whose name starts with the server name is killed.
                 // Failures to kill are ignored.
-                if (proc.ProcessName.StartsWith(this._apachename))
+                if (NameStartsWith(proc, this._apachename))
                 {
                     try
                     {
