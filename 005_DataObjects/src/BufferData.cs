@@ -8,7 +8,7 @@ namespace DataObjects
 /// </summary>
 public class BufferData
 {
-	private CommandData _cmd  = new CommandData();
+	private CommandData _cmd  = null;
 	private object      _data = null;
 	public CommandData Cmd{get{return _cmd;}set{_cmd = value;}}
 	public object Data{get{return _data;}set{_data = value;}}
