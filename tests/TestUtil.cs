@@ -1,5 +1,8 @@
 using System.IO;
 
+// libgdiplus under Mono crashes the run when forms are built on two threads at once.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace VisualTemplateDesigner.Tests
 {
     static class TestUtil
