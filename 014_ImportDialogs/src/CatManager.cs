@@ -46,9 +46,9 @@ namespace ImportDialogs
         private System.Windows.Forms.Timer timer2;
 
         private string _importpath = String.Empty;
-        private string _catfile = String.Empty;
+        private string _catfile = "img.cats.xml";
         private bool _dlmode = false;
-        private string _idxfile = String.Empty;
+        private string _idxfile = "images.xml";
         private string _languagefile = "";
 
         public string Importpath

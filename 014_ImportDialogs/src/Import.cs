@@ -577,7 +577,7 @@ namespace ImportDialogs {
             // The indexes and settings are written on every close. button3 calls DoClose and then
             // Close, which calls it again through FormClosing.
             ImageIdxWrite(_importpath + "images.xml");
-            WriteCats(_importpath + "img_cats.xml",Cats );
+            WriteCats(_importpath + "img.cats.xml",Cats );
 
             _ret = "cancel";
             // "import" is returned if files were imported or the category dialog reported a
@@ -1033,7 +1033,7 @@ namespace ImportDialogs {
 
             ImageIdxRead(_importpath + "images.xml");
 
-            Cats = ReadCats(_importpath + "img_cats.xml");
+            Cats = ReadCats(_importpath + "img.cats.xml");
             if (Cats.Count>0) comboBox1.Items.Add("--------------");
 
 
@@ -1055,7 +1055,7 @@ namespace ImportDialogs {
 
         #endregion
 
-        public string AddCat2Idx(string filename, string name)
+        public string AddCat2Name(string filename, string name)
         {
             NameValueCollection cats = ReadCats(filename);
             // Category ids become XML element names in WriteCats. An element name cannot start

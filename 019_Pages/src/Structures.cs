@@ -1182,6 +1182,18 @@ namespace Pages
             get { return _validdate; }
             set { _validdate = value; }
         }
+
+        public string ImportStamp
+        {
+            get { return _importstamp; }
+            set { _importstamp = value; }
+        }
+
+        public string ExifStamp
+        {
+            get { return _exifstamp; }
+            set { _exifstamp = value; }
+        }
         #endregion
 
         #region Attribute
@@ -1220,6 +1232,8 @@ namespace Pages
         /// </summary>
         private int     _haschilds      = 0;
         private string  _validdate      = string.Empty;
+        private string  _importstamp    = string.Empty;
+        private string  _exifstamp      = string.Empty;
 
         #endregion
     }

@@ -1,0 +1,90 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using ImportDialogs;
+using Pages;
+using Xunit;
+
+namespace VisualTemplateDesigner.Tests
+{
+    /// <summary>The image pool of Import and CatManager is static: these tests run one by one.</summary>
+    [Collection("ImagePool")]
+    public class ImportDialogsTests
+    {
+        [Fact]
+        public void ImageIndex_IsWrittenAndReadBack_AndAnEntryIsUpdatedInPlace()
+        {
+            string idx = Path.Combine(TestUtil.TempDir(), "images.xml");
+            using (var imp = new Import())
+            {
+                string id = imp.EncodePassword("logo.png");
+                imp.AddImage2Pool(idx, new ImportImages { ID = id, FileName = "logo.png", Extension = ".png", Width = 40, Height = 30, Category = "0", Caption = "a <b> & c" });
+                imp.AddImage2Pool(idx, new ImportImages { ID = id, Extension = ".png", Width = 80, Height = 60, Category = "n1", Source = "/src/logo.png", ImportMode = "fromfile" });
+
+                var pool = imp.ImageIdxRead(idx);
+                Assert.Equal(new[] { id }, pool.Keys.ToArray());
+                ImportImages e = pool[id];
+                Assert.Equal("logo.png", e.FileName);
+                Assert.Equal("a <b> & c", e.Caption);
+                Assert.Equal(80, e.Width);
+                Assert.Equal(60, e.Height);
+                Assert.Equal("n1", e.Category);
+                Assert.Equal("/src/logo.png", e.Source);
+                Assert.True(e.Editable);
+            }
+        }
+
+        [Fact]
+        public void AddCat2Name_AddsACategoryOnce()
+        {
+            string cats = Path.Combine(TestUtil.TempDir(), "img.cats.xml");
+            using (var imp = new Import())
+            {
+                string a = imp.AddCat2Name(cats, "Patterns");
+                string b = imp.AddCat2Name(cats, "Icons & more");
+                Assert.Equal(a, imp.AddCat2Name(cats, "Patterns"));
+
+                var read = imp.ReadCats(cats);
+                Assert.Equal(2, read.Count);
+                Assert.Equal("Patterns", read[a]);
+                Assert.Equal("Icons & more", read[b]);
+            }
+        }
+
+        [Fact]
+        public void CatManager_DeletesACategoryAndSavesIndexAndCategories()
+        {
+            string dir = TestUtil.TempDir() + "/";
+            using (var bmp = new Bitmap(16, 16)) bmp.Save(dir + "a.png");
+            string key;
+            using (var imp = new Import())
+            {
+                key = imp.EncodePassword("a.png");
+                imp.AddImage2Pool(dir + "images.xml", new ImportImages { ID = key, FileName = "a.png", Extension = ".png", Category = "n1" });
+                imp.WriteCats(dir + "img.cats.xml", new System.Collections.Specialized.NameValueCollection { { "n1", "Cat A" }, { "n2", "Cat B" } });
+            }
+
+            using (var cm = new CatManager { Importpath = dir })
+            {
+                cm.Show();
+                var list = (ListView)cm.Controls["listView1"];
+                for (int i = 0; i < 100 && list.Items.Count == 0; i++) { Application.DoEvents(); Thread.Sleep(20); }
+                Assert.Equal(4, list.Items.Count);
+                list.Items[2].Selected = true;
+                Application.DoEvents();
+                ((ToolStrip)cm.Controls["toolStrip1"]).Items["toolStripButton3"].PerformClick();
+                ((Button)cm.Controls["button1"]).PerformClick();
+            }
+
+            using (var imp = new Import())
+            {
+                Assert.Equal("0", imp.ImageIdxRead(dir + "images.xml")[key].Category);
+                var cats = imp.ReadCats(dir + "img.cats.xml");
+                Assert.Equal(new[] { "n2" }, cats.AllKeys);
+            }
+        }
+    }
+}
