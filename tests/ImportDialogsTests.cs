@@ -86,5 +86,28 @@ namespace VisualTemplateDesigner.Tests
                 Assert.Equal(new[] { "n2" }, cats.AllKeys);
             }
         }
+        [Fact]
+        public void ImageBrowser_HandsBackTheChosenPictures()
+        {
+            string dir = TestUtil.TempDir() + "/";
+            using (var imp = new Import())
+                foreach (string n in new[] { "b.png", "a.png", "gone.png" })
+                {
+                    if (n != "gone.png") using (var bmp = new Bitmap(20, 10)) bmp.Save(dir + n);
+                    imp.AddImage2Pool(dir + "images.xml", new ImportImages { ID = imp.EncodePassword(n), FileName = n, Extension = ".png" });
+                }
+
+            using (var ib = new ImageBrowser { Importpath = dir, MultipleSelect = true })
+            {
+                ib.Show();
+                var list = (ListView)ib.Controls["listView1"];
+                Assert.Equal(new[] { "a.png", "b.png" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
+                list.Items[1].Selected = true;
+                ((Button)ib.Controls["button1"]).PerformClick();
+                Assert.Equal("ok", ib.Ret);
+                Assert.Equal(new[] { "b.png" }, ib.FileNameOrg);
+                using (var imp = new Import()) Assert.Equal(new[] { imp.EncodePassword("b.png") + ".png" }, ib.FileNameEncrypt);
+            }
+        }
     }
 }

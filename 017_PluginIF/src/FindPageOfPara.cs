@@ -66,7 +66,7 @@ namespace PluginIF {
 			// test ob cutlinks existiert
 			if (File.Exists(_pdata.Path2Paragraphs + "\\cutlinks.dat")) {
 				// wandle das Cutlink auf
-				PluginHandler.IniParser ini = new PluginHandler.IniParser(_pdata.Path2Paragraphs + "\\cutlinks.dat");
+				IniHandler.IniParser ini = new IniHandler.IniParser(_pdata.Path2Paragraphs + "\\cutlinks.dat");
 				// Caps the walk at 3000 steps so that a cycle in the chain returns an empty string
 				// instead of looping forever.
 				int depth = 0;

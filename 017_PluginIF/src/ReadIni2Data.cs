@@ -29,7 +29,7 @@ namespace PluginIF {
 			// Files shorter than 5 bytes are taken as empty and leave the object unchanged; a
 			// missing file makes Length throw.
 			if (fi.Length < 5) return;
-			PluginHandler.IniParser ini = new PluginHandler.IniParser(_filename);
+			IniHandler.IniParser ini = new IniHandler.IniParser(_filename);
 			string[] secs = ini.EnumSection("PluginData");
 			string vars = "";							// Setting, was wird geladen
 			Type DC = DataClass.GetType();				// Typ der Klass PlugInData

@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using System.Reflection;
-using PluginHandler;
+using IniHandler;
 
 namespace PluginIF {
 	public class ReadPreset2Data {

@@ -1,7 +1,7 @@
 using System;
 using System.Reflection;
 using System.Windows.Forms;
-using PluginHandler;
+using IniHandler;
 
 namespace PluginIF {
 	public class WritePreset2Ini {
