@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
 using DataObjects;
-using Structures;
 using HtmlViewer;
 using LangCtrl;
 using System.Security.Policy;

@@ -1,5 +1,4 @@
 using LangCtrl;
-using ScintillaNet;
 using Utilities;
 using System;
 using System.Collections;

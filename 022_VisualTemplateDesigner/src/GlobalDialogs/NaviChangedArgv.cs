@@ -1,4 +1,3 @@
-using Structures;
 
 using VisualTemplateDesigner.InternClasses;
 

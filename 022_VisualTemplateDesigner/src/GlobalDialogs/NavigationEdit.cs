@@ -11,7 +11,6 @@ using System.Windows.Forms;
 
 using DataObjects;
 
-using InternClasses;
 
 using LangCtrl;
 
@@ -20,7 +19,6 @@ using Utilities;
 using VisualTemplateDesigner.InternClasses;
 using VisualTemplateDesigner.Properties;
 
-using Structures;
 
 #endregion
 

@@ -31,12 +31,13 @@ namespace VisualTemplateDesigner.InternClasses
         }
         /// <summary>
         /// The 32-bit registry view is tried first and the native one is the fallback. If neither
-        /// key exists, rk stays null and GetSubKeyNames throws.
+        /// key exists, no browser is listed.
         /// </summary>
         public static void ReadBrowser()
         {
             RegistryKey rk = Registry.LocalMachine.OpenSubKey("SOFTWARE\\WOW6432Node\\Clients\\StartMenuInternet");
             if (rk == null) rk = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Clients\\StartMenuInternet");
+            if (rk == null) return;
             string[] drivers = rk.GetSubKeyNames();
 
             int i = 0;

@@ -1223,7 +1223,7 @@ namespace VisualTemplateDesigner.InternClasses
         private static void PrintRecursive(TreeNode treeNode, LangCtrl Lg, LangCtrl Lgc)
         {
             // Print the node.
-            TreeStruct tree = (TreeStruct)treeNode.Tag;
+            ModultreeStruct tree = (ModultreeStruct)treeNode.Tag;
             if (tree.Editor == "common")
                 treeNode.Text = Lgc.GetMessage(tree.Text);
             else

@@ -2,14 +2,11 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using System.Drawing;
-using ScintillaNet;
 
-using ApplicationInit;
 using VisualTemplateDesigner;
 using Utilities;
 using LangCtrl;
 using DataObjects;
-using Structures;
 
 namespace VisualTemplateDesigner.InternClasses
 {

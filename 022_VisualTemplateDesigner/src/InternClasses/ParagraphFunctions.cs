@@ -1,14 +1,11 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using VisualTemplateDesigner.GlobalDialogs.ColumnFiller;
-using VisualTemplateDesigner.GlobalDialogs.Paragraphs;
 using VisualTemplateDesigner.ParaEditors;
 using System.IO;
 using LangCtrl;
 using TelveTia;
 using Utilities;
-using VisualTemplateDesigner.FormVars;
 using VisualTemplateDesigner;
 
 namespace VisualTemplateDesigner.InternClasses

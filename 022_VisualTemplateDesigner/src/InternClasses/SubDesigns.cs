@@ -1,5 +1,4 @@
 using DataObjects;
-using LogicNP.CommonLibrary.Utility;
 using System;
 using System.Collections.Generic;
 using System.IO;
