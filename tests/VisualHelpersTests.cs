@@ -5,6 +5,7 @@ using Xunit;
 
 namespace VisualTemplateDesigner.Tests
 {
+    [Collection("Forms")]
     public class VisualHelpersTests
     {
         [Fact]
