@@ -8,7 +8,6 @@ using Xunit;
 
 namespace VisualTemplateDesigner.Tests
 {
-    [Collection("Forms")]
     public class AwesomeSelectorTests
     {
         static void ClickButton(GlyphButton b) =>

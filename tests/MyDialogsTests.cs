@@ -8,7 +8,6 @@ using Xunit;
 
 namespace VisualTemplateDesigner.Tests
 {
-    [Collection("Forms")]
     public class MyDialogsTests
     {
         /// <summary>Runs act on the dialog once it is on screen (from the dialog's own message loop).</summary>

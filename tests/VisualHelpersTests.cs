@@ -5,7 +5,6 @@ using Xunit;
 
 namespace VisualTemplateDesigner.Tests
 {
-    [Collection("Forms")]
     public class VisualHelpersTests
     {
         [Fact]

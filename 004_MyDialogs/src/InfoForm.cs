@@ -8,12 +8,11 @@ namespace MyDialogs
     public class InfoForm : DialogBase
     {
         private bool _usetimer = false;
-        private Button okbutton;
         private Timer timer = new Timer();
 
         public InfoForm()
         {
-            okbutton = SetButtons(DialogResult.OK)[0];
+            SetButtons(DialogResult.OK);
             timer.Interval = 3000;
             timer.Tick += delegate { timer.Stop(); DialogResult = DialogResult.OK; };
         }
@@ -22,15 +21,6 @@ namespace MyDialogs
         {
             get { return _usetimer; }
             set { _usetimer = value; }
-        }
-
-        /// <summary>
-        /// The OK button's text.
-        /// </summary>
-        public string OK
-        {
-            get { return okbutton.Text; }
-            set { okbutton.Text = value; }
         }
 
         protected override void OnShown(System.EventArgs e)
