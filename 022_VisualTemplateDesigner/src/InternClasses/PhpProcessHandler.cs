@@ -96,7 +96,7 @@ namespace VisualTemplateDesigner.InternClasses
             if (_reset)
             {
                 _reset = false;
-                Kill();
+                StopProcess();
             }
             if (!IsRunning()) StartProcess();
 
@@ -148,12 +148,7 @@ namespace VisualTemplateDesigner.InternClasses
         public void Kill()
         {
             _buffer.Clear();
-            if (IsRunning())
-            {
-                _process.Kill();
-                _process.WaitForExit();
-            }
-            _process = null;
+            StopProcess();
             if (File.Exists(Sync(FlagFile))) File.Delete(Sync(FlagFile));
             if (File.Exists(Sync(BatchFile))) File.Delete(Sync(BatchFile));
         }
@@ -177,6 +172,16 @@ namespace VisualTemplateDesigner.InternClasses
                 catch (ArgumentException) { } // no longer running
             }
             File.Delete(pidFile);
+        }
+
+        private void StopProcess()
+        {
+            if (IsRunning())
+            {
+                _process.Kill();
+                _process.WaitForExit();
+            }
+            _process = null;
         }
 
         private bool IsRunning()
