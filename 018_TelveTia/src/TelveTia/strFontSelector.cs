@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using LidorSystems.IntegralUI.Designers;
 using LidorSystems.IntegralUI;
 
 namespace TelveTia {
