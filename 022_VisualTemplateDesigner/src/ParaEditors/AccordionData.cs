@@ -1,7 +1,7 @@
 using System.Collections;
 using DataObjects;
 using Utilities;
-using VisualTemplateDesigner.InternClasses.Instances;
+using static VisualTemplateDesigner.InternClasses.Instances;
 namespace VisualTemplateDesigner.ParaEditors
 {
     /// <summary>

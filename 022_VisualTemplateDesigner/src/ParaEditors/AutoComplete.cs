@@ -14,7 +14,6 @@ using LangCtrl;
 using DataObjects;
 using TelveTia;
 using StrColorPicker;
-using DataObjects.Designer;
 
 namespace VisualTemplateDesigner.ParaEditors
 {

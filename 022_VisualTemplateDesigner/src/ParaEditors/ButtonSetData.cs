@@ -2,14 +2,10 @@ using System;
 using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
-using VisualTemplateDesigner.InternClasses.Instances;
-using VisualTemplateDesigner.InternClasses.ExternalUtils;
+using static VisualTemplateDesigner.InternClasses.Instances;
 using VisualTemplateDesigner.ParaEditors;
-using Yahoo.Yui.Compressor;
 using Utilities;
 using DataObjects;
-using ScintillaNet;
-using ScintillaNet.Configuration;
 
 namespace VisualTemplateDesigner.ParaEditors
 {

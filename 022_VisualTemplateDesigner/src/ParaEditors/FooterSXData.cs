@@ -1,7 +1,7 @@
 using System;
 using DataObjects;
 using System.Collections;
-using VisualTemplateDesigner.InternClasses.Instances;
+using static VisualTemplateDesigner.InternClasses.Instances;
 using Utilities;
 
 

@@ -11,7 +11,6 @@ namespace VisualTemplateDesigner.ParaEditors
     using Utilities;
     using VisualTemplateDesigner;
     using VisualTemplateDesigner.GlobalDialogs;
-    using VisualTemplateDesigner.Globals;
     using VisualTemplateDesigner.InternClasses;
     using VisualTemplateDesigner.Properties;
     using VisualTemplateDesigner.Structures;

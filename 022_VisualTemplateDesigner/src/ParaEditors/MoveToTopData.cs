@@ -3,13 +3,8 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Collections;
 using Utilities;
-using VisualTemplateDesigner.InternClasses.Instances;
+using static VisualTemplateDesigner.InternClasses.Instances;
 using DataObjects;
-using CommonDialogs;
-using InternControls;
-using LogicNP.FolderView;
-using LogicNP.FileView;
-using LogicNP.ShComboBox;
 
 
 namespace VisualTemplateDesigner.ParaEditors

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 
 using DataObjects;
-using VisualTemplateDesigner.InternClasses.Instances;
+using static VisualTemplateDesigner.InternClasses.Instances;
 using TelveTia;
 
 namespace VisualTemplateDesigner.ParaEditors

@@ -3,7 +3,7 @@ using System;
 using DataObjects;
 using System.Collections;
 using VisualTemplateDesigner.ParaEditors;
-using VisualTemplateDesigner.InternClasses.Instances;
+using static VisualTemplateDesigner.InternClasses.Instances;
 using Utilities;
 #endregion using
 

@@ -1,5 +1,5 @@
 using VisualTemplateDesigner.InternClasses;
-using VisualTemplateDesigner.InternClasses.Instances;
+using static VisualTemplateDesigner.InternClasses.Instances;
 using System.Collections;
 using Utilities;
 using DataObjects;

@@ -1,6 +1,6 @@
 using DataObjects;
 using Utilities;
-using VisualTemplateDesigner.InternClasses.Instances;
+using static VisualTemplateDesigner.InternClasses.Instances;
 using System.Collections;
 
 

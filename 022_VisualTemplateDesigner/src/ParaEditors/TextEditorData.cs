@@ -1,6 +1,6 @@
 #region namespace
 using System.Collections;
-using VisualTemplateDesigner.InternClasses.Instances;
+using static VisualTemplateDesigner.InternClasses.Instances;
 using Utilities; 
 #endregion
 namespace VisualTemplateDesigner.ParaEditors

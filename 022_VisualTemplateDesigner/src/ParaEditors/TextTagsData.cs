@@ -1,4 +1,4 @@
-using VisualTemplateDesigner.InternClasses.Instances;
+using static VisualTemplateDesigner.InternClasses.Instances;
 using Utilities;
 using DataObjects;
 using System.Collections;

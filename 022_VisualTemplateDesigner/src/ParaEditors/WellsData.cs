@@ -1,8 +1,8 @@
 using System.Collections;
-using VisualTemplateDesigner.DataObjects;
+using DataObjects;
 using VisualTemplateDesigner.InternClasses;
-using VisualTemplateDesigner.InternClasses.Instances;
-using VisualTemplateDesigner.Utilities;
+using static VisualTemplateDesigner.InternClasses.Instances;
+using Utilities;
 
 namespace VisualTemplateDesigner.ParaEditors
 {
