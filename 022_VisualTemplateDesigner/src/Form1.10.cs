@@ -5,18 +5,6 @@ using System.Drawing;
 using System.Collections;
 using System.Windows.Forms;
 
-// extended toolbox
-using CommonDialogs;
-
-// ColorPicker...
-using VisualTemplateDesigner.ColorPicker;
-
-// MiniEditor...
-using VisualTemplateDesigner.MiniEditors;
-
-// Awesome Selector...
-using VisualTemplateDesigner.AwesomeSelector;
-
 // cached storage
 using System.Collections.Generic;
 

@@ -8,47 +8,9 @@ using System.Diagnostics;
 using System.Security.Cryptography;
 using Gecko;
 
-using CommonDialogs;
-using HtmlViewer;
-using Structures;
-using MetaModulCollection;
 using Utilities;
-using ScintillaNet;
-using WizardBase;
 using LidorSystems.IntegralUI;
 using LidorSystems.IntegralUI.Lists;
-
-using DataHandling;
-using VTD;
-using Ini;
-using Lang;
-using static VisualTemplateDesigner.globals;
-using static VisualTemplateDesigner.classreferences;
-using static Misc.PInvoke;
-using static VisualTemplateDesigner.SystemCalls;
-using static VTDGlobals;
-using static DataHandling.Global;
-using static Misc.Methoden;
-using static VTD.Init;
-using static VTD.Common;
-using static SQLite.SQLite;
-using static VTD.Class;
-using static VTD.Functions;
-using static Networking.Networking;
-using static LanguageSpecific.LanguageSpecific;
-using static SimpleHtml.SimpleHtml;
-using static SimpleHtml.Html;
-using static Schemavalidation.Schemavalidation;
-using static Fileserver.Fileserver;
-using static VisualTemplateDesigner.VTDError;
-using static VTD.TemplateLoader;
-using static VTD.VTDmanual;
-using static VTD.VTDreplaceEngine;
-using static DataObjects.DataObjects;
-using static ApacheLib.ApacheCalls;
-
-using static VTDControl.Global;
-using static SynTax.SynTax;
 
 namespace VisualTemplateDesigner
 {

@@ -13,17 +13,13 @@ using Generic = System.Collections.Generic;
 using Utilities;
 
 using MyDialogs;
-using MyToolBoxes;
 
-using HtmlViewer;
 using Gecko;
 
 namespace VisualTemplateDesigner
 {
 	public partial class Form1 : Form
 	{
-		private System.ComponentModel.IContainer components = null;
-
 		//Program Setup
 		private int MigrationCount                         = 11;
 		private string VTDVersion                          = "1.0.3.0"; //Both numbers must be synchronized (for VTD:Enterprise !!)

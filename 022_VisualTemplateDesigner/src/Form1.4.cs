@@ -449,7 +449,7 @@ namespace VisualTemplateDesigner
 
                 // project.dat is written first, and then an encrypted copy goes to project.idat.
                 Utils.SavePhpSerialized(ps, Settings.MyProjectWorkPath + @"\project.dat");
-                Utils.EncryptFile(Settings.MyProjectWorkPath + @"\project.dat", Settings.MyProjectWorkPath + @"\project.idat", "<encryption-key>");
+                Utils.EncryptFile(Settings.MyProjectWorkPath + @"\project.dat", Settings.MyProjectWorkPath + @"\project.idat", "KEY_PLACEHOLDER_");
                 Utils.SavePhpSerialized((object)ps, Settings.MyProjectWorkPath + "project.dat");
 
                 setting.DesignName = ps.DesignName;

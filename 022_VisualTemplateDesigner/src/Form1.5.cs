@@ -2,28 +2,15 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using HtmlViewer;
 using System.Xml.Serialization;
-using LogicNP.FolderView;
 using System.Drawing;
 using Utilities;
 using VisualTemplateDesigner.InternClasses;
-using ScintillaNet;
 using DataObjects;
 using VisualTemplateDesigner.MainDialogs;
 using VisualTemplateDesigner.Structures;
 using VisualTemplateDesigner.Structures.Modules;
-using VisualTemplateDesigner.Structures.Modules.Main;
-using VisualTemplateDesigner.Structures.Modules.Basic;
-using VisualTemplateDesigner.Structures.Modules.Pages;
-using VisualTemplateDesigner.Structures.Modules.Template;
-using VisualTemplateDesigner.Structures.Modules.Ecommerce;
-using VisualTemplateDesigner.Structures.Modules.ArticleBlog;
-using VisualTemplateDesigner.Structures.Modules.XtraModules;
-using VisualTemplateDesigner.Structures.Modules.Newsletter;
 using VisualTemplateDesigner.Structures.Modules.Handies;
-using VisualTemplateDesigner.Structures.Modules.Template.Styles;
-using VisualTemplateDesigner.Structures.Responsive;
 
 namespace VisualTemplateDesigner
 {

@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using Structures;
 using Utilities;
 using DataObjects;
 using MyDialogs;
 using LangCtrl;
-using ProgSettings;
 using VisualTemplateDesigner.InternClasses;
 
 namespace VisualTemplateDesigner

@@ -14,16 +14,10 @@ using VisualTemplateDesigner.MainDialogs;
 using VisualTemplateDesigner.ParaEditors;
 using VisualTemplateDesigner.InternClasses;
 using VisualTemplateDesigner.GlobalDialogs;
-using VisualTemplateDesigner.ElementDialogs;
 using System.Management;
 using System.Diagnostics;
-using VisualTemplateDesigner.ParaInherits;
-using PHP;
-using ComponentAce.Compression.Libs.zlib;
 using VisualTemplateDesigner.Structures;
 using System.IO;
-using ListView;
-using Yahoo.Yui.Compressor;
 using System.Security.Cryptography;
 using ZXing;
 

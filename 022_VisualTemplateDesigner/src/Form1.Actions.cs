@@ -1,15 +1,10 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
-using ScintillaNet;
 using VisualTemplateDesigner.GlobalDialogs;
 using VisualTemplateDesigner.InternClasses;
 using VisualTemplateDesigner.MainDialogs;
-using VisualTemplateDesigner.MiniDialogs;
-using VisualTemplateDesigner.SubProjectDialogs;
-using VisualTemplateDesigner.ToolbarDialogs;
 using VisualTemplateDesigner.Structures;
-using VisualTemplateDesigner.UserStructures;
 
 namespace VisualTemplateDesigner
 {

@@ -1,4 +1,3 @@
-using ComponentAce.Compression.Libs.zlib;
 using ComponentAce.Compression.ZipForge;
 using DataObjects;
 using LangCtrl;
@@ -10,7 +9,6 @@ using System.ComponentModel;
 using System.IO;
 using System.Windows.Forms;
 using Utilities;
-using VisualTemplateDesigner.Adds;
 using VisualTemplateDesigner.GlobalDialogs;
 using VisualTemplateDesigner.InternClasses;
 using VisualTemplateDesigner.MainDialogs;

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using SingleInstance;
 using VisualTemplateDesigner.InternClasses;
-using VisualTemplateDesigner.InternClasses.Instances;
+using static VisualTemplateDesigner.InternClasses.Instances;
 using SecureApp;
 
 namespace VisualTemplateDesigner
