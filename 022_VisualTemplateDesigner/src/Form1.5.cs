@@ -48,7 +48,7 @@ namespace VisualTemplateDesigner
                     File.Delete(Settings.MyProjectWorkPath + "\\usedImages.ser");
                 }
                 ClearHeaderText();
-                if (d.Mode == NewProjectMode.Reverse) //Reverse Engineering
+                if (d.Mode == NewProjectMode.Project) //Reverse Engineering
                 {
                     Functions.SetMenu(false);
 					// Both references are nulled so nothing reuses the closed window.
@@ -136,7 +136,7 @@ namespace VisualTemplateDesigner
                     }
                     else //From Scratch
                     {
-                        if (d.Mode == NewProjectMode.Scratch)
+                        if (d.Mode == NewProjectMode.New)
                         {
 
 							label3.Text = "";
