@@ -1,0 +1,3 @@
+<?php
+// The page itself, without the phone frame.
+include 'index.php';
