@@ -147,6 +147,7 @@ namespace VisualTemplateDesigner.GlobalDialogs
     {
         private string _category = "";
         private string _modul = "";
+        private bool _singlemode = false;
         private List<PresetData> _shown = new List<PresetData>();
 
         private ListBox listBox1;
@@ -188,6 +189,11 @@ namespace VisualTemplateDesigner.GlobalDialogs
 
         public string Category { get { return _category; } set { _category = value; } }
         public string Modul { get { return _modul; } set { _modul = value; } }
+        /// <summary>
+        /// Set by an editor of a module that stands once in a project (the eye catcher); the list
+        /// holds the presets of Modul either way.
+        /// </summary>
+        public bool SingleMode { get { return _singlemode; } set { _singlemode = value; } }
 
         private void ModulPresetSelector_Load(object sender, EventArgs e)
         {

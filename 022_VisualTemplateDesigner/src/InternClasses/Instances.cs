@@ -15,23 +15,29 @@ namespace VisualTemplateDesigner.InternClasses {
         public enum EditorModes { Common, DesignStructure, Modul, ParaModuls, Paragraphs }
 
         /// <summary>
-        /// The bootstrap modules in the project. BtRemove takes no name and empties the list.
+        /// The one bootstrap module a project may hold: BtIsModul tells the bootstrap modules
+        /// (allinone, sfvernavi) from the others, the slot holds the one in use.
         /// </summary>
         public class BootstrapModulList {
-            private List<string> _moduls = new List<string>();
-            public void BtAdd(string modul) { if (!_moduls.Contains(modul)) _moduls.Add(modul); }
-            public void BtRemove() { _moduls.Clear(); }
-            public bool BtIsModul(string modul) { return _moduls.Contains(modul); }
+            private static readonly string[] Moduls = { "allinone", "sfvernavi" };
+            private string _modul = "";
+            public bool BtIsModul(string modul) { return System.Array.IndexOf(Moduls, modul) >= 0; }
+            public bool BtCanInsert() { return _modul == ""; }
+            public void BtAdd(string modul) { _modul = modul; }
+            public void BtRemove() { _modul = ""; }
+            public string BtGetModul() { return _modul; }
         }
 
         /// <summary>
-        /// The single-page modules in the project. SingleRemove takes no name and empties the list.
+        /// The one single-page module (SlideIn) a project may hold, as BootstrapModulList.
         /// </summary>
         public class SingleModulList {
-            private List<string> _moduls = new List<string>();
-            public void SingleAdd(string modul) { if (!_moduls.Contains(modul)) _moduls.Add(modul); }
-            public void SingleRemove() { _moduls.Clear(); }
-            public bool SingleIsModul(string modul) { return _moduls.Contains(modul); }
+            private static readonly string[] Moduls = { "SlideIn" };
+            private string _modul = "";
+            public bool SingleIsModul(string modul) { return System.Array.IndexOf(Moduls, modul) >= 0; }
+            public bool SingleCanInsert() { return _modul == ""; }
+            public void SingleAdd(string modul) { _modul = modul; }
+            public void SingleRemove() { _modul = ""; }
         }
 
         /// <summary>
