@@ -10,10 +10,4 @@ namespace VisualTemplateDesigner.InternClasses
         }
     }
 
-    /// <summary>
-    /// VisualTemplateDesigner.Settings under the name some editors use (InternClasses.Settings).
-    /// </summary>
-    public class Settings : VisualTemplateDesigner.Settings
-    {
-    }
 }
