@@ -20,6 +20,7 @@ namespace VisualTemplateDesigner.InternClasses
     using LangCtrl;
     using System.Drawing;
     using global::MyDialogs;
+    using Settings = VisualTemplateDesigner.Settings;
 
     /// <summary>
     /// Klasse mit verschiedenen Methoden.
