@@ -20,7 +20,7 @@ namespace VisualTemplateDesigner.Tests
     public class CoreTests
     {
         static readonly string Home = TestUtil.TempDir();
-        static readonly string Bin = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
+        static readonly string Bin = Path.GetDirectoryName(typeof(CoreTests).Assembly.Location);
 
         static CoreTests()
         {
@@ -31,9 +31,9 @@ namespace VisualTemplateDesigner.Tests
                 foreach (FieldInfo f in t.GetFields(BindingFlags.Public | BindingFlags.Static).Where(f => f.FieldType == typeof(string)))
                 {
                     string v = (string)f.GetValue(null);
-                    if (v.StartsWith(local)) f.SetValue(null, Home + "/local" + v.Substring(local.Length));
+                    if (v.StartsWith(exe)) f.SetValue(null, Bin + v.Substring(exe.Length));
+                    else if (v.StartsWith(local)) f.SetValue(null, Home + "/local" + v.Substring(local.Length));
                     else if (v.StartsWith(personal)) f.SetValue(null, Home + "/docs" + v.Substring(personal.Length));
-                    else if (v.StartsWith(exe)) f.SetValue(null, Bin + v.Substring(exe.Length));
                 }
         }
 
@@ -76,7 +76,7 @@ namespace VisualTemplateDesigner.Tests
                     InitLanguage.SetLanguage();
                     Assert.Equal("&Neu", f.newToolStripMenuItem.Text);
                     Assert.Equal("Über", f.aboutToolStripMenuItem.Text);
-                    Assert.Equal("I?_mnu_open", f.openToolStripMenuItem.Text);
+                    Assert.Equal("_mnu_open", f.openToolStripMenuItem.Text);
                     Assert.Equal("Kein Projekt", Settings.MsgNoProject);
                     Assert.Equal(dir + "\\language\\xx\\", Settings.LanguageFullPath);
                     Assert.Equal(3, f.toolStripComboBox1.Items.Count);

@@ -963,14 +963,10 @@ public static class ProgramPathes
 	public static string UserBackground   = UserImages  + "\\background\\";
 	public static string UserOther   = UserImages  + "\\other\\";
 
-	/// <summary>
-	/// The paths are relative to MyExePath through ".\", so the result depends on MyExePath's
-	/// trailing separator.
-	/// </summary>
-	public static string SysGradient16  = VisualTemplateDesigner.Settings.MyExePath + ".\\presets\\gradient16\\";
-	public static string SysGradientPro = VisualTemplateDesigner.Settings.MyExePath + ".\\presets\\gradientpro\\";
-	public static string SysGradientHatch = VisualTemplateDesigner.Settings.MyExePath + ".\\presets\\hatch\\";
-	public static string SysUserModules = VisualTemplateDesigner.Settings.MyExePath + ".\\presets\\modules\\";
+	public static string SysGradient16  = VisualTemplateDesigner.Settings.MyExePath + "\\presets\\gradient16\\";
+	public static string SysGradientPro = VisualTemplateDesigner.Settings.MyExePath + "\\presets\\gradientpro\\";
+	public static string SysGradientHatch = VisualTemplateDesigner.Settings.MyExePath + "\\presets\\hatch\\";
+	public static string SysUserModules = VisualTemplateDesigner.Settings.MyExePath + "\\presets\\modules\\";
 
 	/// <summary>
 	/// HTML output and work files are kept per machine user under LocalApplicationData, apart from

@@ -75,13 +75,13 @@ namespace VisualTemplateDesigner
 
     public static string SubDesignPath = "";
 
-    public static string SysGradient16 = MyExePath + ".\\presets\\gradient16\\";
-    public static string SysGradientPro = MyExePath + ".\\presets\\gradientpro\\";
-    public static string SysGradientHatch = MyExePath + ".\\presets\\hatch\\";
-    public static string SysPalettes = MyExePath + ".\\presets\\palettes\\";
-    public static string SysModulPresets = MyExePath + ".\\presets\\modules\\";
-    public static string SysProjects = MyExePath + ".\\presets\\design.presets\\";
-    public static string SysFontBase = MyExePath + ".\\scripts\\assets\\fonts\\";
+    public static string SysGradient16 = MyExePath + "\\presets\\gradient16\\";
+    public static string SysGradientPro = MyExePath + "\\presets\\gradientpro\\";
+    public static string SysGradientHatch = MyExePath + "\\presets\\hatch\\";
+    public static string SysPalettes = MyExePath + "\\presets\\palettes\\";
+    public static string SysModulPresets = MyExePath + "\\presets\\modules\\";
+    public static string SysProjects = MyExePath + "\\presets\\design.presets\\";
+    public static string SysFontBase = MyExePath + "\\scripts\\assets\\fonts\\";
 
     public static string MsgNoProject = "";
 
