@@ -1140,7 +1140,7 @@ namespace Gradient16
                 local_newResize.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                 // Transparency is stripped before the resize so the bicubic resampling cannot
                 // blend transparent pixels into the edges.
-                _graphic = Imaging.SDK.Actions.LL._RemoveTransparent.RemoveTransparent((Bitmap)this._graphic, Imaging.SDK.RemoveTypes.RemoveAll);
+                _graphic = Imaging.SDK.Actions.LL._RemoveTransparent.RemoveTransparent((Bitmap)this._graphic, Imaging.SDK.RemoveTypes.All);
                 // Full mode resizes to the stored size. Minimized mode keeps side pixels across
                 // the axis the gradient does not run along.
                 if (!checkBox2.Checked)
