@@ -13,8 +13,10 @@ namespace VisualTemplateDesigner.Tests
 {
     public class TelveTiaTests
     {
-        static T Inner<T>(Control c) where T : Control =>
-            c.Controls.OfType<T>().Concat(c.Controls.Cast<Control>().SelectMany(x => x.Controls.OfType<T>())).First();
+        static IEnumerable<Control> All(Control c) =>
+            c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+
+        static T Inner<T>(Control c) where T : Control => All(c).OfType<T>().First();
 
         static void Call(Control c, string method, EventArgs e) =>
             c.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e });
@@ -215,6 +217,52 @@ namespace VisualTemplateDesigner.Tests
                 Assert.Equal(new[] { 4, 6, 4 }, sent);
                 Assert.Equal(4, p.Data.LetterSpacing);
             }
+        }
+        [Fact]
+        public void SwitchRowsAndSelectors_SendTheUsersPick()
+        {
+            using (var f = new Form())
+            using (var sw = new strSwitches { SwitchCount = 3 })
+            using (var bg = new strBgColors())
+            using (var font = new strFontSelector())
+            using (var style = new strBorderStyleSelector())
+            {
+                f.Controls.AddRange(new Control[] { sw, bg, font, style });
+                f.Show();
+                var sent = new List<string>();
+                sw.SelectIndexChanged += (s, e) => sent.Add("switch " + e.Value);
+                bg.SelectBgChanged += (s, e) => sent.Add("bg " + ((Bitmap)e.SelImage).GetPixel(5, 5).Name);
+                font.FontFamilyChanged += (s, e) => sent.Add("font " + e.FontFamily);
+                style.FontFamilyChanged += (s, e) => sent.Add("style " + e.FontFamily);
+                sw.SelectedIndex = 9;
+                Assert.Equal(2, sw.SelectedIndex);
+                Call(sw.Controls[0], "OnClick", EventArgs.Empty);
+                Call(bg.Controls[1], "OnClick", EventArgs.Empty);
+                font.FontFamily = "Tahoma";
+                Inner<ComboBox>(font).SelectedItem = "Verdana";
+                Inner<ComboBox>(style).SelectedItem = "dashed";
+                Assert.Equal(new[] { "switch 0", "bg ff000000", "font Verdana", "style dashed" }, sent);
+                font.FontFamily = "NoSuchFont";
+                Assert.Equal(Color.MistyRose, Inner<ComboBox>(font).BackColor);
+                Assert.Equal(4, sent.Count);
+            }
+        }
+        [Fact]
+        public void NumPopUp_SendsLiveOrOnceOnCloseAndCancelSendsNothing()
+        {
+            var sent = new List<string>();
+            // live, then once on close, then once but cancelled
+            for (int i = 0; i < 3; i++)
+            {
+                var pop = new PopUps.numPopUp { Value = 5, Max = 50, DontSend = i > 0 };
+                pop.NumericSliderChanged += (s, e) => sent.Add(e.Value.ToString());
+                pop.Show();
+                Inner<NumericUpDown>(pop).Value = 8;
+                Inner<NumericUpDown>(pop).Value = 12;
+                if (i == 2) Call(Inner<PictureBox>(pop), "OnClick", EventArgs.Empty);
+                else pop.Close();
+            }
+            Assert.Equal(new[] { "8", "12", "12" }, sent);
         }
     }
 }
