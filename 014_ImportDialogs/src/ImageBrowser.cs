@@ -33,6 +33,7 @@ namespace ImportDialogs
         private bool _enabledelete = false;
         private List<string> _filenameorg = new List<string>();
         private List<string> _filenameencrypt = new List<string>();
+        private DataObjects.ImageObject _imagekey = new DataObjects.ImageObject();
         /// <summary>Pictures get thumbnails; DlBrowser lists its files by name.</summary>
         protected bool Thumbnails = true;
 
@@ -51,6 +52,11 @@ namespace ImportDialogs
         public string Ret { get { return _ret; } }
         public List<string> FileNameOrg { get { return _filenameorg; } }
         public List<string> FileNameEncrypt { get { return _filenameencrypt; } }
+        /// <summary>
+        /// The first chosen file on OK: its name in Importpath (FileName, OrgName), the name the
+        /// project keeps it under (HashName) and, for pictures, the picture as Base64 text.
+        /// </summary>
+        public DataObjects.ImageObject ImageKey { get { return _imagekey; } }
         #endregion
 
         /// <summary>
@@ -164,6 +170,14 @@ namespace ImportDialogs
                 _filenameorg.Add(li.Text);
                 _filenameencrypt.Add(li.Name);
             }
+            ListViewItem first = listView1.SelectedItems[0];
+            _imagekey = new DataObjects.ImageObject();
+            _imagekey.FileName = first.Text;
+            _imagekey.OrgName = first.Text;
+            _imagekey.HashName = first.Name;
+            if (Thumbnails)
+                using (Image img = Image.FromStream(new MemoryStream(File.ReadAllBytes(_importpath + first.Text))))
+                    _imagekey.Image = Utilities.Graphic.GetStringFromImage(img);
             _ret = "ok";
             DialogResult = DialogResult.OK;
         }

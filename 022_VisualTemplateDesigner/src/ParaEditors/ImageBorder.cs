@@ -12,6 +12,7 @@ namespace VisualTemplateDesigner.ParaEditors
     using VisualTemplateDesigner;
     using VisualTemplateDesigner.GlobalDialogs;
     using VisualTemplateDesigner.InternClasses;
+    using Settings = VisualTemplateDesigner.Settings;
     using VisualTemplateDesigner.Properties;
     using VisualTemplateDesigner.Structures;
 
