@@ -2,7 +2,6 @@ using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 using TelveTia;
-using Structures;
 using Utilities;
 using LidorSystems.IntegralUI;
 using LidorSystems.IntegralUI.Lists;
