@@ -5,7 +5,7 @@ using System.IO;
 using System.Windows.Forms;
 using DataObjects;
 using Utilities;
-using Settings=VisualTemplateDesigner.InternClasses.Settings;
+using Settings=VisualTemplateDesigner.Settings;
 using Functions=VisualTemplateDesigner.InternClasses.Functions;
 using Instances = VisualTemplateDesigner.InternClasses.Instances;
 using ParagraphFunctions = VisualTemplateDesigner.InternClasses.ParagraphFunctions;

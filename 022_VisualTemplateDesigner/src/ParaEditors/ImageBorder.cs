@@ -12,7 +12,6 @@ namespace VisualTemplateDesigner.ParaEditors
     using VisualTemplateDesigner;
     using VisualTemplateDesigner.GlobalDialogs;
     using VisualTemplateDesigner.InternClasses;
-    using Settings = VisualTemplateDesigner.Settings;
     using VisualTemplateDesigner.Properties;
     using VisualTemplateDesigner.Structures;
 

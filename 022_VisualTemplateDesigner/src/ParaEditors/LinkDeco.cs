@@ -12,7 +12,7 @@ using VisualTemplateDesigner.Structures;
 
 using DataObjects;
 
-using Settings = VisualTemplateDesigner.InternClasses.Settings;
+using Settings = VisualTemplateDesigner.Settings;
 using Instances = VisualTemplateDesigner.InternClasses.Instances;
 
 using LangCtrl;

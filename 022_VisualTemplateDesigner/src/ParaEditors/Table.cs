@@ -2182,7 +2182,7 @@ namespace VisualTemplateDesigner.ParaEditors
     /// </summary>
     private void MergeMasterData()
     {
-      string fil = InternClasses.Settings.MyProjectSave + "\\0\\paragraph.data\\table.dat";
+      string fil = Settings.MyProjectSave + "\\0\\paragraph.data\\table.dat";
       if (System.IO.File.Exists(fil))
       {
         TableData mergeObj = new TableData();
@@ -2576,7 +2576,7 @@ namespace VisualTemplateDesigner.ParaEditors
     {      
       string oldHash = VisualTemplateDesigner.InternClasses.Functions.GetOldHash();
       VisualTemplateDesigner.ParaEditors.TableData tempObj = new TableData();
-      tempObj = (TableData)tempObj.FillData(InternClasses.Settings.MyProjectTempPath + "\\presets\\data.dat");
+      tempObj = (TableData)tempObj.FillData(Settings.MyProjectTempPath + "\\presets\\data.dat");
       _myWork = tempObj.Clone();
       VisualTemplateDesigner.InternClasses.Functions.CopyPresetImages(newHash);
 
