@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using VisualTemplateDesigner.InternClasses;
-using VisualTemplateDesigner.InternClasses.Structures;
 
 namespace VisualTemplateDesigner.Structures.Fennevel
 {

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using VisualTemplateDesigner.InternClasses;
 using DataObjects;
-using VisualTemplateDesigner.InternClasses.Builders;
 
 namespace VisualTemplateDesigner.Structures.Minya
 {
@@ -299,10 +298,10 @@ namespace VisualTemplateDesigner.Structures.Minya
                 if (!InternClasses.Instances.ProjectData.ContainsKey(mts.Selector))
                     InternClasses.Instances.ProjectData.Add(mts.Selector, new MinyaProps());
 
-                CommonDialogs.MinyaEdit edit = new CommonDialogs.MinyaEdit();
+                MinyaEdit edit = new MinyaEdit();
                 // Removing before adding keeps the handler from being attached twice.
-                edit.FennevelChange -= new CommonDialogs.MinyaEdit.FennevelPropsChanged(edit_FennevelChange);
-                edit.FennevelChange += new CommonDialogs.MinyaEdit.FennevelPropsChanged(edit_FennevelChange);
+                edit.FennevelChange -= new MinyaEdit.FennevelPropsChanged(edit_FennevelChange);
+                edit.FennevelChange += new MinyaEdit.FennevelPropsChanged(edit_FennevelChange);
                 MinyaProps props = new MinyaProps();
                 props = (MinyaProps)InternClasses.Instances.ProjectData[mts.Selector];
                 // Wrapper props are passed by reference, so edits change ProjectData directly; the
@@ -328,9 +327,9 @@ namespace VisualTemplateDesigner.Structures.Minya
 
 
 
-                CommonDialogs.MinyaWrapperEdit edit = new CommonDialogs.MinyaWrapperEdit();
-                edit.FennevelChange -= new CommonDialogs.MinyaWrapperEdit.FennevelPropsChanged(edit_FennevelChange);
-                edit.FennevelChange += new CommonDialogs.MinyaWrapperEdit.FennevelPropsChanged(edit_FennevelChange);
+                MinyaWrapperEdit edit = new MinyaWrapperEdit();
+                edit.FennevelChange -= new MinyaWrapperEdit.FennevelPropsChanged(edit_FennevelChange);
+                edit.FennevelChange += new MinyaWrapperEdit.FennevelPropsChanged(edit_FennevelChange);
                 MinyaWrapperProps props = new MinyaWrapperProps();
                 props = (MinyaWrapperProps)InternClasses.Instances.ProjectData[mts.Selector];
                 edit.Props = props;
@@ -348,9 +347,9 @@ namespace VisualTemplateDesigner.Structures.Minya
                 if (!InternClasses.Instances.ProjectData.ContainsKey(mts.Selector))
                     InternClasses.Instances.ProjectData.Add(mts.Selector, new MinyaHeaderContentProps());
 
-                CommonDialogs.MinyaHeaderContent edit = new CommonDialogs.MinyaHeaderContent();
-                edit.FennevelChange -= new CommonDialogs.MinyaHeaderContent.FennevelPropsChanged(edit_FennevelChange);
-                edit.FennevelChange += new CommonDialogs.MinyaHeaderContent.FennevelPropsChanged(edit_FennevelChange);
+                MinyaHeaderContent edit = new MinyaHeaderContent();
+                edit.FennevelChange -= new MinyaHeaderContent.FennevelPropsChanged(edit_FennevelChange);
+                edit.FennevelChange += new MinyaHeaderContent.FennevelPropsChanged(edit_FennevelChange);
                 MinyaHeaderContentProps props = new MinyaHeaderContentProps();
                 props = (MinyaHeaderContentProps)InternClasses.Instances.ProjectData[mts.Selector];
                 edit.Props = props.Clone();
@@ -368,9 +367,9 @@ namespace VisualTemplateDesigner.Structures.Minya
                 if (!InternClasses.Instances.ProjectData.ContainsKey(mts.Selector))
                     InternClasses.Instances.ProjectData.Add(mts.Selector, new MinyaHeaderProps());
 
-                CommonDialogs.MinyaHeader edit = new CommonDialogs.MinyaHeader();
-                edit.FennevelChange -= new CommonDialogs.MinyaHeader.FennevelPropsChanged(edit_FennevelChange);
-                edit.FennevelChange += new CommonDialogs.MinyaHeader.FennevelPropsChanged(edit_FennevelChange);
+                MinyaHeader edit = new MinyaHeader();
+                edit.FennevelChange -= new MinyaHeader.FennevelPropsChanged(edit_FennevelChange);
+                edit.FennevelChange += new MinyaHeader.FennevelPropsChanged(edit_FennevelChange);
                 MinyaHeaderProps props = new MinyaHeaderProps();
                 props = (MinyaHeaderProps)InternClasses.Instances.ProjectData[mts.Selector];
                 edit.Props = props.Clone();

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DataObjects;
-using Devcorp.MiniXmlReader;
 using PopUps;
 using VisualTemplateDesigner.InternClasses;
 using VisualTemplateDesigner.Components;

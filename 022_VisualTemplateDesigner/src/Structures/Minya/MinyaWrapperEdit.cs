@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using VisualTemplateDesigner.Structures.General;
 using DataObjects;
 using TelveTia;
-using VisualTemplateDesigner.Structures.Basic;
 
 
 namespace VisualTemplateDesigner.Structures.Minya

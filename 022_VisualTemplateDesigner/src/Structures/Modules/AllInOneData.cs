@@ -1,7 +1,7 @@
 using DataObjects;
 using System.Collections;
 using Utilities;
-using VisualTemplateDesigner.InternClasses.Instances;
+using static VisualTemplateDesigner.InternClasses.Instances;
 using VisualTemplateDesigner.ParaEditors;
 
 namespace VisualTemplateDesigner.Structures.Modules

@@ -1,12 +1,10 @@
 using DataObjects;
-using LanguageControl;
 using System.Collections;
 using System.Windows.Forms;
 using Utilities;
 using VisualTemplateDesigner.InternClasses;
-using VisualTemplateDesigner.InternClasses.Instances;
+using static VisualTemplateDesigner.InternClasses.Instances;
 using VisualTemplateDesigner.ParaEditors;
-using VisualTemplateDesigner.Structures.NavigatorContainer;
 
 namespace VisualTemplateDesigner.Structures.Modules
   {

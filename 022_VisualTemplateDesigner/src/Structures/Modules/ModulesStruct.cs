@@ -551,7 +551,7 @@ namespace VisualTemplateDesigner.Structures.Modules
             {
                 if (!Instances.ProjectData.ContainsKey(modulTreeStruct.Hash))
                 {
-                    Instances.ProjectData.Add(modulTreeStruct.Hash, new VisualTemplateDesigner.Structures.Modules.DataObjects.TcsData());
+                    Instances.ProjectData.Add(modulTreeStruct.Hash, new DataObjects.TcsData());
                 }
                 Instances.currentControl = modulTreeStruct.Selector;
                 TcsStruct tcsStruct1 = new TcsStruct();
@@ -588,7 +588,7 @@ namespace VisualTemplateDesigner.Structures.Modules
                 // stored FooterData.
                 if (!Instances.ProjectData.ContainsKey(modulTreeStruct.Hash))
                 {
-                    Instances.ProjectData.Add(modulTreeStruct.Hash, new VisualTemplateDesigner.Structures.Modules.DataObjects.FooterData());
+                    Instances.ProjectData.Add(modulTreeStruct.Hash, new DataObjects.FooterData());
                 }
                 Instances.currentControl = modulTreeStruct.Selector;
                 Footer footer1 = new Footer();
@@ -615,7 +615,7 @@ namespace VisualTemplateDesigner.Structures.Modules
                 {
                     // Each region keeps its own ColumnItem under its own hash, even though all
                     // three are created with the same default type.
-                    Instances.ProjectData.Add(modulTreeStruct.Hash, new VisualTemplateDesigner.Structures.Modules.DataObjects.ColumnItem());
+                    Instances.ProjectData.Add(modulTreeStruct.Hash, new DataObjects.ColumnItem());
                 }
                 Instances.currentControl = modulTreeStruct.Selector;
                 TcsStructTop tcsStructTop1 = new TcsStructTop();
@@ -641,7 +641,7 @@ namespace VisualTemplateDesigner.Structures.Modules
         /// StructureSelector, stores the result under the wrapper name, and sends one
         /// structure-update command to the PHP procedure.
         /// </summary>
-        private static void edit_ColumnChanged(object sender, VisualTemplateDesigner.Structures.Modules.DataObjects.TcsData e)
+        private static void edit_ColumnChanged(object sender, DataObjects.TcsData e)
         {
             // The converted object, not the TcsData passed in, is what gets stored, sent and shown
             // in the structure editor.

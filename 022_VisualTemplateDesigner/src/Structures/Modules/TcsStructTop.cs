@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using LangCtrl;
-using GlobalDialogs.Popups;
 using PopUps;
 using DataObjects;
 using VisualTemplateDesigner.InternClasses;

@@ -4,7 +4,6 @@ using VisualTemplateDesigner.InternClasses;
 using VisualTemplateDesigner.GlobalDialogs;
 using DataObjects;
 using System.Windows.Forms;
-using Structures;
 
 
 

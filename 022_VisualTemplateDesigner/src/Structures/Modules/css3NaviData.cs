@@ -1,4 +1,4 @@
-using VisualTemplateDesigner.InternClasses.Instances;
+using static VisualTemplateDesigner.InternClasses.Instances;
 using DataObjects;
 using Utilities;
 using VisualTemplateDesigner.ParaEditors;

@@ -4,18 +4,13 @@ using System.Drawing;
 using System.IO;
 using System.Xml.Serialization;
 using VisualTemplateDesigner.InternClasses;
-using Structures.Tools;
-using ColorPicker;
 
 using LangCtrl;
 using DataObjects;
-using Structures.Modules.Data;
 using ImportDialogs;
 using TelveTia;
 using VisualTemplateDesigner.Structures.Modules.Data;
-using VisualTemplateDesigner.Structures.Modules.Gui;
 using Utilities;
-using VisualTemplateDesigner.InternClasses.Parser;
 using VisualTemplateDesigner.Components;
 using VisualTemplateDesigner.GlobalDialogs;
 

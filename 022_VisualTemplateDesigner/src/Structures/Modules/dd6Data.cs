@@ -1,6 +1,6 @@
 using System.Collections;
 using Utilities;
-using VisualTemplateDesigner.InternClasses.Instances;
+using static VisualTemplateDesigner.InternClasses.Instances;
 using DataObjects;
 
 namespace VisualTemplateDesigner.Structures.Modules

@@ -1,6 +1,6 @@
 using System;
 using System.Collections;
-using VisualTemplateDesigner.InternClasses.Instances;
+using static VisualTemplateDesigner.InternClasses.Instances;
 using VisualTemplateDesigner.Structures.Modules.Hor.Navis;
 
 namespace VisualTemplateDesigner.Structures.Modules {

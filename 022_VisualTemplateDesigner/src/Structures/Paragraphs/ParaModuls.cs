@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using VisualTemplateDesigner.ExtendFunctions;
 using VisualTemplateDesigner.InternClasses;
 using VisualTemplateDesigner.ParaEditors;
 using LangCtrl;
@@ -313,7 +312,7 @@ namespace VisualTemplateDesigner.Structures.Paragraphs
             }
             if (mod == "CalSheet")
             {
-                CalSheet editor = new CalSheet();
+                ParaEditors.CalSheet editor = new ParaEditors.CalSheet();
                 Instances.isModulEdit = true;
                 editor.Name = mod;
                 UpdateInfo updInfo = new UpdateInfo();

@@ -1,5 +1,5 @@
 using System.Collections;
-using VisualTemplateDesigner.InternClasses.Instances;
+using static VisualTemplateDesigner.InternClasses.Instances;
 using Utilities;
 using DataObjects;
 

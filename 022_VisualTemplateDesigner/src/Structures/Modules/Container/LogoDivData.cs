@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.IO;
 using DataObjects;
-using VisualTemplateDesigner.InternClasses.Instances;
+using static VisualTemplateDesigner.InternClasses.Instances;
 namespace VisualTemplateDesigner.Structures.Modules.Container
 {
     /// <summary>

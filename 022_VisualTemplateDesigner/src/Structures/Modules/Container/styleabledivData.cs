@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.IO;
 using System.Windows.Forms;
-using VisualTemplateDesigner.InternClasses.Instances;
+using static VisualTemplateDesigner.InternClasses.Instances;
 using DataObjects;
 using Utilities;
 

@@ -1,7 +1,7 @@
 using System.Collections;
-using VisualTemplateDesigner.DataObjects;
-using VisualTemplateDesigner.InternClasses.Instances;
-using VisualTemplateDesigner.Utilities;
+using DataObjects;
+using static VisualTemplateDesigner.InternClasses.Instances;
+using Utilities;
 
 namespace VisualTemplateDesigner.Structures.Modules.EyeCatcher
 {

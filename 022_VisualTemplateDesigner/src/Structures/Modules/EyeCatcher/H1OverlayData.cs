@@ -1,7 +1,7 @@
 using System.Collections;
-using VisualTemplateDesigner.InternClasses.Instances;
-using VisualTemplateDesigner.Utilities;
-using VisualTemplateDesigner.DataObjects;
+using static VisualTemplateDesigner.InternClasses.Instances;
+using Utilities;
+using DataObjects;
 
 namespace VisualTemplateDesigner.Structures.Modules.EyeCatcher
 {

@@ -1,8 +1,8 @@
 using System.Collections;
 using VisualTemplateDesigner.InternClasses;
-using VisualTemplateDesigner.InternClasses.Instances;
-using VisualTemplateDesigner.Utilities;
-using VisualTemplateDesigner.DataObjects;
+using static VisualTemplateDesigner.InternClasses.Instances;
+using Utilities;
+using DataObjects;
 
 namespace VisualTemplateDesigner.Structures.Modules.EyeCatcher
 {

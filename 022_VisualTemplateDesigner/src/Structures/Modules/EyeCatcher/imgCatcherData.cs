@@ -4,7 +4,7 @@ using System;
 using System.Collections;
 using DataObjects;
 using Utilities;
-using VisualTemplateDesigner.InternClasses.Instances;
+using static VisualTemplateDesigner.InternClasses.Instances;
 #endregion
 namespace VisualTemplateDesigner.Structures.Modules.EyeCatcher
 {

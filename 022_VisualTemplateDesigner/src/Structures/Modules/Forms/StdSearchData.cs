@@ -1,13 +1,5 @@
 using System.Windows.Forms;
-using VisualTemplateDesigner.Languages;
-using VisualTemplateDesigner.InternClasses.Instances;
-using VisualTemplateDesigner.DomainSelectors;
-using VisualTemplateDesigner.Dialogs;
-using VisualTemplateDesigner.CMSCore;
-using VisualTemplateDesigner.MLES_UTILS.Tools.Gui;
-using VisualTemplateDesigner.MLES_UTILS.ScriptCore;
-using VisualTemplateDesigner.MLES_UTILS.ScriptItemBlocks;
-using VisualTemplateDesigner.ImageHandler;
+using static VisualTemplateDesigner.InternClasses.Instances;
 using System.Collections;
 using Utilities;
 using DataObjects;

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Collections;
 using VisualTemplateDesigner.Structures.Modules.Data;
 using DataObjects;
-using VisualTemplateDesigner.InternClasses.Instances;
+using static VisualTemplateDesigner.InternClasses.Instances;
 using Utilities;
 
 

@@ -9,7 +9,6 @@ using LangCtrl;
 using VisualTemplateDesigner.InternClasses;
 using Utilities;
 using VisualTemplateDesigner.Properties;
-using Structures;
 
 namespace VisualTemplateDesigner.Structures.Modules.Handies
 {
@@ -338,7 +337,7 @@ namespace VisualTemplateDesigner.Structures.Modules.Handies
 
         private void InitializeComponent()
         {
-            components = new Container();
+            components = new System.ComponentModel.Container();
             ComponentResourceManager resources = new ComponentResourceManager(typeof(SlickNavSelector));
             button1 = new Button();
             button2 = new Button();

@@ -2,7 +2,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DataObjects;
 using System.IO;
-using VisualTemplateDesigner.InternClasses.Instances;
+using static VisualTemplateDesigner.InternClasses.Instances;
 using VisualTemplateDesigner.Structures.Modules.Handies;
 
 namespace VisualTemplateDesigner.Structures.Modules.Handies {

@@ -3,9 +3,9 @@ using System;
 using System.Drawing.Design;
 using System.Collections;
 using System.Xml.Serialization;
-using VisualTemplateDesigner.InternClasses.Instances;
-using VisualTemplateDesigner.DataObjects;
-using VisualTemplateDesigner.Utilities;
+using static VisualTemplateDesigner.InternClasses.Instances;
+using DataObjects;
+using Utilities;
 
 namespace VisualTemplateDesigner.Structures.Modules.HorNavi
 {

@@ -1,9 +1,8 @@
 using System;
 using System.Collections;
-using CustomControls;
 using DataObjects;
 using System.IO;
-using VisualTemplateDesigner.InternClasses.Instances;
+using static VisualTemplateDesigner.InternClasses.Instances;
 
 namespace VisualTemplateDesigner.Structures.Modules.Vernavi
 {
