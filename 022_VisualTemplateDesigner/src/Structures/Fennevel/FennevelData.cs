@@ -195,7 +195,7 @@ namespace VisualTemplateDesigner.Structures.Fennevel
 			InternClasses.Functions.FillTree(tree,ts);
 			// The InitStructure command must run before result.ini is read, because the area list
 			// is taken from that file.
-			InternClasses.Functions.SendCommand(new object { },Settings.PrjStructure,"InitStructure",InternClasses.UpdateCmds.CssStructureUpdate);
+			InternClasses.Functions.SendCommand(new object { },Settings.PrjStructure,"InitStructure",false);
 			System.IO.TextReader SR=new System.IO.StreamReader(Settings.MyFlagPath+"/result.ini");
 			string result = SR.ReadToEnd().Trim();
 			SR.Close();
