@@ -834,13 +834,13 @@ namespace VisualTemplateDesigner
 		}
 		
 		/// <summary>
-		/// Every node whose TreeStruct.Text equals "_" + search is selected in turn. The last match
-		/// in depth-first order stays selected. Every Tag must be a TreeStruct.
+		/// Every node whose ModultreeStruct.Text equals "_" + search is selected in turn. The last match
+		/// in depth-first order stays selected. Every Tag must be a ModultreeStruct.
 		/// </summary>
 		private void PrintRecursive(TreeNode treeNode, string search)
     	{
     		
-    		VisualTemplateDesigner.InternClasses.TreeStruct ts = (VisualTemplateDesigner.InternClasses.TreeStruct) treeNode.Tag;
+    		VisualTemplateDesigner.InternClasses.ModultreeStruct ts = (VisualTemplateDesigner.InternClasses.ModultreeStruct) treeNode.Tag;
     		if (ts.Text == ("_" + search) ) 
     		{
         			treeView1.SelectedNode = treeNode;
@@ -879,11 +879,11 @@ namespace VisualTemplateDesigner
     	
 		/// <summary>
 		/// A node matches when its Hash equals search exactly, and the match is stored in
-		/// FoundedNode2. The children of a match are not searched. Every Tag must be a TreeStruct.
+		/// FoundedNode2. The children of a match are not searched. Every Tag must be a ModultreeStruct.
 		/// </summary>
 		private TreeNode FindHashRecursive(TreeNode treeNode, string search)
     	{
-    		VisualTemplateDesigner.InternClasses.TreeStruct ts = (VisualTemplateDesigner.InternClasses.TreeStruct) treeNode.Tag;
+    		VisualTemplateDesigner.InternClasses.ModultreeStruct ts = (VisualTemplateDesigner.InternClasses.ModultreeStruct) treeNode.Tag;
     		
     		if (ts.Hash == search) 
     		{

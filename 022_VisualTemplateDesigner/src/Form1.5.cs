@@ -609,7 +609,7 @@ namespace VisualTemplateDesigner
                 {
                     try
                     {
-                        TreeStruct obj = (TreeStruct)treeView1.SelectedNode.Tag;
+                        ModultreeStruct obj = (ModultreeStruct)treeView1.SelectedNode.Tag;
                         string conz = obj.Text.Replace("_", "");
                         SelectUpdate = conz;
                         timer3.Enabled = true;

@@ -344,7 +344,7 @@ namespace VisualTemplateDesigner {
     /// tc.ini with the inner TC and a common module, and adds the tree _tcs -&gt; _t -&gt; (_tc,
     /// _common) to treeView2. The Name argument is ignored.
     /// </summary>
-    private void MakeTCS(string Name, VisualTemplateDesigner.InternClasses.TreeStruct x) {
+    private void MakeTCS(string Name, VisualTemplateDesigner.InternClasses.ModultreeStruct x) {
 
       //  12.04.17 Die TC-Markierung über den Container war eine Designentscheidung, keine Notwendigkeit.
       //  die Containerbezeichnung muss für TC-Erzeugung wieder umgebogen werden
