@@ -1,0 +1,90 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using VisualTemplateDesigner.InternClasses;
+using Xunit;
+
+namespace VisualTemplateDesigner.Tests
+{
+    /// <summary>
+    /// The main window as Program starts it behind the licence check. The user folders are moved
+    /// under a temp home; the program folder is the test's bin folder, where the build copies the
+    /// data shipped beside the exe. Modal dialogs are answered from Application.Idle.
+    /// </summary>
+    [Collection("Language")]
+    public class MainWindowTests
+    {
+        static readonly string Home = TestUtil.TempDir();
+        static readonly string Bin = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
+
+        static MainWindowTests()
+        {
+            string local = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+            string personal = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+            string exe = Path.GetDirectoryName(Application.ExecutablePath);
+            foreach (Type t in new[] { typeof(Settings), typeof(DataObjects.ProgramPathes), typeof(FontArchive), typeof(SubDesigns) })
+                foreach (FieldInfo f in t.GetFields(BindingFlags.Public | BindingFlags.Static).Where(f => f.FieldType == typeof(string)))
+                {
+                    string v = (string)f.GetValue(null);
+                    if (v.StartsWith(local)) f.SetValue(null, Home + "/local" + v.Substring(local.Length));
+                    else if (v.StartsWith(personal)) f.SetValue(null, Home + "/docs" + v.Substring(personal.Length));
+                    else if (v.StartsWith(exe)) f.SetValue(null, Bin + v.Substring(exe.Length));
+                }
+        }
+
+        static void WaitFor(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(60);
+            while (!done() && DateTime.Now < end) Application.DoEvents();
+        }
+
+        [Fact]
+        public void MainWindow_StartsANewDesignFromScratch_FillsItsTrees_AndCloses()
+        {
+            string cwd = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = Bin;
+            EventHandler answer = (s, e) =>
+            {
+                foreach (Form d in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (d is MainDialogs.NewProject)
+                    {
+                        d.Controls.OfType<TextBox>().First().Text = "Test";
+                        ((Button)d.AcceptButton).PerformClick();
+                    }
+                    // closing asks whether to save the new design: no
+                    if (d is MyDialogs.TriState) d.DialogResult = DialogResult.No;
+                }
+            };
+            Application.Idle += answer;
+            try
+            {
+                Form1 f = new Form1(false);
+                f.Show();
+                WaitFor(() => f.Opacity == 1 && Instances.ModulPresetsReady);
+                TreeView structure = (TreeView)f.Controls.Find("treeView1", true)[0];
+                TreeView modules = (TreeView)f.Controls.Find("treeView2", true)[0];
+                Assert.Empty(structure.Nodes);
+
+                f.newToolStripMenuItem.PerformClick();
+
+                Assert.NotEmpty(structure.Nodes);
+                Assert.Equal("Test", Settings.CurrentDesign);
+                structure.SelectedNode = Structures.StructureSelector.FindMainContent(structure);
+                WaitFor(() => modules.Nodes.Count > 0);
+                Assert.NotEmpty(modules.Nodes);
+
+                f.Close();
+                Assert.True(f.IsDisposed);
+                Assert.Equal("2", File.ReadAllText(Settings.MyFlagPath + @"\shutdown"));
+            }
+            finally
+            {
+                Application.Idle -= answer;
+                Environment.CurrentDirectory = cwd;
+            }
+        }
+    }
+}
