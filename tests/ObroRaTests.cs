@@ -1,5 +1,13 @@
+using System.Collections;
+using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using ObroRa;
+using Pages;
+using Structures;
 using Xunit;
 
 namespace VisualTemplateDesigner.Tests
@@ -32,6 +40,140 @@ namespace VisualTemplateDesigner.Tests
             // Free paragraph crop: the 500x500 default does not fit 400x300, so it zooms in 5% steps
             // until it does (170%) and adds 20% more.
             Assert.Equal("0|0|500|500|190", Crop(400, 300, CropModes.ParagraphFree));
+        }
+
+        /// <summary>A folder holding the language file de.ini with two texts.</summary>
+        static string Language(out string ini)
+        {
+            string dir = TestUtil.TempDir();
+            ini = Path.Combine(dir, "de.ini");
+            File.WriteAllText(ini, "Language-Caption=Deutsch\n_a=Alpha\n_b=Beta\n");
+            return dir;
+        }
+
+        static void Click(Control c, string item)
+        {
+            ((ToolStripItem)c.GetType().GetField(item, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(c)).PerformClick();
+        }
+
+        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+
+        /// <summary>Answers the next file dialog with path.</summary>
+        static void AnswerFileDialog(string path)
+        {
+            var t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && x.GetType().Name == "DialogForm");
+                if (f == null) return;
+                t.Stop(); t.Dispose();
+                All(f).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                All(f).OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            };
+            t.Start();
+        }
+
+        /// <summary>Picks slot in the preset dialog T once it shows, and confirms.</summary>
+        static void PickSlot<T>(string slot) where T : PresetDialog
+        {
+            MyDialogsTests.WhenShown<T>(d => { All(d).OfType<ListBox>().Single().SelectedItem = slot; d.AcceptButton.PerformClick(); });
+        }
+
+        [Fact]
+        public void LangEditor_ExportsTheTextsToAnArchiveAndImportsThemOnlyUnderTheSamePresetName()
+        {
+            string dir = Language(out string ini), zip = Path.Combine(dir, "texts.zip");
+            using (var ed = new LangEditor { PreseFile = Path.Combine(dir, "proj.cfg") })
+            {
+                ed.ForceLoad(ini);
+                ed.FillUser(new Hashtable { { "_a", "Eins" } });
+                AnswerFileDialog(zip);
+                Click(ed, "exportToolStripMenuItem");
+            }
+            Assert.True(File.Exists(zip));
+            Assert.False(File.Exists(Path.Combine(dir, "proj_langs.ini.langctrfile")));
+
+            using (var ed = new LangEditor { PreseFile = Path.Combine(dir, "other.cfg") })
+            {
+                ed.ForceLoad(ini);
+                MyDialogsTests.WhenShown<InfoForm>(f => f.AcceptButton.PerformClick());
+                AnswerFileDialog(zip);
+                Click(ed, "importToolStripMenuItem");
+                Assert.Equal("Alpha", ed.GetUserData()["_a"]);
+            }
+            using (var ed = new LangEditor { PreseFile = Path.Combine(dir, "proj.cfg") })
+            {
+                ed.ForceLoad(ini);
+                AnswerFileDialog(zip);
+                Click(ed, "importToolStripMenuItem");
+                Assert.Equal("Eins", ed.GetUserData()["_a"]);
+                Assert.Equal("Beta", ed.GetUserData()["_b"]);
+            }
+        }
+
+        [Fact]
+        public void UcpLangEditor_SavesAPresetAndLoadsItBack()
+        {
+            string dir = Language(out string ini), cfg = Path.Combine(dir, "proj.cfg");
+            using (var ed = new UcpLangEditor { PreseFile = cfg })
+            {
+                ed.ForceLoad(ini);
+                ed.FillUser(new Hashtable { { "_b", "Zwei" } });
+                PickSlot<PresetSave>("3");
+                Click(ed, "saveToolStripMenuItem");
+            }
+            using (var ed = new UcpLangEditor { PreseFile = cfg })
+            {
+                ed.EnableMultiLang(dir, "en");
+                ed.ForceLoad(ini);
+                PickSlot<LoadPreset>("3");
+                Click(ed, "loadToolStripMenuItem");
+                Assert.Equal("Zwei", ed.GetUserData()["_b"]);
+                Assert.Equal("Alpha", ed.GetUserData()["_a"]);
+                Assert.Equal("de", ed.GetLangCode());
+            }
+        }
+
+        static Page NewPage(string parent, string caption, string sort)
+        {
+            return new Page { Parent = parent, Caption = caption, Sort = sort, State = "0" };
+        }
+
+        static string Para(string id, string caption, string sort, string mode, string modul = "1")
+        {
+            return "<" + id + "><caption>" + caption + "</caption><sort>" + sort + "</sort><state>0</state>"
+                + "<contentmode>" + mode + "</contentmode><modulid>" + modul + "</modulid><plugid>plug-" + id + "</plugid></" + id + ">";
+        }
+
+        [Fact]
+        public void ParagraphSelektor_ListsThePageAndRaisesTheChosenParagraph()
+        {
+            string dir = TestUtil.TempDir();
+            File.WriteAllText(Path.Combine(dir, "n1.xml"), "<paras>" + Para("p1", "Second", "2", "content")
+                + Para("p2", "First", "1", "content") + Para("p3", "Search", "3", "content", "100")
+                + Para("p4", "Side", "1", "sidebar") + "</paras>");
+            var pages = new Dictionary<string, Page> { { "n0", NewPage("", "Home", "0") }, { "n1", NewPage("n0", "About", "1") } };
+            using (var form = new Form())
+            using (var sel = new ParagraphSelektor())
+            {
+                form.Controls.Add(sel);
+                form.Show();
+                ParagraphChangeArgs got = null;
+                sel.ParaChange += (s, a) => got = a;
+                sel.PageStructure = pages;
+                sel.Path2Paragraphs = dir;
+                sel.PageId = "n1";
+                sel.ParagraphId = "p1";
+                sel.DrawPages();
+
+                var list = sel.Controls.Find("listView1", true).OfType<ListView>().Single();
+                // Sorted by sort value; the search paragraph (modul 100) stays out of the content group.
+                Assert.Equal("p2,p1,p4", string.Join(",", list.Items.Cast<ListViewItem>().Select(i => i.Name)));
+                Assert.Equal("Sidebar", list.Items[2].Group.Header);
+                Assert.Equal("n1", got.PageId);
+                Assert.Equal("p1", got.ParagraphId);
+                Assert.Equal("plug-p1", got.PlugId);
+            }
         }
     }
 }

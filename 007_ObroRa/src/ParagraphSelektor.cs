@@ -631,6 +631,7 @@ namespace ObroRa
             TreeNode current = PageStruct.SelectedNode;
             label1.Text = current.Text;
             _pageid = current.Name;
+            if (ParaChange != null) ParaChange(this, new ParagraphChangeArgs(_pageid, _paragraphid, _plugid));
         }
 
     }

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using LidorSystems.IntegralUI.Lists;
 using LidorSystems.IntegralUI.Lists.Style;
 using LidorSystems.IntegralUI;
+using Utilities;
 
 namespace ObroRa
 {
