@@ -17,7 +17,7 @@ namespace VisualTemplateDesigner.Tests
     public class MainWindowTests
     {
         static readonly string Home = TestUtil.TempDir();
-        static readonly string Bin = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
+        static readonly string Bin = Path.GetDirectoryName(typeof(MainWindowTests).Assembly.Location);
 
         static MainWindowTests()
         {
@@ -28,9 +28,10 @@ namespace VisualTemplateDesigner.Tests
                 foreach (FieldInfo f in t.GetFields(BindingFlags.Public | BindingFlags.Static).Where(f => f.FieldType == typeof(string)))
                 {
                     string v = (string)f.GetValue(null);
-                    if (v.StartsWith(local)) f.SetValue(null, Home + "/local" + v.Substring(local.Length));
+                    // the runner's folder first: it may lie under the home folder
+                    if (v.StartsWith(exe)) f.SetValue(null, Bin + v.Substring(exe.Length));
+                    else if (v.StartsWith(local)) f.SetValue(null, Home + "/local" + v.Substring(local.Length));
                     else if (v.StartsWith(personal)) f.SetValue(null, Home + "/docs" + v.Substring(personal.Length));
-                    else if (v.StartsWith(exe)) f.SetValue(null, Bin + v.Substring(exe.Length));
                 }
         }
 
@@ -82,6 +83,8 @@ namespace VisualTemplateDesigner.Tests
             }
             finally
             {
+                // a failed step leaves the PHP process of the preview running
+                if (Instances.PHP_Procedure != null) Instances.PHP_Procedure.Kill();
                 Application.Idle -= answer;
                 Environment.CurrentDirectory = cwd;
             }
