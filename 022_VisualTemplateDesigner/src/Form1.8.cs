@@ -70,11 +70,11 @@ namespace VisualTemplateDesigner
             // The Add calls are guarded because Add throws on a key that already exists. Later
             // lookups by these keys then find an entry.
             if (!InternClasses.Instances.ProjectData.ContainsKey(cMobj.Hash))
-                InternClasses.Instances.ProjectData.Add(cMobj.Hash, new YouAreHere());
+                InternClasses.Instances.ProjectData.Add(cMobj.Hash, new YouAreHereData());
             // The second entry is keyed by the container name plus "test1", separately from the
             // module hash.
             if (!InternClasses.Instances.ProjectData.ContainsKey(cMobj.Container + "test1"))
-                InternClasses.Instances.ProjectData.Add(cMobj.Container + "test1", new YouAreHere()); // advanced selectors of pager modul
+                InternClasses.Instances.ProjectData.Add(cMobj.Container + "test1", new YouAreHereData()); // advanced selectors of pager modul
             
         }
 
