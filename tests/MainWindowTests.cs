@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -87,6 +88,22 @@ namespace VisualTemplateDesigner.Tests
                 if (Instances.PHP_Procedure != null) Instances.PHP_Procedure.Kill();
                 Application.Idle -= answer;
                 Environment.CurrentDirectory = cwd;
+            }
+        }
+
+        [Fact]
+        public void Start_WithoutLicence_EndsWithoutAWindow()
+        {
+            // Program.Main runs the licence check; unlicensed, it returns instead of running the
+            // main window (which would keep the process alive until closed).
+            ProcessStartInfo psi = new ProcessStartInfo("mono", "\"" + Path.Combine(Bin, "VisualTemplateDesigner.exe") + "\"");
+            psi.UseShellExecute = false;
+            using (Process p = Process.Start(psi))
+            {
+                bool ended = p.WaitForExit(60000);
+                if (!ended) p.Kill();
+                Assert.True(ended);
+                Assert.Equal(0, p.ExitCode);
             }
         }
     }
