@@ -56,7 +56,8 @@ namespace Utilities
             if (ext == ".jpg" || ext == ".jpeg") format = ImageFormat.Jpeg;
             if (ext == ".gif") format = ImageFormat.Gif;
             if (ext == ".bmp") format = ImageFormat.Bmp;
-            img.Save(file, format);
+            // Through a file stream, so the path is taken like every other file path of the program.
+            using (FileStream fs = File.Create(file)) img.Save(fs, format);
         }
 
         /// <summary>

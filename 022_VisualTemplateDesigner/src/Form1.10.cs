@@ -40,7 +40,7 @@ namespace VisualTemplateDesigner
             bm = w.encode(ipToolStripMenuItem.Text, ZXing.BarcodeFormat.QR_CODE, m_iImageHeight, m_iImageWidth);
 
             Bitmap bt = new Bitmap(m_iImageHeight, m_iImageWidth);
-            bt = bm.ToBitmap();
+            bt = new ZXing.Rendering.BitmapRenderer().Render(bm, ZXing.BarcodeFormat.QR_CODE, ipToolStripMenuItem.Text);
 
             GlobalDialogs.QrCode f = new GlobalDialogs.QrCode();
             f.QrCodeImage = bt;

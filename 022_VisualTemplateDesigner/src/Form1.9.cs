@@ -600,7 +600,7 @@ namespace VisualTemplateDesigner
 
             Bitmap img = new Bitmap(QR_Width, QR_Height);
 
-            img = EnCodedMarix.ToBitmap();
+            img = new ZXing.Rendering.BitmapRenderer().Render(EnCodedMarix, BarcodeFormat.QR_CODE, toolStripLabel3.Text);
 
             QrCode getQr = new QrCode();
 

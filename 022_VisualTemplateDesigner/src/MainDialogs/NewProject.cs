@@ -140,7 +140,8 @@ namespace VisualTemplateDesigner.MainDialogs
                 if (!_projectinfo.SingleMode) File.Copy(p.FileName, Settings.MyProjectTempPath + "\\tmp.vtd", true);
             }
             _newinfo.Design = name;
-            _newinfo.SubDesign = textBox2.Text.Trim();
+            // An empty sub-design name is "Default", as Form1's RenameProject has it.
+            _newinfo.SubDesign = textBox2.Text.Trim() == "" ? "Default" : textBox2.Text.Trim();
             DialogResult = DialogResult.OK;
         }
     }
