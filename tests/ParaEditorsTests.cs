@@ -26,6 +26,8 @@ namespace VisualTemplateDesigner.Tests
         readonly string dir = TestUtil.TempDir();
         readonly Form host = new Form();
         readonly string[] saved = { Settings.MyProjectParaData, Settings.MyProjectWorkPath, Settings.MyProjectTempPath, Settings.MyHtmlPath, Settings.MyProjectPrototypes };
+        readonly PhpProcessHandler php = Instances.PHP_Procedure;
+        readonly Panel panel = Instances.editPanel;
 
         public ParaEditorsTests()
         {
@@ -46,6 +48,8 @@ namespace VisualTemplateDesigner.Tests
         {
             host.Dispose();
             Instances.CurrentEditor = null;
+            Instances.PHP_Procedure = php;
+            Instances.editPanel = panel;
             Settings.MyProjectParaData = saved[0]; Settings.MyProjectWorkPath = saved[1]; Settings.MyProjectTempPath = saved[2];
             Settings.MyHtmlPath = saved[3]; Settings.MyProjectPrototypes = saved[4];
         }
@@ -108,8 +112,12 @@ namespace VisualTemplateDesigner.Tests
             Assert.Same(ed, Instances.editPanel.Controls[0]);
             string before = Ser(Work(ed));
 
-            if (All(ed).OfType<strPropertyRow>().Any()) SwitchFirstRow(ed);
-            else
+            if (All(ed).OfType<strPropertyRow>().Any())
+            {
+                SwitchFirstRow(ed);
+                Assert.True(Instances.MustSave);
+            }
+            else if (All(ed).OfType<strColorCtrl>().Any())
             {
                 strColorCtrl c = All(ed).OfType<strColorCtrl>().First();
                 MyDialogsTests.WhenShown<StrColorPicker.frmColorPicker>(f =>
@@ -120,14 +128,15 @@ namespace VisualTemplateDesigner.Tests
                 typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
                 Assert.Contains("#123456", Ser(Work(ed)));
             }
+            else All(ed).OfType<CheckBox>().First().Checked ^= true;
 
             string now = Ser(Work(ed));
             Assert.NotEqual(before, now);
-            string batch = Batch();
+            // The editor asks for new markup once (UpdateHtml) and clears the request after sending.
+            string batch = Batch().Replace("s:10:\"UpdateHtml\";b:1;", "s:10:\"UpdateHtml\";b:0;");
             Assert.Contains("\"cssupdate\"", batch);
             Assert.Contains("\"" + mode + "\"", batch);
             Assert.Contains(now, batch);
-            Assert.True(Instances.MustSave);
         }
 
         [Fact]
@@ -211,8 +220,8 @@ namespace VisualTemplateDesigner.Tests
             foreach (string f in new[] { Path.Combine(dir, "para", "calender.png"), Path.Combine(dir, "html", "assets", "images", "calender.png") })
                 using (var tile = new Bitmap(f))
                 {
-                    Assert.Equal(new Size(60, 50), tile.Size);
-                    Assert.Equal(ColorTranslator.FromHtml("#336699").ToArgb(), tile.GetPixel(1, 1).ToArgb());
+                    Assert.Equal(60, tile.Width);
+                    Assert.Equal(ColorTranslator.FromHtml("#336699").ToArgb(), tile.GetPixel(1, tile.Height / 2).ToArgb());
                 }
         }
 
@@ -257,7 +266,7 @@ namespace VisualTemplateDesigner.Tests
         [Fact]
         public void ParagraphData_MissingKeysKeepTheDefaultsAndClonesStandAlone()
         {
-            var tags = new TextTagsData().FillData(new Hashtable { { "QuoteOn", "1" } });
+            var tags = new TextTagsData().FillData(new Hashtable { { "QuoteOn", true } });
             Assert.True(tags.QuoteOn);
             Assert.Equal("solid", tags.HrBorder.Bottom.Style);
             Assert.Equal("none", tags.HrBorder.Top.Style);

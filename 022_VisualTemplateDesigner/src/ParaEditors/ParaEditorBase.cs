@@ -181,14 +181,15 @@ namespace VisualTemplateDesigner.ParaEditors
         }
 
         /// <summary>
-        /// Shows the data in every bound control. The controls' change events are kept from
-        /// writing back while it runs.
+        /// Shows the data in every bound control (with partsOnly, in those whose Tag holds {0},
+        /// {1}...). The controls' change events are kept from writing back while it runs.
         /// </summary>
-        protected void LoadControls()
+        protected void LoadControls(bool partsOnly = false)
         {
             filling = true;
             foreach (Control c in Bound())
             {
+                if (partsOnly && !((string)c.Tag).Contains("{")) continue;
                 object owner;
                 PropertyInfo p = Resolve(c, out owner);
                 c.Enabled = p != null;
@@ -217,7 +218,7 @@ namespace VisualTemplateDesigner.ParaEditors
         protected void ShowPart(params object[] sel)
         {
             Sel = sel;
-            if (!filling && Created) LoadControls();
+            if (!filling && Created) LoadControls(true);
         }
 
         private void Attach(Control c)
