@@ -225,6 +225,32 @@ namespace VisualTemplateDesigner.Tests
                 }
         }
 
+        [Fact]
+        public void LinkDeco_TakesThePictureChosenInTheImageBrowser()
+        {
+            string images = ProgramPathes.UserImages;
+            ProgramPathes.UserImages = Path.Combine(dir, "images");
+            Directory.CreateDirectory(ProgramPathes.UserImages);
+            try
+            {
+                using (var bmp = new Bitmap(20, 10)) bmp.Save(Path.Combine(ProgramPathes.UserImages, "mail.png"));
+                using (var imp = new ImportDialogs.Import())
+                    imp.AddImage2Pool(ProgramPathes.UserImages + "/images.xml", new Pages.ImportImages { ID = imp.EncodePassword("mail.png"), FileName = "mail.png", Extension = ".png" });
+                UserControl ed = Open("LinkDeco");
+                ((ComboBox)ed.Controls.Find("comboBox1", true)[0]).SelectedIndex = 1;  // the e-mail link shows a picture
+                MyDialogsTests.WhenShown<ImportDialogs.ImageBrowser>(f =>
+                {
+                    ((ListView)f.Controls["listView1"]).Items[0].Selected = true;
+                    ((Button)f.Controls["button1"]).PerformClick();
+                });
+                ((Button)ed.Controls.Find("button1", true)[0]).PerformClick();
+                string picture = ((LinkDecoData)Work(ed)).EmailLink.ImageBase64;
+                using (Image img = Utilities.Graphic.GetImageFromString(picture)) Assert.Equal(new Size(20, 10), img.Size);
+                Assert.Contains(picture, Batch());
+            }
+            finally { ProgramPathes.UserImages = images; }
+        }
+
         /// <summary>
         /// Every setting of a paragraph's data, nested styles included, comes back from its file.
         /// </summary>
