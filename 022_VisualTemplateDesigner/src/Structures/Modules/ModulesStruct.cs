@@ -551,7 +551,7 @@ namespace VisualTemplateDesigner.Structures.Modules
             {
                 if (!Instances.ProjectData.ContainsKey(modulTreeStruct.Hash))
                 {
-                    Instances.ProjectData.Add(modulTreeStruct.Hash, new DataObjects.TcsData());
+                    Instances.ProjectData.Add(modulTreeStruct.Hash, new DataObjects.ColumnData());
                 }
                 Instances.currentControl = modulTreeStruct.Selector;
                 TcsStruct tcsStruct1 = new TcsStruct();
