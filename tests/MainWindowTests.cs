@@ -45,6 +45,9 @@ namespace VisualTemplateDesigner.Tests
         [Fact]
         public void MainWindow_StartsANewDesignFromScratch_FillsItsTrees_AndCloses()
         {
+            // Other tests point the work folder elsewhere; the program's is the one that holds its
+            // paragraph data.
+            Settings.MyProjectWorkPath = Settings.MyProjectParaData.Replace("paragraph.data\\", "");
             string cwd = Environment.CurrentDirectory;
             Environment.CurrentDirectory = Bin;
             EventHandler answer = (s, e) =>
