@@ -25,7 +25,7 @@ namespace VisualTemplateDesigner.Tests
     {
         readonly string dir = TestUtil.TempDir();
         readonly Form host = new Form();
-        readonly string[] saved = { Settings.MyProjectParaData, Settings.MyProjectWorkPath, Settings.MyProjectTempPath, Settings.MyHtmlPath, Settings.MyProjectPrototypes };
+        readonly string[] saved = { Settings.MyProjectParaData, Settings.MyProjectWorkPath, Settings.MyProjectTempPath, Settings.MyHtmlPath, Settings.MyProjectPrototypes, Settings.PrjStructure };
         readonly PhpProcessHandler php = Instances.PHP_Procedure;
         readonly Panel panel = Instances.editPanel;
 
@@ -37,6 +37,8 @@ namespace VisualTemplateDesigner.Tests
             Settings.MyProjectTempPath = Path.Combine(dir, "temp") + "/";
             Settings.MyProjectPrototypes = Path.Combine(dir, "proto") + "/";
             Settings.MyHtmlPath = Path.Combine(dir, "html");
+            // No structure loaded: TextPict's columns are the defaults, not a structure file's.
+            Settings.PrjStructure = "";
             Instances.PHP_Serializer = new Utilities.PHPserializer();
             Instances.PHP_Procedure = new PhpProcessHandler(null) { FlagPath = Path.Combine(dir, "sync"), ScriptPath = dir, WaitIcon = false };
             Instances.editPanel = new Panel { Dock = DockStyle.Fill };
@@ -51,7 +53,7 @@ namespace VisualTemplateDesigner.Tests
             Instances.PHP_Procedure = php;
             Instances.editPanel = panel;
             Settings.MyProjectParaData = saved[0]; Settings.MyProjectWorkPath = saved[1]; Settings.MyProjectTempPath = saved[2];
-            Settings.MyHtmlPath = saved[3]; Settings.MyProjectPrototypes = saved[4];
+            Settings.MyHtmlPath = saved[3]; Settings.MyProjectPrototypes = saved[4]; Settings.PrjStructure = saved[5];
         }
 
         UserControl Open(string tag)
