@@ -19,23 +19,7 @@ namespace VisualTemplateDesigner.Tests
     [Collection("Language")]
     public class CoreTests
     {
-        static readonly string Home = TestUtil.TempDir();
-        static readonly string Bin = Path.GetDirectoryName(typeof(CoreTests).Assembly.Location);
-
-        static CoreTests()
-        {
-            string local = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
-            string personal = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-            string exe = Path.GetDirectoryName(Application.ExecutablePath);
-            foreach (Type t in new[] { typeof(VisualTemplateDesigner.Settings), typeof(DataObjects.ProgramPathes), typeof(FontArchive), typeof(SubDesigns) })
-                foreach (FieldInfo f in t.GetFields(BindingFlags.Public | BindingFlags.Static).Where(f => f.FieldType == typeof(string)))
-                {
-                    string v = (string)f.GetValue(null);
-                    if (v.StartsWith(exe)) f.SetValue(null, Bin + v.Substring(exe.Length));
-                    else if (v.StartsWith(local)) f.SetValue(null, Home + "/local" + v.Substring(local.Length));
-                    else if (v.StartsWith(personal)) f.SetValue(null, Home + "/docs" + v.Substring(personal.Length));
-                }
-        }
+        static readonly string Home = ProgramFolders.Home, Bin = ProgramFolders.Bin;
 
         [Fact]
         public void FolderFileCheck_MakesTheUserFoldersAndCopiesTheBaseFiles()

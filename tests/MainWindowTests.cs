@@ -17,24 +17,7 @@ namespace VisualTemplateDesigner.Tests
     [Collection("Language")]
     public class MainWindowTests
     {
-        static readonly string Home = TestUtil.TempDir();
-        static readonly string Bin = Path.GetDirectoryName(typeof(MainWindowTests).Assembly.Location);
-
-        static MainWindowTests()
-        {
-            string local = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
-            string personal = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-            string exe = Path.GetDirectoryName(Application.ExecutablePath);
-            foreach (Type t in new[] { typeof(Settings), typeof(DataObjects.ProgramPathes), typeof(FontArchive), typeof(SubDesigns) })
-                foreach (FieldInfo f in t.GetFields(BindingFlags.Public | BindingFlags.Static).Where(f => f.FieldType == typeof(string)))
-                {
-                    string v = (string)f.GetValue(null);
-                    // the runner's folder first: it may lie under the home folder
-                    if (v.StartsWith(exe)) f.SetValue(null, Bin + v.Substring(exe.Length));
-                    else if (v.StartsWith(local)) f.SetValue(null, Home + "/local" + v.Substring(local.Length));
-                    else if (v.StartsWith(personal)) f.SetValue(null, Home + "/docs" + v.Substring(personal.Length));
-                }
-        }
+        static readonly string Home = ProgramFolders.Home, Bin = ProgramFolders.Bin;
 
         static void WaitFor(Func<bool> done)
         {
