@@ -1,8 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using VisualTemplateDesigner.InternClasses;
 using Xunit;
@@ -17,64 +15,25 @@ namespace VisualTemplateDesigner.Tests
     [Collection("Language")]
     public class MainWindowTests
     {
-        static readonly string Home = ProgramFolders.Home, Bin = ProgramFolders.Bin;
-
-        static void WaitFor(Func<bool> done)
-        {
-            DateTime end = DateTime.Now.AddSeconds(60);
-            while (!done() && DateTime.Now < end) Application.DoEvents();
-        }
+        static readonly string Bin = ProgramFolders.Bin;
 
         [Fact]
         public void MainWindow_StartsANewDesignFromScratch_FillsItsTrees_AndCloses()
         {
-            // Other tests point the work folder elsewhere; the program's is the one that holds its
-            // paragraph data.
-            Settings.MyProjectWorkPath = Settings.MyProjectParaData.Replace("paragraph.data\\", "");
-            string cwd = Environment.CurrentDirectory;
-            Environment.CurrentDirectory = Bin;
-            EventHandler answer = (s, e) =>
+            Form1 window = null;
+            MainWindow.WithNewDesign(f =>
             {
-                foreach (Form d in Application.OpenForms.Cast<Form>().ToArray())
-                {
-                    if (d is MainDialogs.NewProject)
-                    {
-                        d.Controls.OfType<TextBox>().First().Text = "Test";
-                        ((Button)d.AcceptButton).PerformClick();
-                    }
-                    // closing asks whether to save the new design: no
-                    if (d is MyDialogs.TriState) d.DialogResult = DialogResult.No;
-                }
-            };
-            Application.Idle += answer;
-            try
-            {
-                Form1 f = new Form1(false);
-                f.Show();
-                WaitFor(() => f.Opacity == 1 && Instances.ModulPresetsReady);
+                window = f;
                 TreeView structure = (TreeView)f.Controls.Find("treeView1", true)[0];
                 TreeView modules = (TreeView)f.Controls.Find("treeView2", true)[0];
-                Assert.Empty(structure.Nodes);
-
-                f.newToolStripMenuItem.PerformClick();
-
                 Assert.NotEmpty(structure.Nodes);
                 Assert.Equal("Test", Settings.CurrentDesign);
                 structure.SelectedNode = Structures.StructureSelector.FindMainContent(structure);
-                WaitFor(() => modules.Nodes.Count > 0);
+                MainWindow.WaitFor(() => modules.Nodes.Count > 0);
                 Assert.NotEmpty(modules.Nodes);
-
-                f.Close();
-                Assert.True(f.IsDisposed);
-                Assert.Equal("2", File.ReadAllText(Settings.MyFlagPath + @"\shutdown"));
-            }
-            finally
-            {
-                // a failed step leaves the PHP process of the preview running
-                if (Instances.PHP_Procedure != null) Instances.PHP_Procedure.Kill();
-                Application.Idle -= answer;
-                Environment.CurrentDirectory = cwd;
-            }
+            });
+            Assert.True(window.IsDisposed);
+            Assert.Equal("2", File.ReadAllText(Settings.MyFlagPath + @"\shutdown"));
         }
 
         [Fact]

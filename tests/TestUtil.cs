@@ -47,4 +47,61 @@ namespace VisualTemplateDesigner.Tests
                 }
         }
     }
+
+    /// <summary>
+    /// The main window as Program starts it behind the licence check, run from the test's bin
+    /// folder, with modal dialogs answered from Application.Idle.
+    /// </summary>
+    static class MainWindow
+    {
+        public static void WaitFor(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(60);
+            while (!done() && DateTime.Now < end) Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Runs <paramref name="body"/> on a shown main window that has started a new design from
+        /// scratch ("Test", the default structure); <paramref name="answer"/> gets each open form
+        /// on every idle turn and may answer the dialogs the test opens. The window is closed
+        /// afterwards (answering the save question No) and the preview's PHP process ended.
+        /// </summary>
+        public static void WithNewDesign(Action<Form1> body, Action<Form> answer = null, bool trial = false)
+        {
+            Settings.MyProjectWorkPath = Settings.MyProjectParaData.Replace("paragraph.data\\", "");
+            string cwd = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = ProgramFolders.Bin;
+            EventHandler idle = (s, e) =>
+            {
+                foreach (Form d in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (d is MainDialogs.NewProject && d.Visible)
+                    {
+                        d.Controls.OfType<TextBox>().First().Text = "Test";
+                        ((Button)d.AcceptButton).PerformClick();
+                    }
+                    else if (d is MyDialogs.TriState && d.Visible) d.DialogResult = DialogResult.No;
+                    else if (answer != null) answer(d);
+                }
+            };
+            Application.Idle += idle;
+            Form1 f = null;
+            try
+            {
+                f = new Form1(trial);
+                f.Show();
+                WaitFor(() => f.Opacity == 1 && Instances.ModulPresetsReady);
+                f.newToolStripMenuItem.PerformClick();
+                body(f);
+            }
+            finally
+            {
+                if (f != null && !f.IsDisposed) f.Close();
+                // a failed step leaves the PHP process of the preview running
+                if (Instances.PHP_Procedure != null) Instances.PHP_Procedure.Kill();
+                Application.Idle -= idle;
+                Environment.CurrentDirectory = cwd;
+            }
+        }
+    }
 }
