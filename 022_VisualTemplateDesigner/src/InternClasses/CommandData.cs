@@ -49,7 +49,7 @@ namespace VisualTemplateDesigner.InternClasses
         public object Data { get { return _data; } set { _data = value; } }
         public object SubData { get { return _subdata; } set { _subdata = value; } }
         /// <summary>
-        /// True: the PHP side also stores Data in the project's work folder.
+        /// True: Data is also stored in the project's work folder (PhpProcessHandler.CmdBufferExec).
         /// </summary>
         public bool Copy2Work { get { return _copy2work; } set { _copy2work = value; } }
     }
