@@ -33,6 +33,16 @@ namespace VisualTemplateDesigner.Tests
         }
 
         /// <summary>
+        /// WithNewDesign for a test that is not the run's first: Form1_Load adds the device presets
+        /// to Settings.MyHandies, once per program start.
+        /// </summary>
+        static void Window(Action<Form1> body, Action<Form> answer = null, bool trial = false)
+        {
+            Settings.MyHandies.Clear();
+            MainWindow.WithNewDesign(body, answer, trial);
+        }
+
+        /// <summary>
         /// Saving writes MyProjects\Test.vtd; a later new design "Test" would find its name taken.
         /// </summary>
         static void Forget()
@@ -41,12 +51,49 @@ namespace VisualTemplateDesigner.Tests
             Functions.LoadProjects();
         }
 
+        /// <summary>
+        /// Sets up the New dialog that WithNewDesign answers ("Test", OK): Form1 comes first among
+        /// the open forms, so its answer turn runs before the dialog's.
+        /// </summary>
+        static Action<Form> NewDialog(Action<Form> setup)
+        {
+            return d =>
+            {
+                if (d is Form1)
+                    foreach (Form n in Application.OpenForms.OfType<MainDialogs.NewProject>().Where(n => n.Visible).ToArray()) setup(n);
+            };
+        }
+
+        [Fact]
+        public void New_FromAPreset_LoadsThePresetUnderTheNewName()
+        {
+            Window(f =>
+            {
+                Assert.Equal("Test", new ProjectSettings().FillData(Settings.MyProjectWorkPath + "project.dat").DesignName);
+                Assert.Equal("Fennevel", Settings.PrjStructure);
+                // only the preset's archive holds the preview pictures
+                Assert.True(File.Exists(Settings.MyProjectWorkPath + "preview.jpg"));
+                Assert.NotEmpty(Find<TreeView>(f, "treeView1").Nodes);
+            }, NewDialog(n => n.Controls.OfType<ListBox>().First().SelectedIndex = 0));
+        }
+
+        [Fact]
+        public void New_FromAStructure_BuildsThatStructure()
+        {
+            Window(f =>
+            {
+                Assert.Equal("FullWidth", new ProjectSettings().FillData(Settings.MyProjectWorkPath + "project.dat").Structure);
+                Assert.True(File.Exists(Settings.MyProjectWorkPath + "FullWidth.style-wrapper.css.dat"));
+                Assert.NotEmpty(Find<TreeView>(f, "treeView1").Nodes);
+            }, NewDialog(n => n.Controls.OfType<ComboBox>().First().SelectedItem = "FullWidth"));
+        }
+
         [Fact]
         public void SaveAndOpen_KeepAChangeMadeInAModuleEditor()
         {
             try
             {
-                MainWindow.WithNewDesign(f =>
+                Window(f =>
                 {
                     TreeView structure = Find<TreeView>(f, "treeView1"), modules = Find<TreeView>(f, "treeView2");
                     structure.SelectedNode = StructureSelector.FindTopContent(structure);
@@ -79,6 +126,126 @@ namespace VisualTemplateDesigner.Tests
                 });
             }
             finally { Forget(); }
+        }
+
+        [Fact]
+        public void Properties_RenameTheDesign()
+        {
+            Window(f =>
+            {
+                Item(f, "propertiesToolStripMenuItem").PerformClick();
+                Assert.Equal("Renamed", new ProjectSettings().FillData(Settings.MyProjectWorkPath + "project.dat").DesignName);
+                Assert.Equal("Renamed", Settings.CurrentDesign);
+                Assert.Contains("Renamed", f.Text);
+            }, d =>
+            {
+                if (d is MainDialogs.ProjectSetting && d.Visible)
+                {
+                    d.Controls.OfType<TextBox>().First().Text = "Renamed";
+                    ((Button)d.AcceptButton).PerformClick();
+                }
+            });
+        }
+
+        [Fact]
+        public void ConvertToSubStyles_AddsOne_AndAllPreviewsVisitsEachAndReturns()
+        {
+            Window(f =>
+            {
+                Item(f, "converttoToolStripMenuItem").PerformClick();
+                Assert.True(File.Exists(Settings.MyProjectSave + "havesub.ini"));
+                Assert.Equal(new[] { "Default", "Second" }, SubDesigns.SubNames);
+                var visited = new System.Collections.Generic.List<int>();
+                f.toolStripComboBox3.SelectedIndexChanged += (s, e) => visited.Add(SubDesigns.SubDesignIndex);
+                Item(f, "allpreviewsToolStripMenuItem").PerformClick();
+                // each switch saves the sub-style left and loads the next
+                Assert.Equal(new[] { 1, 0 }, visited);
+                Assert.True(File.Exists(Settings.MyProjectSave + @"1\maincontent.tcs.dat"));
+            }, d =>
+            {
+                if (d is MainDialogs.NewSubStyle && d.Visible)
+                {
+                    if (d.Controls.OfType<ListBox>().First().Items.Count < 2)
+                    {
+                        d.Controls.OfType<TextBox>().First().Text = "Second";
+                        d.Controls.OfType<Button>().First().PerformClick();
+                    }
+                    else ((Button)d.CancelButton).PerformClick();
+                }
+            });
+        }
+
+        [Fact]
+        public void Render_SavesTheDesign_AndHasItCompiled()
+        {
+            try
+            {
+                Window(f =>
+                {
+                    Item(f, "renderToolStripMenuItem").PerformClick();
+                    Assert.True(File.Exists(Settings.MyProjects + "Test.vtd"));
+                    Assert.Contains("[Command] =&gt; Compile", File.ReadAllText(Settings.MyHtmlPath + @"\commands.html"));
+                });
+            }
+            finally { Forget(); }
+        }
+
+        [Fact]
+        public void Trial_RenderAndSave_ShowTheRestrictionInstead()
+        {
+            var shown = new System.Collections.Generic.List<string>();
+            Window(f =>
+            {
+                Item(f, "saveToolStripMenuItem").PerformClick();
+                Item(f, "renderToolStripMenuItem").PerformClick();
+                Assert.False(File.Exists(Settings.MyProjects + "Test.vtd"));
+            }, d =>
+            {
+                if (d is MyDialogs.InfoForm && d.Visible)
+                {
+                    shown.Add(((MyDialogs.InfoForm)d).Message);
+                    d.Close();
+                }
+            }, true);
+            string restriction = LangCtrl.Language.GetComText("_trial_restriction");
+            Assert.Equal(new[] { restriction, restriction }, shown);
+        }
+
+        [Fact]
+        public void Cleanup_RemovesWhatNoModuleListNames_AndTellsThePreview()
+        {
+            Window(f =>
+            {
+                string w = Settings.MyProjectWorkPath;
+                string[] junk = { "x.sub.dat", "y.dats", "___working___z", "design.vtd", "maincontent.gone.dat" };
+                foreach (string j in junk) File.WriteAllText(w + j, "");
+                Item(f, "cleanupToolStripMenuItem").PerformClick();
+                Assert.DoesNotContain(junk, j => File.Exists(w + j));
+                Assert.True(File.Exists(w + "maincontent.tcs.dat"));
+                Assert.Contains("[Command] =&gt; Cleanup", File.ReadAllText(Settings.MyHtmlPath + @"\commands.html"));
+            });
+        }
+
+        [Fact]
+        public void RemoveProject_EmptiesTheWindow_ForTheStartScreen()
+        {
+            Window(f =>
+            {
+                Item(f, "rToolStripMenuItem").PerformClick();
+                Assert.Empty(Find<TreeView>(f, "treeView1").Nodes);
+                Assert.Null(Instances.CurrentEditor);
+                Assert.Equal("started", new IniReader(Settings.MySeldariaDesigns + @"\vtd.ini").GetSetting("ROOT", "Mode"));
+            });
+        }
+
+        [Fact]
+        public void Exit_ClosesTheWindow()
+        {
+            Window(f =>
+            {
+                Item(f, "exitToolStripMenuItem").PerformClick();
+                Assert.True(f.IsDisposed);
+            });
         }
     }
 }
