@@ -705,7 +705,7 @@ namespace ImportDialogs
                 {
                     Application.DoEvents();
 
-                    Image img = Image.FromFile(_importedfiles[i]);
+                    Image img = Image.FromStream(new MemoryStream(File.ReadAllBytes(_importedfiles[i])));
                     info = new FileInfo(_importedfiles[i]);
 
                     if (info.Extension.ToLower() == ".gif")

@@ -61,6 +61,7 @@ namespace VisualTemplateDesigner
             managefontsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             fensterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             columnSelectorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            columnFillerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             navigationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             toolStripSeparator7 = new System.Windows.Forms.ToolStripSeparator();
             windowResetToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -373,7 +374,7 @@ namespace VisualTemplateDesigner
             managefontsToolStripMenuItem.Click += new System.EventHandler(managefontsToolStripMenuItem_Click);
 
             fensterToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            columnSelectorToolStripMenuItem,navigationToolStripMenuItem,toolStripSeparator7,
+            columnSelectorToolStripMenuItem,columnFillerToolStripMenuItem,navigationToolStripMenuItem,toolStripSeparator7,
             windowResetToolStripMenuItem});
             fensterToolStripMenuItem.Enabled = (false);
             fensterToolStripMenuItem.Name = ("fensterToolStripMenuItem");
@@ -385,6 +386,11 @@ namespace VisualTemplateDesigner
             columnSelectorToolStripMenuItem.Size = (new System.Drawing.Size(182, 22));
             columnSelectorToolStripMenuItem.Text = ("ColumnSelector");
             columnSelectorToolStripMenuItem.Click += new System.EventHandler(columnSelectorToolStripMenuItem_Click);
+
+            columnFillerToolStripMenuItem.Name = ("columnFillerToolStripMenuItem");
+            columnFillerToolStripMenuItem.Size = (new System.Drawing.Size(182, 22));
+            columnFillerToolStripMenuItem.Text = ("ColumnFiller");
+            columnFillerToolStripMenuItem.Click += new System.EventHandler(columnFillerToolStripMenuItem_Click);
 
             navigationToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("navigationToolStripMenuItem.Image")));
             navigationToolStripMenuItem.Name = ("navigationToolStripMenuItem");

@@ -98,6 +98,7 @@ namespace VisualTemplateDesigner
         public ToolStripMenuItem saveToolStripMenuItem;
         public ToolStripMenuItem fensterToolStripMenuItem;
         public ToolStripMenuItem columnSelectorToolStripMenuItem;
+        public ToolStripMenuItem columnFillerToolStripMenuItem;
         public ToolStripMenuItem cleanupToolStripMenuItem;
         public ToolStripMenuItem rToolStripMenuItem;
         public ToolStrip toolStrip3;
