@@ -5,7 +5,8 @@ cd "$(dirname "$0")/.."
 dotnet build tests/VisualTemplateDesigner.Tests.csproj -nologo -v q || exit 1
 runner=~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
 out=$(mktemp)
-MONO_IOMAP=all xvfb-run -a mono "$runner" tests/bin/Debug/net48/VisualTemplateDesigner.Tests.dll -noappdomain "$@" 2>&1 | tee "$out"
+# No X input method: with one, libX11 crashes (XFilterEvent) after some main windows were made and closed.
+MONO_IOMAP=all MONO_WINFORMS_XIM_STYLE=disabled xvfb-run -a mono "$runner" tests/bin/Debug/net48/VisualTemplateDesigner.Tests.dll -noappdomain "$@" 2>&1 | tee "$out"
 line=$(grep -E 'Total: [0-9]+' "$out" | tail -n 1)
 rm -f "$out"
 [ -n "$line" ] || { echo "0 passed, 0 failed (the runner gave no summary)"; exit 1; }

@@ -215,6 +215,8 @@ namespace VisualTemplateDesigner
             VisualTemplateDesigner.InternClasses.ModultreeStruct selectedItem = new VisualTemplateDesigner.InternClasses.ModultreeStruct();
             selectedItem = (VisualTemplateDesigner.InternClasses.ModultreeStruct)treeView2.SelectedNode.Tag;
             TreeNode s = treeView2.SelectedNode;
+            // Kept for the re-insert: under Mono a removed node's Index is no longer its old one.
+            int at = s.Index;
 
 
             // Anything not "inner" is a top-level entry of treeView2, and its list lives in the
@@ -251,7 +253,7 @@ namespace VisualTemplateDesigner
                 this.PHP_Procedure.CmdBufferExec();
 
                 treeView2.Nodes.RemoveAt(s.Index);
-                treeView2.Nodes.Insert(s.Index - 1, s);
+                treeView2.Nodes.Insert(at - 1, s);
                 // Reset before reselecting the node, because the preview refresh comes back later.
                 DisableMove = false; // refresh happen in PHP too late
                 treeView2.SelectedNode = s;
@@ -295,7 +297,7 @@ namespace VisualTemplateDesigner
 
 
                 n.Nodes.RemoveAt(s.Index);
-                n.Nodes.Insert(s.Index - 1, s);
+                n.Nodes.Insert(at - 1, s);
                 DisableMove = false; // refresh happen in PHP too late
                 treeView2.SelectedNode = s;    // no focus
                 editPanel.Visible = true;
@@ -631,6 +633,8 @@ namespace VisualTemplateDesigner
 
             InternClasses.ModultreeStruct selectedItem = new InternClasses.ModultreeStruct();
             TreeNode s = treeView2.SelectedNode;
+            // Kept for the re-insert: under Mono a removed node's Index is no longer its old one.
+            int at = s.Index;
             selectedItem = (InternClasses.ModultreeStruct)treeView2.SelectedNode.Tag;
 
             if (selectedItem.ModulMode != "inner")  //-------------------------- EyeCatcher
@@ -651,7 +655,7 @@ namespace VisualTemplateDesigner
                 // The node moves before the preview command is built, so line 599 reads the new
                 // position from the node. The inner branch reaches the same index by computing
                 // s.Index + 1 instead.
-                treeView2.Nodes.Insert(s.Index + 1, s);
+                treeView2.Nodes.Insert(at + 1, s);
 
                 // change order of temp file
                 Functions.ModulsToFile(Mobj.ModulList, Mobj.Container + ".ini");
@@ -710,7 +714,7 @@ namespace VisualTemplateDesigner
 
 
                 t.Nodes.RemoveAt(s.Index);
-                t.Nodes.Insert(s.Index + 1, s);
+                t.Nodes.Insert(at + 1, s);
                 DisableMove = false; // refresh happen in PHP too late
                 treeView2.SelectedNode = s;
 

@@ -1,0 +1,272 @@
+using System;
+using System.Collections;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using VisualTemplateDesigner.InternClasses;
+using Xunit;
+
+namespace VisualTemplateDesigner.Tests
+{
+    /// <summary>
+    /// The main window's toolbars and its two trees, clicked in the window the program creates
+    /// (MainWindow.WithNewDesign). The preview is the Gecko stand-in: it keeps the address it was
+    /// sent to. Commands handed to PHP are read from the last batch in the sync folder.
+    /// </summary>
+    [Collection("Language")]
+    public class ToolbarTests
+    {
+        /// <summary>Each window reads the device presets again into the shared MyHandies.</summary>
+        static void Window(Action<Form1> body, Action<Form> answer = null, bool trial = false)
+        {
+            Settings.MyHandies.Clear();
+            MainWindow.WithNewDesign(body, answer, trial);
+        }
+
+        static T Item<T>(Form1 f, string name)
+        {
+            return (T)typeof(Form1).GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+        }
+
+        static void Click(Form1 f, string button) { Item<ToolStripItem>(f, button).PerformClick(); }
+
+        /// <summary>The last command of the last batch handed to PHP.</summary>
+        static Hashtable LastCommand()
+        {
+            Hashtable b = (Hashtable)new Utilities.PHPserializer().Deserialize(File.ReadAllText(Settings.MyFlagPath + "command.dat"));
+            return (Hashtable)b[b.Count - 1];
+        }
+
+        static string[] Selectors(TreeView t)
+        {
+            return t.Nodes.Cast<TreeNode>().Select(n => ((ModultreeStruct)n.Tag).Selector).ToArray();
+        }
+
+        /// <summary>Chooses a module in the module selector and accepts it.</summary>
+        static void Pick(Form selector, string modul)
+        {
+            TreeView t = selector.Controls.OfType<TreeView>().First();
+            t.SelectedNode = t.Nodes.Cast<TreeNode>().SelectMany(c => c.Nodes.Cast<TreeNode>()).First(n => ((GlobalDialogs.ModulSelector.ModulItem)n.Tag).Modul == modul);
+            ((Button)selector.AcceptButton).PerformClick();
+        }
+
+        static TreeNode HeaderContent(TreeView structure)
+        {
+            return Structures.StructureSelector.FindMainContent(structure).Parent.PrevNode.Nodes[0];
+        }
+
+        static string Url(Form1 f) { return Item<Gecko.GeckoWebBrowser>(f, "geckoWebBrowser1").Url; }
+
+        [Fact]
+        public void FileButtons_RunTheirMenuItems()
+        {
+            var seen = new System.Collections.Generic.List<string>();
+            Window(f =>
+            {
+                // the design open is another one, so the new one may be named "Test" again
+                Item<DataObjects.ProjectSettings>(f, "setting").DesignName = "Before";
+                Click(f, "toolStripButton22");
+                Assert.Equal("Test", Item<DataObjects.ProjectSettings>(f, "setting").DesignName);
+                Click(f, "toolStripButton23");
+                Click(f, "toolStripButton24");
+                Click(f, "toolStripButton20");
+            }, d =>
+            {
+                if (!d.Visible) return;
+                if (d is MainDialogs.OpenProject) seen.Add("open");
+                else if (d is MyDialogs.InfoForm) seen.Add(((MyDialogs.InfoForm)d).Message);
+                else return;
+                d.Close();
+            }, trial: true);
+            string restricted = LangCtrl.Language.GetComText("_trial_restriction");
+            Assert.Equal(new[] { "open", restricted, restricted }, seen);
+        }
+
+        [Fact]
+        public void DeviceButtons_ShowThePreviewAtTheDeviceSize_Rotated_AndOnTheDesktop()
+        {
+            string tablet = ProgramFolders.Bin + "/presets/mobiles/tablet.ini";
+            File.WriteAllText(tablet, "[ROOT]\nname=Tablet 768 x 1024\nwidth=768\nheight=1024\ndiagonal=970\n");
+            try
+            {
+                Window(f =>
+                {
+                    ToolStripComboBox devices = Item<ToolStripComboBox>(f, "toolStripComboBox2");
+                    Assert.Equal(new object[] { "Tablet 768 x 1024", "Smartphone 320 x 480" }, devices.Items.Cast<object>());
+                    Click(f, "toolStripButton5");
+                    Assert.StartsWith("localhost:9002/__index.php?w=768&h=1024&", Url(f));
+                    devices.SelectedIndex = 1;
+                    Assert.StartsWith("localhost:9002/__index.php?w=320&h=480&", Url(f));
+                    Assert.NotEqual(1f, Item<Gecko.GeckoWebBrowser>(f, "geckoWebBrowser1").GetMarkupDocumentViewer().FullZoom);
+                    // clicked again: the device turns to landscape
+                    Click(f, "toolStripButton5");
+                    Assert.StartsWith("localhost:9002/__index.php?w=480&h=320&", Url(f));
+                    Item<ToolStripComboBox>(f, "toolStripComboBox1").SelectedIndex = 2;
+                    Assert.EndsWith("&a=bottomofpage#bottomofpage", Url(f));
+                    Click(f, "toolStripButton4");
+                    Assert.Equal("localhost:9002/index.php#bottomofpage", Url(f));
+                    Assert.Equal(1f, Item<Gecko.GeckoWebBrowser>(f, "geckoWebBrowser1").GetMarkupDocumentViewer().FullZoom);
+                    Item<Gecko.GeckoWebBrowser>(f, "geckoWebBrowser1").Navigate("about:blank");
+                    Click(f, "toolStripButton1");
+                    Assert.Equal("localhost:9002/index.php#bottomofpage", Url(f));
+                });
+            }
+            finally
+            {
+                File.Delete(tablet);
+            }
+        }
+
+        [Fact]
+        public void ExternalBrowserPreview_WithNoBrowserFound_IsDisabled()
+        {
+            Window(f =>
+            {
+                Assert.Empty(DetectBrowser.BrowserList);
+                Assert.False(Item<ToolStripItem>(f, "toolStripButton14").Enabled);
+                Assert.False(Item<ToolStripItem>(f, "toolStripDropDownButton1").Enabled);
+                Assert.Empty(Item<ContextMenuStrip>(f, "BrowserSelect").Items);
+            });
+        }
+
+        [Fact]
+        public void PreviewAddress_IsCopied_AndShownAsQrCode()
+        {
+            string shown = null;
+            Window(f =>
+            {
+                string address = f.ipToolStripMenuItem.Text;
+                Assert.Matches(@"^http://\d+\.\d+\.\d+\.\d+:9002$", address);
+                f.copyToolStripMenuItem.PerformClick();
+                Assert.Equal(address, Clipboard.GetText());
+                f.qrcodeToolStripMenuItem.PerformClick();
+                Assert.Equal(address, shown);
+            }, d =>
+            {
+                if (!(d is GlobalDialogs.QrCode) || !d.Visible) return;
+                var code = new ZXing.BarcodeReader().Decode((Bitmap)((GlobalDialogs.QrCode)d).QrCodeImage);
+                shown = code.Text;
+                d.Close();
+            });
+        }
+
+        [Fact]
+        public void Trees_SelectingAStructureOrModuleNode_OpensItsEditor()
+        {
+            Window(f =>
+            {
+                TreeView structure = Item<TreeView>(f, "treeView1");
+                TreeView modules = Item<TreeView>(f, "treeView2");
+                structure.SelectedNode = Structures.StructureSelector.FindMainContent(structure);
+                Assert.IsType<Structures.Fennevel.FennevelHeaderContent>(Instances.CurrentEditor);
+                Assert.Same(Instances.editPanel, Instances.CurrentEditor.Parent);
+                Assert.Equal("style-maincontent.css", Instances.currentControl);
+                Assert.Equal(new[] { "tcs" }, Selectors(modules));
+                modules.SelectedNode = modules.Nodes[0];
+                Assert.IsType<Structures.Modules.TcsStruct>(Instances.CurrentEditor);
+                Assert.Same(Instances.editPanel, Instances.CurrentEditor.Parent);
+            });
+        }
+
+        [Fact]
+        public void EditModeButton_ShowsTheParagraphTree_WhoseNodesOpenTheirEditors_AndSwitchesBack()
+        {
+            Window(f =>
+            {
+                TreeView structure = Item<TreeView>(f, "treeView1");
+                TreeView paragraphs = Item<TreeView>(f, "treeView2");
+                var mode = Item<ToolStripSplitButton>(f, "toolStripSplitButton1");
+                mode.PerformButtonClick();
+                Assert.Equal("Paras", structure.Nodes[0].Tag);
+                Assert.False(Item<ToolStrip>(f, "toolStrip1").Enabled);
+                structure.SelectedNode = structure.Nodes[0].Nodes.Cast<TreeNode>().First(n => (string)n.Tag == "common");
+                Assert.IsType<Structures.Paragraphs.ParagraphHeader>(Instances.CurrentEditor);
+                paragraphs.SelectedNode = paragraphs.Nodes.Cast<TreeNode>().First(n => (string)n.Tag == "ButtonSet");
+                Assert.IsType<ParaEditors.ButtonEdit>(Instances.CurrentEditor);
+                Assert.Same(Instances.editPanel, Instances.CurrentEditor.Parent);
+                mode.PerformButtonClick();
+                Assert.IsType<ModultreeStruct>(structure.Nodes[0].Tag);
+                Assert.True(Item<ToolStrip>(f, "toolStrip1").Enabled);
+            }, d => { if (d is MyDialogs.InfoCheckForm && d.Visible) d.Close(); });
+        }
+
+        [Fact]
+        public void ModuleButtons_AddMoveAndRemoveTheModulesOfTheSelectedArea()
+        {
+            string pick = null;
+            Window(f =>
+            {
+                TreeView structure = Item<TreeView>(f, "treeView1");
+                TreeView modules = Item<TreeView>(f, "treeView2");
+                structure.SelectedNode = HeaderContent(structure);
+                Assert.Equal("style-headercontent.css", Instances.currentControl);
+                string list = Settings.MyProjectWorkPath + "modullist.headercontent.ini";
+                Func<string[]> stored = () =>
+                {
+                    Hashtable h = Utilities.Utils.ReadFile(list);
+                    return Enumerable.Range(0, h.Count).Select(i => ((string)h[i.ToString()]).Split('|')[0]).ToArray();
+                };
+                foreach (string m in new[] { "logodiv", "h1div" })
+                {
+                    pick = m;
+                    Click(f, "toolStripButton8");
+                    // the new module's settings go to the preview after it was added there
+                    Assert.Equal(m, LastCommand()["Modul"]);
+                }
+                Assert.Equal(new[] { "logodiv", "h1div" }, Selectors(modules));
+                Assert.Equal(new[] { "logodiv", "h1div" }, stored());
+                Click(f, "toolStripButton9");
+                Assert.Equal(new[] { "h1div", "logodiv" }, Selectors(modules));
+                Assert.Equal(new[] { "h1div", "logodiv" }, stored());
+                Assert.Equal("MoveModul", LastCommand()["Command"]);
+                Assert.Equal(0, LastCommand()["Index"]);
+                Click(f, "toolStripButton11");
+                Assert.Equal(new[] { "logodiv", "h1div" }, Selectors(modules));
+                Assert.Equal(new[] { "logodiv", "h1div" }, stored());
+                Click(f, "toolStripButton10");
+                Assert.Equal(new[] { "logodiv" }, Selectors(modules));
+                Assert.Equal(new[] { "logodiv" }, stored());
+                Assert.Equal("RemoveModul", LastCommand()["Command"]);
+            }, d =>
+            {
+                if (!d.Visible) return;
+                if (d is GlobalDialogs.ModulSelector) Pick(d, pick);
+                if (d is MyDialogs.ConfirmForm) d.DialogResult = DialogResult.Yes;
+            });
+        }
+    
+        [Fact]
+        public void HandyMenuButton_EditsTheMobileMenuModule()
+        {
+            var notices = new System.Collections.Generic.List<string>();
+            Window(f =>
+            {
+                Click(f, "toolStripButton25");
+                Assert.Equal(new[] { LangCtrl.Language.GetComText("_no_mobile_menu") }, notices);
+                TreeView structure = Item<TreeView>(f, "treeView1");
+                structure.SelectedNode = HeaderContent(structure);
+                Click(f, "toolStripButton8");
+                string hash = ((ModultreeStruct)Item<TreeView>(f, "treeView2").Nodes[0].Tag).Hash;
+                Click(f, "toolStripButton25");
+                Assert.Equal("Navigation", ((Structures.Modules.Handies.SlickNav)Instances.ProjectData[hash]).MenuText);
+                Hashtable c = LastCommand();
+                Assert.Equal(new object[] { "CssUpdate", "SlickNav", hash, "Navigation" }, new[] { c["Command"], c["Modul"], c["Hash"], ((Hashtable)c["Data"])["MenuText"] });
+            }, d =>
+            {
+                if (!d.Visible) return;
+                if (d is GlobalDialogs.ModulSelector) Pick(d, "SlickNav");
+                if (d is MyDialogs.InfoForm) { notices.Add(((MyDialogs.InfoForm)d).Message); d.Close(); }
+                if (d is Structures.Modules.Handies.SlickNavEdit)
+                {
+                    // none while the notice of a design without mobile menu is up
+                    var menu = (Structures.Modules.Handies.SlickNav)d.Controls.OfType<PropertyGrid>().First().SelectedObject;
+                    if (menu == null) return;
+                    menu.MenuText = "Navigation";
+                    ((Button)d.AcceptButton).PerformClick();
+                }
+            });
+        }
+    }
+}
