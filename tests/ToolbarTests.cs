@@ -236,7 +236,7 @@ namespace VisualTemplateDesigner.Tests
                 if (d is MyDialogs.ConfirmForm) d.DialogResult = DialogResult.Yes;
             });
         }
-    
+
         [Fact]
         public void HandyMenuButton_EditsTheMobileMenuModule()
         {
@@ -266,6 +266,57 @@ namespace VisualTemplateDesigner.Tests
                     menu.MenuText = "Navigation";
                     ((Button)d.AcceptButton).PerformClick();
                 }
+            });
+        }
+
+        [Fact]
+        public void ReloadButton_ReadsTheDesignAgainFromTheWorkFolder()
+        {
+            Window(f =>
+            {
+                TreeView structure = Item<TreeView>(f, "treeView1");
+                structure.SelectedNode = HeaderContent(structure);
+                Click(f, "toolStripButton8");
+                string hash = ((ModultreeStruct)Item<TreeView>(f, "treeView2").Nodes[0].Tag).Hash;
+                ((Structures.Modules.Handies.SlickNav)Instances.ProjectData[hash]).MenuText = "not kept";
+                TreeNode before = structure.Nodes[0];
+                Click(f, "toolStripButton12");
+                Assert.NotSame(before, structure.Nodes[0]);
+                structure.SelectedNode = HeaderContent(structure);
+                Assert.Equal(new[] { "SlickNav" }, Selectors(Item<TreeView>(f, "treeView2")));
+                Assert.Equal(new Structures.Modules.Handies.SlickNav().MenuText, ((Structures.Modules.Handies.SlickNav)Instances.ProjectData[hash]).MenuText);
+            }, d => { if (d is GlobalDialogs.ModulSelector && d.Visible) Pick(d, "SlickNav"); });
+        }
+
+        [Fact]
+        public void SubStyleButtonAndSelector_AddASubStyle_AndSwitchToIt()
+        {
+            Window(f =>
+            {
+                var styles = Item<ToolStripComboBox>(f, "toolStripComboBox3");
+                Item<ToolStripItem>(f, "converttoToolStripMenuItem").PerformClick();
+                Assert.True(Item<ToolStripItem>(f, "toolStripButton17").Available);
+                Click(f, "toolStripButton17");
+                Assert.Equal(3, styles.Items.Count);
+                styles.SelectedIndex = 2;
+                Assert.Equal(2, SubDesigns.SubDesignIndex);
+                Assert.Equal("Sub2", Settings.CurrentSubDesign);
+                Assert.Equal("(Test/Sub2) VisualTemplateDesigner", f.Text);
+                Assert.False(Item<ToolStripItem>(f, "converttoToolStripMenuItem").Enabled);
+                styles.SelectedIndex = 0;
+                Assert.Equal(0, SubDesigns.SubDesignIndex);
+                Assert.True(Item<ToolStripItem>(f, "converttoToolStripMenuItem").Enabled);
+            }, d =>
+            {
+                if (!d.Visible) return;
+                if (d is MainDialogs.NewSubStyle)
+                {
+                    d.Controls.OfType<TextBox>().First().Text = "Sub" + SubDesigns.SubNames.Count;
+                    d.Controls.OfType<Button>().First().PerformClick();
+                    d.DialogResult = DialogResult.OK;
+                }
+                // asked whether to make new preview pictures on the switch
+                if (d is MyDialogs.ConfirmForm) d.DialogResult = DialogResult.No;
             });
         }
     }
