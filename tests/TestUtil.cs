@@ -69,6 +69,8 @@ namespace VisualTemplateDesigner.Tests
         public static void WithNewDesign(Action<Form1> body, Action<Form> answer = null, bool trial = false)
         {
             Settings.MyProjectWorkPath = Settings.MyProjectParaData.Replace("paragraph.data\\", "");
+            // Form1_Load adds the device presets to the shared MyHandies, once per program start.
+            Settings.MyHandies.Clear();
             string cwd = Environment.CurrentDirectory;
             Environment.CurrentDirectory = ProgramFolders.Bin;
             EventHandler idle = (s, e) =>

@@ -18,13 +18,6 @@ namespace VisualTemplateDesigner.Tests
     [Collection("Language")]
     public class ToolbarTests
     {
-        /// <summary>Each window reads the device presets again into the shared MyHandies.</summary>
-        static void Window(Action<Form1> body, Action<Form> answer = null, bool trial = false)
-        {
-            Settings.MyHandies.Clear();
-            MainWindow.WithNewDesign(body, answer, trial);
-        }
-
         static T Item<T>(Form1 f, string name)
         {
             return (T)typeof(Form1).GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
@@ -63,7 +56,7 @@ namespace VisualTemplateDesigner.Tests
         public void FileButtons_RunTheirMenuItems()
         {
             var seen = new System.Collections.Generic.List<string>();
-            Window(f =>
+            MainWindow.WithNewDesign(f =>
             {
                 // the design open is another one, so the new one may be named "Test" again
                 Item<DataObjects.ProjectSettings>(f, "setting").DesignName = "Before";
@@ -91,7 +84,7 @@ namespace VisualTemplateDesigner.Tests
             File.WriteAllText(tablet, "[ROOT]\nname=Tablet 768 x 1024\nwidth=768\nheight=1024\ndiagonal=970\n");
             try
             {
-                Window(f =>
+                MainWindow.WithNewDesign(f =>
                 {
                     ToolStripComboBox devices = Item<ToolStripComboBox>(f, "toolStripComboBox2");
                     Assert.Equal(new object[] { "Tablet 768 x 1024", "Smartphone 320 x 480" }, devices.Items.Cast<object>());
@@ -122,7 +115,7 @@ namespace VisualTemplateDesigner.Tests
         [Fact]
         public void ExternalBrowserPreview_WithNoBrowserFound_IsDisabled()
         {
-            Window(f =>
+            MainWindow.WithNewDesign(f =>
             {
                 Assert.Empty(DetectBrowser.BrowserList);
                 Assert.False(Item<ToolStripItem>(f, "toolStripButton14").Enabled);
@@ -135,7 +128,7 @@ namespace VisualTemplateDesigner.Tests
         public void PreviewAddress_IsCopied_AndShownAsQrCode()
         {
             string shown = null;
-            Window(f =>
+            MainWindow.WithNewDesign(f =>
             {
                 string address = f.ipToolStripMenuItem.Text;
                 Assert.Matches(@"^http://\d+\.\d+\.\d+\.\d+:9002$", address);
@@ -155,7 +148,7 @@ namespace VisualTemplateDesigner.Tests
         [Fact]
         public void Trees_SelectingAStructureOrModuleNode_OpensItsEditor()
         {
-            Window(f =>
+            MainWindow.WithNewDesign(f =>
             {
                 TreeView structure = Item<TreeView>(f, "treeView1");
                 TreeView modules = Item<TreeView>(f, "treeView2");
@@ -173,7 +166,7 @@ namespace VisualTemplateDesigner.Tests
         [Fact]
         public void EditModeButton_ShowsTheParagraphTree_WhoseNodesOpenTheirEditors_AndSwitchesBack()
         {
-            Window(f =>
+            MainWindow.WithNewDesign(f =>
             {
                 TreeView structure = Item<TreeView>(f, "treeView1");
                 TreeView paragraphs = Item<TreeView>(f, "treeView2");
@@ -196,7 +189,7 @@ namespace VisualTemplateDesigner.Tests
         public void ModuleButtons_AddMoveAndRemoveTheModulesOfTheSelectedArea()
         {
             string pick = null;
-            Window(f =>
+            MainWindow.WithNewDesign(f =>
             {
                 TreeView structure = Item<TreeView>(f, "treeView1");
                 TreeView modules = Item<TreeView>(f, "treeView2");
@@ -241,7 +234,7 @@ namespace VisualTemplateDesigner.Tests
         public void HandyMenuButton_EditsTheMobileMenuModule()
         {
             var notices = new System.Collections.Generic.List<string>();
-            Window(f =>
+            MainWindow.WithNewDesign(f =>
             {
                 Click(f, "toolStripButton25");
                 Assert.Equal(new[] { LangCtrl.Language.GetComText("_no_mobile_menu") }, notices);
@@ -272,7 +265,7 @@ namespace VisualTemplateDesigner.Tests
         [Fact]
         public void ReloadButton_ReadsTheDesignAgainFromTheWorkFolder()
         {
-            Window(f =>
+            MainWindow.WithNewDesign(f =>
             {
                 TreeView structure = Item<TreeView>(f, "treeView1");
                 structure.SelectedNode = HeaderContent(structure);
@@ -291,7 +284,7 @@ namespace VisualTemplateDesigner.Tests
         [Fact]
         public void SubStyleButtonAndSelector_AddASubStyle_AndSwitchToIt()
         {
-            Window(f =>
+            MainWindow.WithNewDesign(f =>
             {
                 var styles = Item<ToolStripComboBox>(f, "toolStripComboBox3");
                 Item<ToolStripItem>(f, "converttoToolStripMenuItem").PerformClick();
