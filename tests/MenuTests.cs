@@ -26,16 +26,6 @@ namespace VisualTemplateDesigner.Tests
             return d => { if (!done && d is T t && d.Visible) { done = true; act(t); } };
         }
 
-        /// <summary>
-        /// A new design on the main window. The devices (Settings.MyHandies) are read by every
-        /// start into a table shared by all windows, once per process in the program.
-        /// </summary>
-        static void Run(Action<Form1> body, Action<Form> answer = null)
-        {
-            Settings.MyHandies.Clear();
-            MainWindow.WithNewDesign(body, answer);
-        }
-
         static int PhpPid() => int.Parse(File.ReadAllText(Settings.MyFlagPath + "php.pid"));
 
         static string Commands() => File.ReadAllText(Settings.MyHtmlPath + "\\commands.html");
@@ -45,7 +35,7 @@ namespace VisualTemplateDesigner.Tests
         {
             try
             {
-                Run(f =>
+                MainWindow.WithNewDesign(f =>
                 {
                     f.programSettingsToolStripMenuItem.PerformClick();
                     Assert.Equal("", f.toolStripButton22.Text);
@@ -67,7 +57,7 @@ namespace VisualTemplateDesigner.Tests
         [Fact]
         public void ResetProcess_EndsThePreviewsPhpProcess()
         {
-            Run(f =>
+            MainWindow.WithNewDesign(f =>
             {
                 using (Process php = Process.GetProcessById(PhpPid()))
                 {
@@ -80,7 +70,7 @@ namespace VisualTemplateDesigner.Tests
         [Fact]
         public void ProcessWindow_RestartsThePhpProcessWithTheConsoleFlag_AndSetsTheProjectAgain()
         {
-            Run(f =>
+            MainWindow.WithNewDesign(f =>
             {
                 int old = PhpPid();
                 f.processFensterAnzeigenToolStripMenuItem.PerformClick();
@@ -98,7 +88,7 @@ namespace VisualTemplateDesigner.Tests
         {
             string src = TestUtil.TempDir();
             using (Bitmap b = new Bitmap(30, 20)) b.Save(src + "/pic.png");
-            Run(f =>
+            MainWindow.WithNewDesign(f =>
             {
                 f.importToolStripMenuItem.PerformClick();
                 Assert.True(File.Exists(ProgramPathes.UserImages + "pic.png"));
@@ -129,7 +119,7 @@ namespace VisualTemplateDesigner.Tests
                 Find<Button>(d, "button4").PerformClick();
                 Find<Button>(d, "button2").PerformClick();
             });
-            Run(f =>
+            MainWindow.WithNewDesign(f =>
             {
                 // GDI+ takes no backslash paths: the picture goes through a stream
                 using (Bitmap b = new Bitmap(20, 10))
@@ -157,7 +147,7 @@ namespace VisualTemplateDesigner.Tests
         public void CategoryManager_AddsACategoryToTheUsersImages()
         {
             bool added = false;
-            Run(f =>
+            MainWindow.WithNewDesign(f =>
             {
                 f.catManagerToolStripMenuItem.PerformClick();
                 using (ImportDialogs.Import imp = new ImportDialogs.Import())
@@ -184,7 +174,7 @@ namespace VisualTemplateDesigner.Tests
         [Fact]
         public void ColourPalettes_TheChosenPaletteBecomesTheDesignsFirst()
         {
-            Run(f =>
+            MainWindow.WithNewDesign(f =>
             {
                 Directory.CreateDirectory(ProgramPathes.UserPalettes);
                 Utilities.ColorPalette pal = new Utilities.ColorPalette { Name = "Sea" };
@@ -206,7 +196,7 @@ namespace VisualTemplateDesigner.Tests
         [Fact]
         public void ScreenCaptures_SaveThePreviewAsAPicture()
         {
-            Run(f =>
+            MainWindow.WithNewDesign(f =>
             {
                 f.screenCapsToolStripMenuItem.PerformClick();
                 using (Image img = Image.FromStream(new MemoryStream(File.ReadAllBytes(Settings.MyProjectTempPath + "temp.png"))))
@@ -217,7 +207,7 @@ namespace VisualTemplateDesigner.Tests
         [Fact]
         public void PresetManager_DeletesAUsersModulePreset()
         {
-            Run(f =>
+            MainWindow.WithNewDesign(f =>
             {
                 using (GlobalDialogs.ModulSaver s = new GlobalDialogs.ModulSaver { Cat = "navi", Modul = "cat.hor.navi", PresetName = "Mine" })
                     s.SavePreset();
@@ -242,7 +232,7 @@ namespace VisualTemplateDesigner.Tests
         [Fact]
         public void FontManager_RemovesTheUnusedFonts_AndSavesTheRest()
         {
-            Run(f =>
+            MainWindow.WithNewDesign(f =>
             {
                 WebFonts.Add(new ExtFontData { Name = "Used" });
                 WebFonts.Increment("Used");
@@ -282,7 +272,7 @@ namespace VisualTemplateDesigner.Tests
         [Fact]
         public void ColumnSelector_SendsAChangedColumnToThePreview_AndKeepsItInTheDesign()
         {
-            Run(f =>
+            MainWindow.WithNewDesign(f =>
             {
                 f.columnSelectorToolStripMenuItem.PerformClick();
                 ChangeSidebar(Instances.columnActivator, Instances.columnActivator.Props);
@@ -292,7 +282,7 @@ namespace VisualTemplateDesigner.Tests
         [Fact]
         public void ColumnFiller_SendsAChangedColumnToThePreview_AndKeepsItInTheDesign()
         {
-            Run(f =>
+            MainWindow.WithNewDesign(f =>
             {
                 f.columnFillerToolStripMenuItem.PerformClick();
                 GlobalDialogs.ColumnFiller fill = Application.OpenForms.OfType<GlobalDialogs.ColumnFiller>().Last();
@@ -303,7 +293,7 @@ namespace VisualTemplateDesigner.Tests
         [Fact]
         public void NavigationEditor_SelectingAPageSavesIt_AndUpdatesThePreviewsNavigation()
         {
-            Run(f =>
+            MainWindow.WithNewDesign(f =>
             {
                 string xml = TestUtil.TempDir() + "/structure.xml";
                 File.WriteAllText(xml, "<structure><page><ID>n0</ID><Caption>Home</Caption><Parent></Parent><State>0</State><Sort>0</Sort></page>"
@@ -323,7 +313,7 @@ namespace VisualTemplateDesigner.Tests
         [Fact]
         public void WindowReset_ReopensTheToolWindowsAtTheDefaultPlace()
         {
-            Run(f =>
+            MainWindow.WithNewDesign(f =>
             {
                 // tool windows of earlier tests' main windows stay open
                 Form[] before = Application.OpenForms.Cast<Form>().ToArray();
@@ -346,7 +336,7 @@ namespace VisualTemplateDesigner.Tests
         public void AboutBox_ShowsVersionAndAuthor()
         {
             string text = null;
-            Run(f =>
+            MainWindow.WithNewDesign(f =>
             {
                 f.aboutToolStripMenuItem.PerformClick();
                 Assert.Contains(Instances.VtdVersion, text);
@@ -361,7 +351,7 @@ namespace VisualTemplateDesigner.Tests
         [Fact]
         public void HelpItems_AreDisabledWithoutTheHelpFile()
         {
-            Run(f =>
+            MainWindow.WithNewDesign(f =>
             {
                 foreach (ToolStripMenuItem item in new[] { f.startupToolStripMenuItem, f.searchToolStripMenuItem, f.indexToolStripMenuItem, f.firststepsToolStripMenuItem, f.glossarToolStripMenuItem })
                     Assert.False(item.Enabled);
