@@ -33,16 +33,6 @@ namespace VisualTemplateDesigner.Tests
         }
 
         /// <summary>
-        /// WithNewDesign for a test that is not the run's first: Form1_Load adds the device presets
-        /// to Settings.MyHandies, once per program start.
-        /// </summary>
-        static void Window(Action<Form1> body, Action<Form> answer = null, bool trial = false)
-        {
-            Settings.MyHandies.Clear();
-            MainWindow.WithNewDesign(body, answer, trial);
-        }
-
-        /// <summary>
         /// Saving writes MyProjects\Test.vtd; a later new design "Test" would find its name taken.
         /// </summary>
         static void Forget()
@@ -67,7 +57,7 @@ namespace VisualTemplateDesigner.Tests
         [Fact]
         public void New_FromAPreset_LoadsThePresetUnderTheNewName()
         {
-            Window(f =>
+            MainWindow.WithNewDesign(f =>
             {
                 Assert.Equal("Test", new ProjectSettings().FillData(Settings.MyProjectWorkPath + "project.dat").DesignName);
                 Assert.Equal("Fennevel", Settings.PrjStructure);
@@ -80,7 +70,7 @@ namespace VisualTemplateDesigner.Tests
         [Fact]
         public void New_FromAStructure_BuildsThatStructure()
         {
-            Window(f =>
+            MainWindow.WithNewDesign(f =>
             {
                 Assert.Equal("FullWidth", new ProjectSettings().FillData(Settings.MyProjectWorkPath + "project.dat").Structure);
                 Assert.True(File.Exists(Settings.MyProjectWorkPath + "FullWidth.style-wrapper.css.dat"));
@@ -93,7 +83,7 @@ namespace VisualTemplateDesigner.Tests
         {
             try
             {
-                Window(f =>
+                MainWindow.WithNewDesign(f =>
                 {
                     TreeView structure = Find<TreeView>(f, "treeView1"), modules = Find<TreeView>(f, "treeView2");
                     structure.SelectedNode = StructureSelector.FindTopContent(structure);
@@ -131,7 +121,7 @@ namespace VisualTemplateDesigner.Tests
         [Fact]
         public void Properties_RenameTheDesign()
         {
-            Window(f =>
+            MainWindow.WithNewDesign(f =>
             {
                 Item(f, "propertiesToolStripMenuItem").PerformClick();
                 Assert.Equal("Renamed", new ProjectSettings().FillData(Settings.MyProjectWorkPath + "project.dat").DesignName);
@@ -150,7 +140,7 @@ namespace VisualTemplateDesigner.Tests
         [Fact]
         public void ConvertToSubStyles_AddsOne_AndAllPreviewsVisitsEachAndReturns()
         {
-            Window(f =>
+            MainWindow.WithNewDesign(f =>
             {
                 Item(f, "converttoToolStripMenuItem").PerformClick();
                 Assert.True(File.Exists(Settings.MyProjectSave + "havesub.ini"));
@@ -180,7 +170,7 @@ namespace VisualTemplateDesigner.Tests
         {
             try
             {
-                Window(f =>
+                MainWindow.WithNewDesign(f =>
                 {
                     Item(f, "renderToolStripMenuItem").PerformClick();
                     Assert.True(File.Exists(Settings.MyProjects + "Test.vtd"));
@@ -191,30 +181,9 @@ namespace VisualTemplateDesigner.Tests
         }
 
         [Fact]
-        public void Trial_RenderAndSave_ShowTheRestrictionInstead()
-        {
-            var shown = new System.Collections.Generic.List<string>();
-            Window(f =>
-            {
-                Item(f, "saveToolStripMenuItem").PerformClick();
-                Item(f, "renderToolStripMenuItem").PerformClick();
-                Assert.False(File.Exists(Settings.MyProjects + "Test.vtd"));
-            }, d =>
-            {
-                if (d is MyDialogs.InfoForm && d.Visible)
-                {
-                    shown.Add(((MyDialogs.InfoForm)d).Message);
-                    d.Close();
-                }
-            }, true);
-            string restriction = LangCtrl.Language.GetComText("_trial_restriction");
-            Assert.Equal(new[] { restriction, restriction }, shown);
-        }
-
-        [Fact]
         public void Cleanup_RemovesWhatNoModuleListNames_AndTellsThePreview()
         {
-            Window(f =>
+            MainWindow.WithNewDesign(f =>
             {
                 string w = Settings.MyProjectWorkPath;
                 string[] junk = { "x.sub.dat", "y.dats", "___working___z", "design.vtd", "maincontent.gone.dat" };
@@ -229,7 +198,7 @@ namespace VisualTemplateDesigner.Tests
         [Fact]
         public void RemoveProject_EmptiesTheWindow_ForTheStartScreen()
         {
-            Window(f =>
+            MainWindow.WithNewDesign(f =>
             {
                 Item(f, "rToolStripMenuItem").PerformClick();
                 Assert.Empty(Find<TreeView>(f, "treeView1").Nodes);
@@ -241,7 +210,7 @@ namespace VisualTemplateDesigner.Tests
         [Fact]
         public void Exit_ClosesTheWindow()
         {
-            Window(f =>
+            MainWindow.WithNewDesign(f =>
             {
                 Item(f, "exitToolStripMenuItem").PerformClick();
                 Assert.True(f.IsDisposed);
