@@ -16,10 +16,6 @@ namespace VisualTemplateDesigner.Tests
     [Collection("Language")]
     public class ToolProgramsTests
     {
-        // Each window reads the device presets into Settings.MyHandies, as at a program start; a
-        // name already there is reported in a message box.
-        public ToolProgramsTests() { Settings.MyHandies.Clear(); }
-
         [Fact]
         public void ScreenRuler_StartsTheRulerProgram_WhichShowsItsWindow()
         {
