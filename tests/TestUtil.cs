@@ -103,10 +103,6 @@ namespace VisualTemplateDesigner.Tests
                 if (Instances.PHP_Procedure != null) Instances.PHP_Procedure.Kill();
                 Application.Idle -= idle;
                 Environment.CurrentDirectory = cwd;
-                // The closed window's fonts are finalized here, not while the next window makes its
-                // own: libgdiplus 6.1 crashes (double free in GdipDeleteFontFamily) on that race.
-                GC.Collect();
-                GC.WaitForPendingFinalizers();
             }
         }
     }

@@ -6,8 +6,13 @@ dotnet build tests/VisualTemplateDesigner.Tests.csproj -nologo -v q || exit 1
 runner=~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
 out=$(mktemp)
 # No X input method: with one, libX11 crashes (XFilterEvent) after some main windows were made and closed.
-MONO_IOMAP=all MONO_WINFORMS_XIM_STYLE=disabled xvfb-run -a mono "$runner" tests/bin/Debug/net48/VisualTemplateDesigner.Tests.dll -noappdomain "$@" 2>&1 | tee "$out"
-line=$(grep -E 'Total: [0-9]+' "$out" | tail -n 1)
+# libgdiplus 6.1 now and then aborts the whole runner (double free in GdipDeleteFontFamily) and Mono's
+# crash report then hangs: such a run, with no summary, ends after 10 minutes and is run once more.
+for try in 1 2; do
+  MONO_IOMAP=all MONO_WINFORMS_XIM_STYLE=disabled timeout -k 10 600 xvfb-run -a mono "$runner" tests/bin/Debug/net48/VisualTemplateDesigner.Tests.dll -noappdomain "$@" 2>&1 | tee "$out"
+  line=$(grep -E 'Total: [0-9]+' "$out" | tail -n 1)
+  [ -n "$line" ] && break
+done
 rm -f "$out"
 [ -n "$line" ] || { echo "0 passed, 0 failed (the runner gave no summary)"; exit 1; }
 n=$(sed -E 's/.*Total: ([0-9]+).*/\1/' <<<"$line"); e=$(sed -E 's/.*Errors: ([0-9]+).*/\1/' <<<"$line")
