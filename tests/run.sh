@@ -7,9 +7,13 @@ runner=~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.ex
 out=$(mktemp)
 # No X input method: with one, libX11 crashes (XFilterEvent) after some main windows were made and closed.
 # libgdiplus 6.1 now and then aborts the whole runner (double free in GdipDeleteFontFamily) and Mono's
-# crash report then hangs: such a run, with no summary, ends after 10 minutes and is run once more.
-for try in 1 2; do
-  MONO_IOMAP=all MONO_WINFORMS_XIM_STYLE=disabled timeout -k 10 600 xvfb-run -a mono "$runner" tests/bin/Debug/net48/VisualTemplateDesigner.Tests.dll -noappdomain "$@" 2>&1 | tee "$out"
+# crash report then hangs: such a run is ended at once and run again, three times at most.
+for try in 1 2 3; do
+  MONO_IOMAP=all MONO_WINFORMS_XIM_STYLE=disabled setsid xvfb-run -a mono "$runner" tests/bin/Debug/net48/VisualTemplateDesigner.Tests.dll -noappdomain "$@" >"$out" 2>&1 &
+  pid=$!
+  while kill -0 "$pid" 2>/dev/null && ! grep -q 'Native Crash Reporting' "$out"; do sleep 1; done
+  kill -KILL -- -"$pid" 2>/dev/null; wait "$pid" 2>/dev/null
+  cat "$out"
   line=$(grep -E 'Total: [0-9]+' "$out" | tail -n 1)
   [ -n "$line" ] && break
 done
