@@ -7,6 +7,7 @@ using DataObjects;
 using VisualTemplateDesigner.InternClasses;
 using VisualTemplateDesigner.Structures;
 using Xunit;
+using static VisualTemplateDesigner.Tests.MainWindow;
 
 namespace VisualTemplateDesigner.Tests
 {
@@ -19,11 +20,6 @@ namespace VisualTemplateDesigner.Tests
         static ToolStripItem Item(Form1 f, string name)
         {
             return ((ToolStripMenuItem)Find<MenuStrip>(f, "menuStrip1").Items["dateiToolStripMenuItem"]).DropDownItems[name];
-        }
-
-        static T Find<T>(Control c, string name) where T : Control
-        {
-            return (T)c.Controls.Find(name, true)[0];
         }
 
         /// <summary>A click on a control, as the user's mouse gives it.</summary>
@@ -174,7 +170,7 @@ namespace VisualTemplateDesigner.Tests
                 {
                     Item(f, "renderToolStripMenuItem").PerformClick();
                     Assert.True(File.Exists(Settings.MyProjects + "Test.vtd"));
-                    Assert.Contains("[Command] =&gt; Compile", File.ReadAllText(Settings.MyHtmlPath + @"\commands.html"));
+                    Assert.Contains("[Command] =&gt; Compile", Commands());
                 });
             }
             finally { Forget(); }
@@ -191,7 +187,7 @@ namespace VisualTemplateDesigner.Tests
                 Item(f, "cleanupToolStripMenuItem").PerformClick();
                 Assert.DoesNotContain(junk, j => File.Exists(w + j));
                 Assert.True(File.Exists(w + "maincontent.tcs.dat"));
-                Assert.Contains("[Command] =&gt; Cleanup", File.ReadAllText(Settings.MyHtmlPath + @"\commands.html"));
+                Assert.Contains("[Command] =&gt; Cleanup", Commands());
             });
         }
 

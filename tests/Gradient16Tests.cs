@@ -5,13 +5,12 @@ using System.Windows.Forms;
 using Gradient16;
 using TelveTia;
 using Xunit;
+using static VisualTemplateDesigner.Tests.MainWindow;
 
 namespace VisualTemplateDesigner.Tests
 {
     public class Gradient16Tests
     {
-        static T Find<T>(Form f, string name) where T : Control => (T)f.Controls.Find(name, true)[0];
-
         /// <summary>Moves a blend thumb as the user does, through its slider.</summary>
         static void Thumb(SimpleGradient g, int n, int value) =>
             Find<strVert100Slider>(g, "strVert100Slider" + n).Controls.OfType<TrackBar>().First().Value = value;

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using DataObjects;
 using VisualTemplateDesigner.InternClasses;
 using Xunit;
+using static VisualTemplateDesigner.Tests.MainWindow;
 
 namespace VisualTemplateDesigner.Tests
 {
@@ -17,8 +18,6 @@ namespace VisualTemplateDesigner.Tests
     [Collection("Language")]
     public class MenuTests
     {
-        static T Find<T>(Control c, string name) where T : Control => (T)c.Controls.Find(name, true)[0];
-
         /// <summary>Runs act once on the first visible form of type T.</summary>
         static Action<Form> Once<T>(Action<T> act) where T : Form
         {
@@ -27,8 +26,6 @@ namespace VisualTemplateDesigner.Tests
         }
 
         static int PhpPid() => int.Parse(File.ReadAllText(Settings.MyFlagPath + "php.pid"));
-
-        static string Commands() => File.ReadAllText(Settings.MyHtmlPath + "\\commands.html");
 
         [Fact]
         public void ProgramSettings_SavesTheChoice_AndTheToolbarDropsItsTexts()

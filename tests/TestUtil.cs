@@ -54,6 +54,17 @@ namespace VisualTemplateDesigner.Tests
     /// </summary>
     static class MainWindow
     {
+        public static T Find<T>(Control c, string name) where T : Control
+        {
+            return (T)c.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>The commands the PHP stand-in has logged, in order.</summary>
+        public static string Commands()
+        {
+            return File.ReadAllText(Settings.MyHtmlPath + "\\commands.html");
+        }
+
         public static void WaitFor(Func<bool> done)
         {
             DateTime end = DateTime.Now.AddSeconds(60);
