@@ -134,31 +134,40 @@ namespace VisualTemplateDesigner.Tests
         }
 
         [Fact]
-        public void ConvertToSubStyles_AddsOne_AndAllPreviewsVisitsEachAndReturns()
+        public void ConvertToSubStyles_AddsOne_AllPreviewsVisitsEach_AndSaveListsTheDesign()
         {
-            MainWindow.WithNewDesign(f =>
+            try
             {
-                Item(f, "converttoToolStripMenuItem").PerformClick();
-                Assert.True(File.Exists(Settings.MyProjectSave + "havesub.ini"));
-                Assert.Equal(new[] { "Default", "Second" }, SubDesigns.SubNames);
-                var visited = new System.Collections.Generic.List<int>();
-                f.toolStripComboBox3.SelectedIndexChanged += (s, e) => visited.Add(SubDesigns.SubDesignIndex);
-                Item(f, "allpreviewsToolStripMenuItem").PerformClick();
-                // each switch saves the sub-style left and loads the next
-                Assert.Equal(new[] { 1, 0 }, visited);
-                Assert.True(File.Exists(Settings.MyProjectSave + @"1\maincontent.tcs.dat"));
-            }, d =>
-            {
-                if (d is MainDialogs.NewSubStyle && d.Visible)
+                MainWindow.WithNewDesign(f =>
                 {
-                    if (d.Controls.OfType<ListBox>().First().Items.Count < 2)
+                    Item(f, "converttoToolStripMenuItem").PerformClick();
+                    Assert.True(File.Exists(Settings.MyProjectSave + "havesub.ini"));
+                    Assert.Equal(new[] { "Default", "Second" }, SubDesigns.SubNames);
+                    var visited = new System.Collections.Generic.List<int>();
+                    f.toolStripComboBox3.SelectedIndexChanged += (s, e) => visited.Add(SubDesigns.SubDesignIndex);
+                    Item(f, "allpreviewsToolStripMenuItem").PerformClick();
+                    // each switch saves the sub-style left and loads the next
+                    Assert.Equal(new[] { 1, 0 }, visited);
+                    Assert.True(File.Exists(Settings.MyProjectSave + @"1\maincontent.tcs.dat"));
+                    // the archive holds the sub-styles in folders 0/, 1/; the list reads the master's
+                    Item(f, "saveToolStripMenuItem").PerformClick();
+                    Structures.Modules.Projects p = Instances.UserProjects.Single(x => x.Caption == "Test");
+                    Assert.Equal(Settings.PrjStructure, p.Structure);
+                    Assert.Equal(new System.Drawing.Bitmap(File.OpenRead(Settings.MyProjectSave + @"0\preview.jpg")).GetPixel(9, 9), ((System.Drawing.Bitmap)p.Image).GetPixel(9, 9));
+                }, d =>
+                {
+                    if (d is MainDialogs.NewSubStyle && d.Visible)
                     {
-                        d.Controls.OfType<TextBox>().First().Text = "Second";
-                        d.Controls.OfType<Button>().First().PerformClick();
+                        if (d.Controls.OfType<ListBox>().First().Items.Count < 2)
+                        {
+                            d.Controls.OfType<TextBox>().First().Text = "Second";
+                            d.Controls.OfType<Button>().First().PerformClick();
+                        }
+                        else ((Button)d.CancelButton).PerformClick();
                     }
-                    else ((Button)d.CancelButton).PerformClick();
-                }
-            });
+                });
+            }
+            finally { Forget(); }
         }
 
         [Fact]

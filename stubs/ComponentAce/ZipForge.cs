@@ -109,9 +109,12 @@ namespace ComponentAce.Compression.ZipForge
             using (StreamReader r = new StreamReader(Entry(name).Open())) text = r.ReadToEnd();
         }
 
+        // As ZipForge's lookups search the folders (Options.Recurse), a bare name is found in any
+        // folder too: the shallowest first, then by path, so "0/project.dat" before "1/project.dat".
         private ZipArchiveEntry Entry(string name)
         {
-            ZipArchiveEntry e = _zip.Entries.FirstOrDefault(x => string.Equals(x.FullName, name, StringComparison.OrdinalIgnoreCase));
+            ZipArchiveEntry e = _zip.Entries.Where(x => string.Equals(x.FullName, name, StringComparison.OrdinalIgnoreCase) || string.Equals(x.Name, name, StringComparison.OrdinalIgnoreCase))
+                .OrderBy(x => x.FullName.Count(c => c == '/')).ThenBy(x => x.FullName, StringComparer.Ordinal).FirstOrDefault();
             if (e == null) throw new FileNotFoundException("Not in the archive: " + name, name);
             return e;
         }
