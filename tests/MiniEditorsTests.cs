@@ -34,7 +34,7 @@ namespace VisualTemplateDesigner.Tests
         }
 
         [Fact]
-        public void GlasTable_ChangesItsDataInPlace()
+        public void GlasTable_ChangesItsDataInPlaceAndCancelHandsBackTheStart()
         {
             var data = new CalDecoGlastable { Opacity = 40, Size = 25 };
             using (var f = new GlasTable { SdData = data, Lg = new LangCtrl.LangCtrl() })
@@ -47,6 +47,8 @@ namespace VisualTemplateDesigner.Tests
                 Assert.Same(data, got);
                 Assert.Equal(70, data.Opacity);
                 Assert.Equal(12, data.Size);
+                MyDialogsTests.Buttons(f).First(b => b.DialogResult == DialogResult.Cancel).PerformClick();
+                Assert.Equal(new[] { 40, 25 }, new[] { f.SdData.Opacity, f.SdData.Size });
             }
         }
     }

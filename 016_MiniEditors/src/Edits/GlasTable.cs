@@ -187,6 +187,7 @@ namespace MiniEditors.Edits {
             this.button2.Size = new Size(40, 24);
             this.button2.TabIndex = 22;
             this.button2.UseVisualStyleBackColor = true;
+            this.button2.Click += new EventHandler(this.button2_Click);
             // 
             // button1
             // 
