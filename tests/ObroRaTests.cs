@@ -134,6 +134,24 @@ namespace VisualTemplateDesigner.Tests
             }
         }
 
+        [Fact]
+        public void LangEditors_AfterRefusingAForeignArchive_StillShowTheirTexts()
+        {
+            string dir = Language(out string ini), zip = Path.Combine(dir, "foreign.zip");
+            File.AppendAllText(ini, "_info=Hinweis\n_invalid_type=Falsches Archiv\n");
+            using (var z = new ComponentAce.Compression.ZipForge.ZipForge { FileName = zip }) { z.OpenArchive(FileMode.Create); z.Comment = "other"; }
+            var ed1 = new LangEditor(); var ed2 = new UcpLangEditor();
+            ed1.SetLanguage(ini); ed2.SetLanguage(ini);
+            foreach (Control ed in new Control[] { ed1, ed2, ed1, ed2 })
+            {
+                string shown = null;
+                MyDialogsTests.WhenShown<MyDialogs.InfoForm>(f => { shown = f.Header + ": " + f.Message; f.AcceptButton.PerformClick(); });
+                AnswerFileDialog(zip);
+                Click(ed, "importToolStripMenuItem");
+                Assert.Equal("Hinweis: Falsches Archiv", shown);
+            }
+        }
+
         static Page NewPage(string parent, string caption, string sort)
         {
             return new Page { Parent = parent, Caption = caption, Sort = sort, State = "0" };

@@ -631,7 +631,6 @@ namespace ObroRa
                     I.OK = Lg.GetMessages("_ok");
                     I.Message = Lg.GetMessages("_invalid_type");
                     I.ShowDialog();
-                    Lg.Dispose();
                     zf.CloseArchive();
                     zf.Dispose();
                     return;

@@ -844,7 +844,6 @@ namespace ObroRa
                     info.OK = Lg.GetMessages("_ok");
                     info.Message = Lg.GetMessages("_invalid_type");
                     info.ShowDialog();
-                    Lg.Dispose();
 				    myZip.CloseArchive();
 		            myZip.Dispose();
                     return;
