@@ -229,20 +229,25 @@ namespace VisualTemplateDesigner.Tests
         }
 
         [Fact]
-        public void SaturationDialog_SliderPreviewsAndOkAppliesTheValue()
+        public void SaturationDialog_SliderPreviewsAndOkChangeSaturationOnly()
         {
-            using (var d = new Imaging.SDK.Dialogs.Saturation { Image = Picture() })
+            Color orange = Color.FromArgb(200, 100, 50);
+            var pic = new Bitmap(20, 10, PixelFormat.Format32bppArgb);
+            using (var g = Graphics.FromImage(pic)) g.Clear(orange);
+            using (var d = new Imaging.SDK.Dialogs.Saturation { Image = pic })
             {
                 d.Show();
                 var canvas = (FixedCanvas)d.Controls["fixedCanvas1"];
                 Image first = canvas.Image;
                 ClickRightOfThumb(d.Controls["integerSlider1"]);
-                Assert.Equal("1.10", d.Controls["label1"].Text);
                 WaitFor(() => canvas.Image != first);
-                Assert.Equal(Base.G + 10, ((Bitmap)canvas.Image).GetPixel(5, 5).G);
-
                 ((Button)d.Controls["button1"]).PerformClick();
-                Assert.Equal(Base.G + 10, d.Image.GetPixel(5, 5).G);
+                foreach (Color c in new[] { ((Bitmap)canvas.Image).GetPixel(5, 5), d.Image.GetPixel(5, 5) })
+                {
+                    Assert.InRange(c.GetHue(), orange.GetHue() - 1, orange.GetHue() + 1);
+                    Assert.InRange(c.GetBrightness(), orange.GetBrightness() - 0.01f, orange.GetBrightness() + 0.01f);
+                    Assert.True(c.GetSaturation() > orange.GetSaturation() + 0.01f, c.ToString());
+                }
             }
         }
     }

@@ -9,7 +9,7 @@ using Imaging.SDK.Actions;
 namespace Imaging.SDK.Dialogs
 {
     /// <summary>
-    /// Preview dialog. It applies AdjustBrightness with the slider value to a scaled copy of Image,
+    /// Preview dialog. It applies AdjustSaturation with the slider value to a scaled copy of Image,
     /// and writes the result back to Image only when Ok is pressed.
     /// </summary>
     public class Saturation : Form
@@ -271,8 +271,8 @@ namespace Imaging.SDK.Dialogs
         /// </summary>
         private void myQueue_ActionFunction(object sender, EventArgs e)
         {
-            AdjustBrightness bc = new AdjustBrightness();
-            bc.Brightness = Val;
+            AdjustSaturation bc = new AdjustSaturation();
+            bc.Saturation = Val;
             Console.WriteLine(Val.ToString());
             fixedCanvas1.Image = bc.DoAction((Bitmap)workImage.Clone());
             SdkIntern.FreeImageMemory();
@@ -296,7 +296,7 @@ namespace Imaging.SDK.Dialogs
             // A value of zero means no change, so _image is kept as it is.
             if (Val != 0)
             {
-                _image = Actions.LL._AdjustBrightness.AdjustBrightness(_image, Val);
+                _image = Actions.LL._AdjustSaturation.AdjustSaturation(_image, Val);
             }
             this.Close();
         }
