@@ -1,5 +1,7 @@
+using System;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -26,10 +28,13 @@ namespace VisualTemplateDesigner.Tests
         }
 
         [Fact]
-        public void RubberBand_DragUpLeftGivesPositiveRectangle()
+        public void RubberBand_DragUpLeftGivesPositiveRectangleAndEndDisposesThePens()
         {
-            using (var panel = new VisualHelpers.TransparentPanel())
+            using (var form = new Form())
             {
+                var panel = new VisualHelpers.TransparentPanel { Dock = DockStyle.Fill };
+                form.Controls.Add(panel);
+                form.Show();
                 var band = new VisualHelpers.RubberBand { Overlay = panel };
                 band.StartPoint(new MouseEventArgs(MouseButtons.Left, 1, 50, 40, 0));
                 band.TrackRubberBand(new MouseEventArgs(MouseButtons.Left, 0, 20, 70, 0));
@@ -37,6 +42,10 @@ namespace VisualTemplateDesigner.Tests
                 // Moves without the left button leave the rectangle as it was.
                 band.TrackRubberBand(new MouseEventArgs(MouseButtons.None, 0, 90, 90, 0));
                 Assert.Equal(30, band.Width);
+
+                band.EndPoint(new MouseEventArgs(MouseButtons.Left, 1, 20, 70, 0));
+                var pen = (Pen)typeof(VisualHelpers.RubberBand).GetField("SelectRectPen", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+                Assert.Throws<ArgumentException>(() => pen.Width);
             }
         }
 

@@ -90,7 +90,7 @@ namespace VisualHelpers
             if (e.Button == System.Windows.Forms.MouseButtons.Left)
             {
                 _overlay.Refresh();
-                _overlay.Invalidate(null, true);
+                _overlay.Invalidate(true);
 
                 SelectX0 = SelectRect.X;
                 SelectY0 = SelectRect.Y;
