@@ -108,14 +108,23 @@ namespace VisualTemplateDesigner.Tests
         }
 
         [Fact]
-        public void FadeToColor_CutsTheRightShareOfTheImage()
+        public void FadeToColor_FadesTheSidesTheModeNamesToTheirColours()
         {
             var img = new Bitmap(100, 10);
-            using (Graphics g = Graphics.FromImage(img)) g.FillRectangle(Brushes.Red, 80, 0, 20, 10);
-            var fade = new FadeToColor { RightWidth = 20 };
-            var right = (Bitmap)fade.CreateFading(img);
-            Assert.Equal(new Size(20, 10), right.Size);
-            Assert.Equal(Color.Red.ToArgb(), right.GetPixel(0, 5).ToArgb());
+            using (Graphics g = Graphics.FromImage(img)) g.Clear(Color.Lime);
+            Func<Color, Color, bool> near = (a, b) => Math.Abs(a.R - b.R) + Math.Abs(a.G - b.G) + Math.Abs(a.B - b.B) < 12;
+            foreach (FadeToColor.FadeModes mode in Enum.GetValues(typeof(FadeToColor.FadeModes)))
+            {
+                var fade = new FadeToColor { FadeMode = mode, LeftWidth = 20, RightWidth = 30, LeftColor = "#FF0000", RightColor = "#0000FF" };
+                var res = (Bitmap)fade.CreateFading(img);
+                Assert.Equal(img.Size, res.Size);
+                bool left = mode != FadeToColor.FadeModes.right, right = mode != FadeToColor.FadeModes.left;
+                Assert.True(near(res.GetPixel(0, 5), left ? Color.Red : Color.Lime), mode + " " + res.GetPixel(0, 5));
+                Assert.True(near(res.GetPixel(99, 5), right ? Color.Blue : Color.Lime), mode + " " + res.GetPixel(99, 5));
+                Assert.Equal(left, res.GetPixel(10, 5).R > 80 && res.GetPixel(10, 5).G > 80);
+                Assert.Equal(right, res.GetPixel(85, 5).B > 80 && res.GetPixel(85, 5).G > 80);
+                Assert.True(near(res.GetPixel(20, 5), Color.Lime) && near(res.GetPixel(69, 5), Color.Lime), mode.ToString());
+            }
         }
 
         [Fact]
