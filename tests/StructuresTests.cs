@@ -287,5 +287,21 @@ namespace VisualTemplateDesigner.Tests
             var hereBack = new DataObjects.YouAreHereData().FillData(dir + "here.dat");
             Assert.Equal(new[] { "Start", ">", "Arial" }, new[] { hereBack.HomeText, hereBack.SpacerChar, hereBack.LinkFont.FontFamily });
         }
+
+        [Fact]
+        public void HtmlAndBodyEditors_OpenTheirNestedSettings_InAFreshSession()
+        {
+            Tests.MainWindow.WithNewDesign(f =>
+            {
+                TreeView structure = Tests.MainWindow.Find<TreeView>(f, "treeView1");
+                foreach (string section in new[] { "style-html.css", "style-body.css" })
+                {
+                    structure.SelectedNode = Node(structure, section);
+                    GridItem item = Instances.CurrentEditor.Controls.OfType<PropertyGrid>().First().SelectedGridItem;
+                    while (item.Parent != null) item = item.Parent;
+                    Assert.True(Items(item).First(g => g.Label == "Background").Expandable, section);
+                }
+            });
+        }
     }
 }

@@ -34,7 +34,7 @@ namespace VisualTemplateDesigner.Components
         public object Body
         {
             get { return _body; }
-            set { _body = value; propertyGrid1.SelectedObject = value; }
+            set { _body = value; Structures.PropsEditor.Expandable(value.GetType(), 0); propertyGrid1.SelectedObject = value; }
         }
 
         private void propertyGrid1_PropertyValueChanged(object s, PropertyValueChangedEventArgs e)

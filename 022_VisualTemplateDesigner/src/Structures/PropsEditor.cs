@@ -85,7 +85,7 @@ namespace VisualTemplateDesigner.Structures
         /// <summary>
         /// The nested settings (background, border, fonts ...) open in the grid like the object itself.
         /// </summary>
-        private static void Expandable(Type t, int depth)
+        internal static void Expandable(Type t, int depth)
         {
             if (depth > 3) return;
             foreach (PropertyDescriptor p in TypeDescriptor.GetProperties(t))
