@@ -254,6 +254,50 @@ namespace VisualTemplateDesigner.Tests
         }
 
         /// <summary>
+        /// A change made in a picker (a modal dialog, during which Mono disables the main window)
+        /// is asked about when the user leaves the paragraph without saving it.
+        /// </summary>
+        [Theory]
+        [InlineData("text", "TextEditor", "strColorCtrl1"), InlineData("form", "AutoComplete", "strColorCtrl1")]
+        [InlineData("text", "TextTags", "strBackground1"), InlineData("common", "ImageBorder", "strBackground1")]
+        public void AChangeMadeInAPicker_IsAskedAboutWhenTheParagraphIsLeft(string folder, string tag, string control)
+        {
+            MethodInfo click = typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            bool asked = false;
+            // added before the main window's answers, which close the question at once
+            EventHandler question = (s, e) => asked |= Application.OpenForms.OfType<MyDialogs.TriState>().Any(d => d.Visible);
+            Application.Idle += question;
+            MainWindow.WithNewDesign(f =>
+            {
+                TreeView structure = MainWindow.Find<TreeView>(f, "treeView1"), paragraphs = MainWindow.Find<TreeView>(f, "treeView2");
+                f.toolStripSplitButton1.PerformButtonClick();
+                structure.SelectedNode = structure.Nodes[0].Nodes.Cast<TreeNode>().First(n => (string)n.Tag == folder);
+                paragraphs.SelectedNode = paragraphs.Nodes.Cast<TreeNode>().First(n => (string)n.Tag == tag);
+                Control c = Instances.CurrentEditor.Controls.Find(control, true)[0];
+                if (c is strPropertyRow)
+                {
+                    // the details window of the row, whose colour opens the picker
+                    click.Invoke(c.Controls.Find("pictureBox1", true)[0], new object[] { EventArgs.Empty });
+                    c = All(Application.OpenForms.OfType<strEditForm>().Last()).OfType<strColorCtrl>().First();
+                }
+                click.Invoke(c, new object[] { EventArgs.Empty });
+                asked = false;
+                paragraphs.SelectedNode = paragraphs.Nodes.Cast<TreeNode>().First(n => (string)n.Tag != tag);
+                Assert.True(asked);
+            }, d =>
+            {
+                if (!d.Visible) return;
+                if (d is MyDialogs.InfoCheckForm) d.Close();
+                if (d is StrColorPicker.frmColorPicker)
+                {
+                    d.Controls.OfType<TextBox>().First().Text = "#123456";
+                    MyDialogsTests.Buttons(d)[0].PerformClick();
+                }
+            });
+            Application.Idle -= question;
+        }
+
+        /// <summary>
         /// Every setting of a paragraph's data, nested styles included, comes back from its file.
         /// </summary>
         [Theory]

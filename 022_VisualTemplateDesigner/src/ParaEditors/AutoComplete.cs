@@ -346,7 +346,7 @@ namespace VisualTemplateDesigner.ParaEditors
             toolStripButton1.Enabled = !_myWork.IsEqual(_inComing);
             toolStripButton2.Enabled = toolStripButton1.Enabled;
 
-            Instances.MustSave = toolStripButton1.Enabled;
+            Instances.MustSave = !_myWork.IsEqual(_inComing);
 
         }
 

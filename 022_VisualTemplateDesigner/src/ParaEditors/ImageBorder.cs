@@ -809,7 +809,7 @@ namespace VisualTemplateDesigner.ParaEditors
                 this._myWork.UpdateHtml = false;
                 this.toolStripButton1.Enabled = !this._myWork.IsEqual(this._inComing);
                 this.toolStripButton2.Enabled = this.toolStripButton1.Enabled;
-                Instances.MustSave = this.toolStripButton1.Enabled;
+                Instances.MustSave = !this._myWork.IsEqual(this._inComing);
             }
         }
 

@@ -2378,7 +2378,7 @@ namespace VisualTemplateDesigner.ParaEditors
             // MustSave.
             toolStripButton1.Enabled=!_myWork.IsEqual(_inComing);
             toolStripButton2.Enabled=toolStripButton1.Enabled;
-            Instances.MustSave=toolStripButton1.Enabled;
+            Instances.MustSave=!_myWork.IsEqual(_inComing);
 
         }
 

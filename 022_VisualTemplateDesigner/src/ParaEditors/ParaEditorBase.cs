@@ -278,7 +278,7 @@ namespace VisualTemplateDesigner.ParaEditors
 
             toolStripButton1.Enabled = !((dynamic)_myWork).IsEqual(_inComing);
             toolStripButton2.Enabled = toolStripButton1.Enabled;
-            Instances.MustSave = toolStripButton1.Enabled;
+            Instances.MustSave = !((dynamic)_myWork).IsEqual(_inComing);
         }
 
         private void toolStripButton1_Click(object sender, EventArgs e)

@@ -458,7 +458,7 @@ namespace VisualTemplateDesigner.ParaEditors
 			// clears it.
 			toolStripButton1.Enabled = !_myWork.IsEqual(_inComing);
 			toolStripButton2.Enabled = toolStripButton1.Enabled;
-			Instances.MustSave = toolStripButton1.Enabled;
+			Instances.MustSave = !_myWork.IsEqual(_inComing);
 		}
 
 		private void toolStripButton1_Click(object sender, EventArgs e)
