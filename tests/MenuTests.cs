@@ -304,6 +304,19 @@ namespace VisualTemplateDesigner.Tests
         }
 
         [Fact]
+        public void ColumnSelector_OpenWhenParagraphModeStarts_IsOpenAgainWhenItEnds()
+        {
+            MainWindow.WithNewDesign(f =>
+            {
+                f.columnSelectorToolStripMenuItem.PerformClick();
+                f.toolStripSplitButton1.PerformButtonClick();
+                Assert.Null(Instances.columnActivator);
+                f.toolStripSplitButton1.PerformButtonClick();
+                Assert.True(Instances.columnActivator?.Visible == true);
+            }, d => { if (d is MyDialogs.InfoCheckForm && d.Visible) d.Close(); });
+        }
+
+        [Fact]
         public void NavigationEditor_SelectingAPageSavesIt_AndUpdatesThePreviewsNavigation()
         {
             MainWindow.WithNewDesign(f =>

@@ -389,13 +389,13 @@ namespace VisualTemplateDesigner
                 File.Copy(Settings.MyExePath + "\\presets\\currentFills.dat", Settings.MyProjectWorkPath + "\\currentFills.dat", true);
                 InternClasses.ParagraphFunctions.Fillbars(true);
                 treeView1.SelectedNode = treeView1.Nodes[0];
-                // Called with null sender and args, so that handler must not use them.
-                if (ColumnSelectorWasActive) columnSelectorToolStripMenuItem_Click(null, null);
                 columnSelectorToolStripMenuItem.Enabled = true;
                 toolStripButton6.Enabled = ProjectEditEnabled;
                 toolStripButton12.Enabled = true;
                 dateiToolStripMenuItem.Enabled = true;
                 toolStrip1.Enabled = true;
+                // Called with null sender and args, so that handler must not use them.
+                if (ColumnSelectorWasActive) columnSelectorToolStripMenuItem_Click(null, null);
             }
             InternClasses.Functions.SetSave(true);
         }
