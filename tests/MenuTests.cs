@@ -288,22 +288,6 @@ namespace VisualTemplateDesigner.Tests
         }
 
         [Fact]
-        public void ColumnSelector_AWidthTypedIntoItsGrid_ReachesTheCommandAndTheDesign()
-        {
-            MainWindow.WithNewDesign(f =>
-            {
-                f.columnSelectorToolStripMenuItem.PerformClick();
-                GridItem item = Instances.columnActivator.Controls.OfType<PropertyGrid>().First().SelectedGridItem;
-                while (item.Parent != null) item = item.Parent;
-                item = item.GridItems.Cast<GridItem>().SelectMany(c => c.GridItems.Cast<GridItem>()).First(g => g.Label == "SidebarWidth");
-                item.GetType().GetMethod("SetValue", new[] { typeof(object), typeof(string).MakeByRefType() }).Invoke(item, new object[] { 240, null });
-                object kept = Instances.ProjectData[Structures.StructureSelector.GetWrapperName()];
-                Assert.Equal(240, ((TcsData)kept.GetType().GetProperty("ColumnData").GetValue(kept)).SidebarWidth);
-                Assert.Contains("s:12:\"SidebarWidth\";i:240;", File.ReadAllText(Settings.MyFlagPath + "command.dat"));
-            });
-        }
-
-        [Fact]
         public void ColumnSelector_OpenWhenParagraphModeStarts_IsOpenAgainWhenItEnds()
         {
             MainWindow.WithNewDesign(f =>

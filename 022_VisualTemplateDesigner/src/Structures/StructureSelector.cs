@@ -222,7 +222,7 @@ namespace VisualTemplateDesigner.Structures {
 		}
 
         /// <summary>
-        /// the structure's wrapper with the column settings e (bars, widths, paddings, order)
+        /// do the columns have a topicbar, sidebar
         /// </summary>
         public static object UpdateTcs(DataObjects.TcsData e)
         {
@@ -232,10 +232,13 @@ namespace VisualTemplateDesigner.Structures {
             {
                 Fennevel.FennevelProps x = new Structures.Fennevel.FennevelProps();
 
-                // The wrapper is loaded from the project's saved file and its column settings are
-                // replaced by e, so the other saved settings are kept.
+                // Column flags are loaded from the project's saved file and then overwritten with
+                // the four flags from e, so other saved settings are kept.
                 x = x.FillData(Settings.MyProjectWorkPath + "Fennevel.style-wrapper.css.dat", false);
-                x.ColumnData = e.Clone();
+                x.ColumnData.TopicbarActive = e.TopicbarActive;
+                x.ColumnData.SidebarActive = e.SidebarActive;
+                x.ColumnData.TopbarActive = e.TopbarActive;
+                x.ColumnData.BottombarActive = e.BottombarActive;
 
                 return x;
             }
@@ -244,7 +247,10 @@ namespace VisualTemplateDesigner.Structures {
                 Minya.MinyaProps mm = new Structures.Minya.MinyaProps();
 
                 mm = mm.FillData(Settings.MyProjectWorkPath + "Minya.style-wrapper.css.dat", false);
-                mm.ColumnData = e.Clone();
+                mm.ColumnData.TopicbarActive = e.TopicbarActive;
+                mm.ColumnData.SidebarActive = e.SidebarActive;
+                mm.ColumnData.TopbarActive = e.TopbarActive;
+                mm.ColumnData.BottombarActive = e.BottombarActive;
 
                 return mm;
             }
@@ -253,7 +259,10 @@ namespace VisualTemplateDesigner.Structures {
                 FullWidth.FullWidthProps mm = new Structures.FullWidth.FullWidthProps();
 
                 mm = mm.FillData(Settings.MyProjectWorkPath + "FullWidth.style-wrapper.css.dat", false);
-                mm.ColumnData = e.Clone();
+                mm.ColumnData.TopicbarActive = e.TopicbarActive;
+                mm.ColumnData.SidebarActive = e.SidebarActive;
+                mm.ColumnData.TopbarActive = e.TopbarActive;
+                mm.ColumnData.BottombarActive = e.BottombarActive;
 
                 return mm;
             }
