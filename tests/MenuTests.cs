@@ -250,17 +250,17 @@ namespace VisualTemplateDesigner.Tests
         }
 
         /// <summary>
-        /// Switches the sidebar in a column tool window's settings as its grid does, and checks
-        /// that the design keeps it and that the preview got it.
+        /// Switches the sidebar in a column tool window, which offers the four bars that the program
+        /// takes (no widths, paddings or order), and checks that the design keeps it and that the
+        /// preview got it.
         /// </summary>
         static void ChangeSidebar(Form tool, TcsData props)
         {
             string sent = Commands();
             bool side = !props.SidebarActive;
-            props.SidebarActive = side;
-            PropertyGrid grid = tool.Controls.OfType<PropertyGrid>().First();
-            typeof(PropertyGrid).GetMethod("OnPropertyValueChanged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(grid, new object[] { new PropertyValueChangedEventArgs(grid.SelectedGridItem, !side) });
+            CheckedListBox bars = tool.Controls.OfType<GlobalDialogs.ColumnBars>().Single();
+            Assert.Equal(4, bars.Items.Count);
+            bars.SetItemChecked(2, side);
             object kept = Instances.ProjectData[Structures.StructureSelector.GetWrapperName()];
             Assert.Equal(side, ((TcsData)kept.GetType().GetProperty("ColumnData").GetValue(kept)).SidebarActive);
             Assert.Contains("CssStructureUpdate", Commands().Substring(sent.Length));

@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DataObjects;
@@ -5,8 +6,8 @@ using DataObjects;
 namespace VisualTemplateDesigner.GlobalDialogs
 {
     /// <summary>
-    /// Tool window that switches the columns of the design on and off and sets their widths;
-    /// every change is reported with a copy of the settings by ColumnChanged.
+    /// Tool window that switches the columns of the design on and off; every change is reported
+    /// with a copy of the settings by ColumnChanged.
     /// </summary>
     public class ColumnActivator : Form
     {
@@ -14,7 +15,7 @@ namespace VisualTemplateDesigner.GlobalDialogs
         public event ColumnChangedHandler ColumnChanged;
 
         private TcsData _props = new TcsData();
-        private PropertyGrid propertyGrid1;
+        private ColumnBars columnBars1;
 
         public ColumnActivator()
         {
@@ -23,11 +24,9 @@ namespace VisualTemplateDesigner.GlobalDialogs
 
         private void InitializeComponent()
         {
-            this.propertyGrid1 = new PropertyGrid();
-            this.propertyGrid1.Dock = DockStyle.Fill;
-            this.propertyGrid1.ToolbarVisible = false;
-            this.propertyGrid1.PropertyValueChanged += new PropertyValueChangedEventHandler(propertyGrid1_PropertyValueChanged);
-            this.Controls.Add(this.propertyGrid1);
+            this.columnBars1 = new ColumnBars();
+            this.columnBars1.BarChanged += new EventHandler(columnBars1_BarChanged);
+            this.Controls.Add(this.columnBars1);
             this.ClientSize = new Size(260, 300);
             this.FormBorderStyle = FormBorderStyle.SizableToolWindow;
             this.ShowInTaskbar = false;
@@ -37,7 +36,7 @@ namespace VisualTemplateDesigner.GlobalDialogs
         public TcsData Props
         {
             get { return _props; }
-            set { _props = value.Clone(); propertyGrid1.SelectedObject = _props; }
+            set { _props = value.Clone(); columnBars1.Props = _props; }
         }
 
         /// <summary>
@@ -48,7 +47,7 @@ namespace VisualTemplateDesigner.GlobalDialogs
             Props = data;
         }
 
-        private void propertyGrid1_PropertyValueChanged(object s, PropertyValueChangedEventArgs e)
+        private void columnBars1_BarChanged(object sender, EventArgs e)
         {
             if (ColumnChanged != null) ColumnChanged(this, _props.Clone());
         }

@@ -8,7 +8,7 @@ namespace VisualTemplateDesigner.GlobalDialogs
     /// <summary>
     /// Tool window of the columns of the page: picking a bar reports it by TreeChanged ("top",
     /// "content", "side", "bottom") and the preview anchor that shows it by AnchorChanged (0 top
-    /// of page, 1 main area, 2 footer area); the grid switches the columns and sets their widths,
+    /// of page, 1 main area, 2 footer area); the list below switches the columns on and off,
     /// reported with a copy of the settings by ColumnChanged.
     /// </summary>
     public class ColumnFiller : Form
@@ -25,7 +25,7 @@ namespace VisualTemplateDesigner.GlobalDialogs
 
         private TcsData _props = new TcsData();
         private ListBox listBox1;
-        private PropertyGrid propertyGrid1;
+        private ColumnBars columnBars1;
 
         public ColumnFiller()
         {
@@ -35,16 +35,14 @@ namespace VisualTemplateDesigner.GlobalDialogs
         private void InitializeComponent()
         {
             this.listBox1 = new ListBox();
-            this.propertyGrid1 = new PropertyGrid();
+            this.columnBars1 = new ColumnBars();
             this.listBox1.Dock = DockStyle.Top;
             this.listBox1.Height = 70;
             for (int i = 0; i < Bars.Length; i++)
                 this.listBox1.Items.Add(LangCtrl.Language.GetComText("_" + Bars[i]));
             this.listBox1.SelectedIndexChanged += new EventHandler(listBox1_SelectedIndexChanged);
-            this.propertyGrid1.Dock = DockStyle.Fill;
-            this.propertyGrid1.ToolbarVisible = false;
-            this.propertyGrid1.PropertyValueChanged += new PropertyValueChangedEventHandler(propertyGrid1_PropertyValueChanged);
-            this.Controls.Add(this.propertyGrid1);
+            this.columnBars1.BarChanged += new EventHandler(columnBars1_BarChanged);
+            this.Controls.Add(this.columnBars1);
             this.Controls.Add(this.listBox1);
             this.ClientSize = new Size(260, 360);
             this.FormBorderStyle = FormBorderStyle.SizableToolWindow;
@@ -55,7 +53,7 @@ namespace VisualTemplateDesigner.GlobalDialogs
         public TcsData Props
         {
             get { return _props; }
-            set { _props = value.Clone(); propertyGrid1.SelectedObject = _props; }
+            set { _props = value.Clone(); columnBars1.Props = _props; }
         }
 
         private void listBox1_SelectedIndexChanged(object sender, EventArgs e)
@@ -66,7 +64,7 @@ namespace VisualTemplateDesigner.GlobalDialogs
             if (AnchorChanged != null) AnchorChanged(this, Anchors[i]);
         }
 
-        private void propertyGrid1_PropertyValueChanged(object s, PropertyValueChangedEventArgs e)
+        private void columnBars1_BarChanged(object sender, EventArgs e)
         {
             if (ColumnChanged != null) ColumnChanged(this, _props.Clone());
         }
