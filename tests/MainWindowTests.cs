@@ -1,6 +1,9 @@
 using System;
 using System.Diagnostics;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using VisualTemplateDesigner.InternClasses;
 using Xunit;
@@ -34,6 +37,47 @@ namespace VisualTemplateDesigner.Tests
             });
             Assert.True(window.IsDisposed);
             Assert.Equal("2", File.ReadAllText(Settings.MyFlagPath + @"\shutdown"));
+        }
+
+        [Fact]
+        public void MainWindow_ShowsNoMarkerOrBareKeyOfAMissingLanguageFileOrKey()
+        {
+            List<string> texts = new List<string>();
+            MainWindow.WithNewDesign(f =>
+            {
+                TreeView structure = MainWindow.Find<TreeView>(f, "treeView1");
+                TreeView modules = MainWindow.Find<TreeView>(f, "treeView2");
+                structure.SelectedNode = Structures.StructureSelector.FindMainContent(structure);
+                MainWindow.WaitFor(() => modules.Nodes.Count > 0);
+                texts.Add(f.Text);
+                Action<ToolStripItemCollection> items = null;
+                items = c =>
+                {
+                    foreach (ToolStripItem i in c)
+                    {
+                        texts.Add(i.Text);
+                        texts.Add(i.ToolTipText);
+                        if (i is ToolStripDropDownItem) items(((ToolStripDropDownItem)i).DropDownItems);
+                        if (i is ToolStripComboBox) texts.AddRange(((ToolStripComboBox)i).Items.Cast<object>().Select(o => o.ToString()));
+                    }
+                };
+                Action<TreeNodeCollection> nodes = null;
+                nodes = c => { foreach (TreeNode n in c) { texts.Add(n.Text); nodes(n.Nodes); } };
+                Action<Control> controls = null;
+                controls = c =>
+                {
+                    foreach (Control x in c.Controls)
+                    {
+                        if (x is ToolStrip) items(((ToolStrip)x).Items);
+                        if (x is TreeView) nodes(((TreeView)x).Nodes);
+                        if (x is Label) texts.Add(x.Text);
+                        controls(x);
+                    }
+                };
+                controls(f);
+            });
+            // a missing file gives "F?", "cF?", "pF?" or "I?" + key, a missing key the bare key or "cK?"/"pK?" + key
+            Assert.Equal(new string[0], texts.Where(t => t != null && Regex.IsMatch(t, @"[FKI]\?\w|^_\w+$")));
         }
 
         [Fact]
