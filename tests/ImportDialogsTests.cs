@@ -109,5 +109,30 @@ namespace VisualTemplateDesigner.Tests
                 using (var imp = new Import()) Assert.Equal(new[] { imp.EncodePassword("b.png") + ".png" }, ib.FileNameEncrypt);
             }
         }
+
+        [Fact]
+        public void ToolsImport_ScalesABigPictureIntoThePool_AndIndexesItsNewSize()
+        {
+            string src = TestUtil.TempDir();
+            using (var b = new Bitmap(2400, 1200)) b.Save(src + "/wide.jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+            MainWindow.WithNewDesign(f =>
+            {
+                // Tools > Import; the scaling entry is the dialog's default
+                f.importToolStripMenuItem.PerformClick();
+                using (Image pool = Image.FromStream(new MemoryStream(File.ReadAllBytes(DataObjects.ProgramPathes.UserImages + "wide.jpg"))))
+                    Assert.Equal(new Size(1920, 960), pool.Size);
+                using (var imp = new Import())
+                    Assert.Equal(1920, imp.ImageIdxRead(DataObjects.ProgramPathes.UserImages + "images.xml")[imp.EncodePassword("wide.jpg")].Width);
+            }, d =>
+            {
+                if (!(d is Import) || !d.Visible || !MainWindow.Find<Control>(d, "fileView1").Visible) return;
+                var view = MainWindow.Find<LogicNP.FileViewControl.FileView>(d, "fileView1");
+                if (view.CurrentFolder == src) return;
+                view.CurrentFolder = src;
+                view.SelectItems(LogicNP.FileViewControl.SelectTypes.All);
+                MainWindow.Find<Button>(d, "button2").PerformClick();
+                MainWindow.Find<Button>(d, "button3").PerformClick();
+            });
+        }
     }
 }

@@ -723,13 +723,13 @@ namespace ImportDialogs
                             img.Dispose();
 
                             if (info.Extension.ToLower() == ".jpg" || info.Extension.ToLower() == ".jpeg")
-                                newImage.Save(_importedfiles[i], ImageFormat.Jpeg);
+                                Utilities.Graphic.SaveImage(_importedfiles[i], newImage);
 
                             if (info.Extension.ToLower() == ".png")
-                                newImage.Save(_importedfiles[i], ImageFormat.Png);
+                                Utilities.Graphic.SaveImage(_importedfiles[i], newImage);
 
                             if (info.Extension.ToLower() == ".bmp")
-                                newImage.Save(_importedfiles[i], ImageFormat.Bmp);
+                                Utilities.Graphic.SaveImage(_importedfiles[i], newImage);
  
                             newImage.Dispose();
 
