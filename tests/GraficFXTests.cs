@@ -91,6 +91,26 @@ namespace VisualTemplateDesigner.Tests
             }
         }
 
+        [Fact]
+        public void GrafixEdit_SavesThePictureIntoTheImagePool()
+        {
+            string file = Start(out string temp);
+            string pool = TestUtil.TempDir() + "/";
+            using (var ed = new GrafixEdit { EditFile = file, TempFolder = temp, Importpath = pool })
+            {
+                ed.Show();
+                // a picture missing from save_tmp is reported in a message box
+                var box = new Timer { Interval = 50 };
+                box.Tick += (s, e) => { foreach (Form m in Application.OpenForms.Cast<Form>().Where(m => m.GetType().Name == "MessageBoxForm").ToArray()) m.Close(); };
+                box.Start();
+                Field<ToolStripMenuItem>(ed, "inDenPoolSpeichernToolStripMenuItem").PerformClick();
+                box.Dispose();
+                using (var b = new Bitmap(pool + "start.png")) Assert.Equal(Base, b.GetPixel(5, 5));
+                using (var imp = new ImportDialogs.Import())
+                    Assert.Equal("FX-Editor", imp.ImageIdxRead(pool + "images.xml")[imp.EncodePassword("start.png")].ImportMode);
+            }
+        }
+
         static TrackBar[] Sliders(Control c) =>
             c.Controls.OfType<TrackBar>().Concat(c.Controls.Cast<Control>().SelectMany(Sliders)).ToArray();
     }

@@ -2694,7 +2694,7 @@ namespace GraficFX
             // create file which is converted to .png for the import
             Import im = new Import();
 
-            pictureBox1.Image.Save(_tempfolder + "save_tmp\\" + f + ".png", System.Drawing.Imaging.ImageFormat.Png);
+            Utilities.Graphic.SaveImage(_tempfolder + "save_tmp\\" + f + ".png", pictureBox1.Image);
 
             string[] sfile = new string[] { _tempfolder + "save_tmp\\" + f + ".png" };
 
