@@ -210,6 +210,8 @@ namespace VisualTemplateDesigner.Tests
         [Fact]
         public void CalSheet_DrawsTheTileInTheChosenColoursForThePreview()
         {
+            // the program's folders end with '\', which GDI+ takes as part of a file name
+            Settings.MyProjectParaData = Path.Combine(dir, "para") + "\\";
             UserControl ed = Open("CalSheet");
             strColorCtrl bgc = All(ed).OfType<strColorCtrl>().First(c => (string)c.Tag == "Bgc");
             MyDialogsTests.WhenShown<StrColorPicker.frmColorPicker>(f =>

@@ -18,7 +18,7 @@ namespace VisualTemplateDesigner.ParaEditors
         protected override void BeforeSend()
         {
             using (System.Drawing.Image tile = new global::CalSheet.CalSheetFX().MakeSimpleCalender(_myWork))
-                tile.Save(Settings.MyProjectParaData + "calender.png", ImageFormat.Png);
+                Utilities.Graphic.SaveImage(Settings.MyProjectParaData + "calender.png", tile);
             File.Copy(Settings.MyProjectParaData + "calender.png", Settings.MyHtmlPath + @"\assets\images\calender.png", true);
         }
     }
