@@ -222,8 +222,8 @@ namespace VisualTemplateDesigner.Tests
                 { "allinone", "AllInOne" }, { "css3hornavi", "css3navi" }, { "bootstrapbc", "Youarehere.bootsTrap" },
                 { "tcs", "TcsStruct" }, { "footer", "Footer" }, { "top", "TcsStructTop" } };
             File.WriteAllBytes(Settings.MyProjectWorkPath + "eyecatcher.org.jpg", new byte[0]); // the eye-catcher's picture
-            // the navigation's default logo is read with a backslash path, which Mono's
-            // Image.FromFile can't take: a design whose logo was replaced
+            // a design whose logo was replaced: the default logo is read from the program's folder,
+            // which this test does not run from
             Instances.ProjectData["h16"] = new css3naviData { LogoImage = "" };
             // a new eye-catcher has no picture in its data yet: its editor says so in an info box
             EventHandler ok = (s, e) => { foreach (Form d in Application.OpenForms.OfType<MyDialogs.InfoForm>().ToArray()) d.Close(); };
@@ -237,6 +237,36 @@ namespace VisualTemplateDesigner.Tests
                 Assert.True(Instances.ProjectData.ContainsKey("h" + i), modules[i, 0]);
             }
             Application.Idle -= ok;
+        }
+
+        /// <summary>
+        /// Adds the module to the header's content through the main window's toolbar and module
+        /// selector, as the user does; the main window opens its editor.
+        /// </summary>
+        static void AddModul(string modul, Action<Form1> body)
+        {
+            Tests.MainWindow.WithNewDesign(f =>
+            {
+                TreeView structure = Tests.MainWindow.Find<TreeView>(f, "treeView1");
+                structure.SelectedNode = StructureSelector.FindMainContent(structure).Parent.PrevNode.Nodes[0];
+                f.toolStripButton8.PerformClick();
+                body(f);
+            }, d =>
+            {
+                // a new eye-catcher has no picture in its data yet: its editor says so in an info box
+                if (d is MyDialogs.InfoForm) d.Close();
+                if (!(d is GlobalDialogs.ModulSelector) || !d.Visible) return;
+                TreeView t = d.Controls.OfType<TreeView>().First();
+                t.SelectedNode = Flatten(t.Nodes).First(n => n.Tag != null && ((GlobalDialogs.ModulSelector.ModulItem)n.Tag).Modul == modul);
+                ((Button)d.AcceptButton).PerformClick();
+            });
+        }
+
+        [Fact]
+        public void Css3HorNavi_OpensWithItsDefaultLogo()
+        {
+            AddModul("css3hornavi", f =>
+                Assert.Equal(new System.Drawing.Size(16, 16), Field<Button>(Instances.CurrentEditor, "button8").BackgroundImage.Size));
         }
 
         [Fact]

@@ -25,11 +25,11 @@ namespace VisualTemplateDesigner.Structures.Modules
         {
 
             // The default logo ships as a file. It is read, turned into a string and back, so the
-            // button keeps an image that does not depend on the file. The file image is then
-            // disposed, which releases the lock Image.FromFile keeps on the file.
+            // button keeps an image that does not depend on the file. The file is read through a
+            // stream, as GDI+ takes no '\' paths, and the file image is then disposed.
             if (_myWork.LogoImage == "vtd.hornavi.png")
             {
-                Image logoimg = System.Drawing.Image.FromFile(".\\modules\\cat.hor.navi\\css3hornavi\\" + _myWork.LogoImage);
+                Image logoimg = System.Drawing.Image.FromStream(new MemoryStream(File.ReadAllBytes(".\\modules\\cat.hor.navi\\css3hornavi\\" + _myWork.LogoImage)));
                 string logoimg64 = Graphic.GetStringFromImage(logoimg);
                 button8.BackgroundImage = Graphic.GetImageFromString(logoimg64);
                 logoimg.Dispose();
