@@ -270,6 +270,17 @@ namespace VisualTemplateDesigner.Tests
         }
 
         [Fact]
+        public void EyeCatcher_OpensInANewDesign_OnTheModulesBlankPicture()
+        {
+            AddModul("eyecatcher", f =>
+            {
+                Assert.IsType<Structures.Modules.EyeCatcher.imgCatcher>(Instances.CurrentEditor);
+                using (var pic = System.Drawing.Image.FromStream(new MemoryStream(File.ReadAllBytes(Settings.MyProjectWorkPath + "eyecatcher.jpg"))))
+                    Assert.Equal(System.Drawing.Color.White.ToArgb(), ((System.Drawing.Bitmap)pic).GetPixel(8, 8).ToArgb());
+            });
+        }
+
+        [Fact]
         public void ModulEditor_SendsAChangeToThePreview_AndKeepsItOnSave()
         {
             Settings.PrjStructure = "Fennevel";

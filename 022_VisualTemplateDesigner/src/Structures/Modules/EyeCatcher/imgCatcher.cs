@@ -209,9 +209,12 @@ namespace VisualTemplateDesigner.Structures.Modules.EyeCatcher
             popupControl2.PopUpChanged += new Components.PopupControl.PopUpChangedHandler(popupControl2_PopUpChanged);
 
             // The working copy eyecatcher.jpg is rebuilt from eyecatcher.org.jpg when missing. The
-            // crop dialog in button2_Click opens eyecatcher.jpg directly.
+            // crop dialog in button2_Click opens eyecatcher.jpg directly. A new design has no
+            // eyecatcher.org.jpg yet: it starts from the module's blank picture beside the exe.
             if (File.Exists(Settings.MyProjectWorkPath + @"\eyecatcher.jpg") == false)
             {
+                if (File.Exists(Settings.MyProjectWorkPath + @"\eyecatcher.org.jpg") == false)
+                    File.Copy(Settings.MyExePath + @"\modules\cat.eyecatcher\eyecatcher\eyecatcher.org.jpg", Settings.MyProjectWorkPath + @"\eyecatcher.org.jpg");
                 File.Copy(Settings.MyProjectWorkPath + @"\eyecatcher.org.jpg", Settings.MyProjectWorkPath + @"\eyecatcher.jpg", true);
             }
             // From here on, each change raises DataChange at once for the live preview.
