@@ -248,17 +248,14 @@ namespace VisualTemplateDesigner.Tests
             Tests.MainWindow.WithNewDesign(f =>
             {
                 TreeView structure = Tests.MainWindow.Find<TreeView>(f, "treeView1");
-                structure.SelectedNode = StructureSelector.FindMainContent(structure).Parent.PrevNode.Nodes[0];
+                structure.SelectedNode = ToolbarTests.HeaderContent(structure);
                 f.toolStripButton8.PerformClick();
                 body(f);
             }, d =>
             {
                 // a new eye-catcher has no picture in its data yet: its editor says so in an info box
                 if (d is MyDialogs.InfoForm) d.Close();
-                if (!(d is GlobalDialogs.ModulSelector) || !d.Visible) return;
-                TreeView t = d.Controls.OfType<TreeView>().First();
-                t.SelectedNode = Flatten(t.Nodes).First(n => n.Tag != null && ((GlobalDialogs.ModulSelector.ModulItem)n.Tag).Modul == modul);
-                ((Button)d.AcceptButton).PerformClick();
+                if (d is GlobalDialogs.ModulSelector && d.Visible) ToolbarTests.Pick(d, modul);
             });
         }
 

@@ -38,14 +38,14 @@ namespace VisualTemplateDesigner.Tests
         }
 
         /// <summary>Chooses a module in the module selector and accepts it.</summary>
-        static void Pick(Form selector, string modul)
+        internal static void Pick(Form selector, string modul)
         {
             TreeView t = selector.Controls.OfType<TreeView>().First();
             t.SelectedNode = t.Nodes.Cast<TreeNode>().SelectMany(c => c.Nodes.Cast<TreeNode>()).First(n => ((GlobalDialogs.ModulSelector.ModulItem)n.Tag).Modul == modul);
             ((Button)selector.AcceptButton).PerformClick();
         }
 
-        static TreeNode HeaderContent(TreeView structure)
+        internal static TreeNode HeaderContent(TreeView structure)
         {
             return Structures.StructureSelector.FindMainContent(structure).Parent.PrevNode.Nodes[0];
         }
