@@ -265,20 +265,25 @@ namespace VisualTemplateDesigner.Tests
         [Fact]
         public void ReloadButton_ReadsTheDesignAgainFromTheWorkFolder()
         {
+            string modul = "SlickNav";
             MainWindow.WithNewDesign(f =>
             {
                 TreeView structure = Item<TreeView>(f, "treeView1");
                 structure.SelectedNode = HeaderContent(structure);
                 Click(f, "toolStripButton8");
                 string hash = ((ModultreeStruct)Item<TreeView>(f, "treeView2").Nodes[0].Tag).Hash;
+                // SlideIn, whose data reaches the work folder only with its AddContainer
+                modul = "SlideIn";
+                Click(f, "toolStripButton8");
                 ((Structures.Modules.Handies.SlickNav)Instances.ProjectData[hash]).MenuText = "not kept";
                 TreeNode before = structure.Nodes[0];
                 Click(f, "toolStripButton12");
                 Assert.NotSame(before, structure.Nodes[0]);
                 structure.SelectedNode = HeaderContent(structure);
-                Assert.Equal(new[] { "SlickNav" }, Selectors(Item<TreeView>(f, "treeView2")));
+                Assert.Equal(new[] { "SlickNav", "SlideIn" }, Selectors(Item<TreeView>(f, "treeView2")));
                 Assert.Equal(new Structures.Modules.Handies.SlickNav().MenuText, ((Structures.Modules.Handies.SlickNav)Instances.ProjectData[hash]).MenuText);
-            }, d => { if (d is GlobalDialogs.ModulSelector && d.Visible) Pick(d, "SlickNav"); });
+                Assert.IsType<Structures.Modules.Handies.SlideInData>(Instances.ProjectData[((ModultreeStruct)Item<TreeView>(f, "treeView2").Nodes[1].Tag).Hash]);
+            }, d => { if (d is GlobalDialogs.ModulSelector && d.Visible) Pick(d, modul); });
         }
 
         [Fact]

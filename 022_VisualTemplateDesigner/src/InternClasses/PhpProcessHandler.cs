@@ -100,11 +100,11 @@ namespace VisualTemplateDesigner.InternClasses
             }
             if (!IsRunning()) StartProcess();
 
-            // Copy2Work: the data is also stored in the work folder, where StartLoading reads it
-            // back: a structure area as <structure>.<area>.dat, a module as <container>.<hash>.dat
-            // (the container "*" stands for all of them and is not stored).
+            // Copy2Work, and every AddContainer: the data is also stored in the work folder, where
+            // StartLoading reads it back: a structure area as <structure>.<area>.dat, a module as
+            // <container>.<hash>.dat (the container "*" stands for all of them and is not stored).
             foreach (CommandData c in _buffer)
-                if (c.Copy2Work && c.Container != "" && c.Container != "*")
+                if ((c.Copy2Work || c.Command == "AddContainer") && c.Container != "" && c.Container != "*")
                     Utilities.Utils.SavePhpSerialized(c.Data, Settings.MyProjectWorkPath + (c.Hash == "" ? c.Modul + "." + c.Container : c.Container + "." + c.Hash) + ".dat");
             File.WriteAllText(Sync(BatchFile), new Utilities.PHPserializer().Serialize(_buffer));
             File.WriteAllText(Sync(FlagFile), _buffer.Count.ToString());
