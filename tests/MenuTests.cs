@@ -311,6 +311,7 @@ namespace VisualTemplateDesigner.Tests
                 Navigation.XmlRead(xml);
                 f.navigationToolStripMenuItem.PerformClick();
                 GlobalDialogs.NavigationEdit nav = Application.OpenForms.OfType<GlobalDialogs.NavigationEdit>().Last();
+                Assert.DoesNotContain("F?_", nav.Text);
                 TreeView pages = Find<TreeView>(nav, "PageStruct");
                 TreeNode page = pages.Nodes[0].Nodes[0];
                 pages.SelectedNode = page;

@@ -84,7 +84,7 @@ namespace VisualTemplateDesigner.GlobalDialogs
                 Location = Utils.WinEnsureVisible(Location, Size);
 
             button1.Text = Language.GetComText("_close");
-            var objLang = new LangCtrl.LangCtrl(Language.LanguagePath + "\\navigator.ini");
+            var objLang = new LangCtrl.LangCtrl(Language.LanguagePath + "navigator.ini");
             Text = objLang.GetMessage("_navigator");
             // The buttons show images only, so Text serves just as the tooltip; blank text turns
             // the tooltip off.
