@@ -91,19 +91,24 @@ namespace VisualTemplateDesigner.Tests
             }
         }
 
-        [Fact]
-        public void GrafixEdit_SavesThePictureIntoTheImagePool()
+        [Theory]
+        [InlineData(typeof(GrafixEdit)), InlineData(typeof(ColorEdit))]
+        public void Editor_SavesThePictureIntoTheImagePool(System.Type editor)
         {
             string file = Start(out string temp);
             string pool = TestUtil.TempDir() + "/";
-            using (var ed = new GrafixEdit { EditFile = file, TempFolder = temp, Importpath = pool })
+            using (var ed = (Form)System.Activator.CreateInstance(editor))
             {
+                foreach (var p in new[] { ("EditFile", file), ("TempFolder", temp), ("Importpath", pool) })
+                    editor.GetProperty(p.Item1).SetValue(ed, p.Item2);
                 ed.Show();
                 // a picture missing from save_tmp is reported in a message box
                 var box = new Timer { Interval = 50 };
                 box.Tick += (s, e) => { foreach (Form m in Application.OpenForms.Cast<Form>().Where(m => m.GetType().Name == "MessageBoxForm").ToArray()) m.Close(); };
                 box.Start();
-                Field<ToolStripMenuItem>(ed, "inDenPoolSpeichernToolStripMenuItem").PerformClick();
+                // ColorEdit has the handler but no menu item for it
+                if (editor == typeof(GrafixEdit)) Field<ToolStripMenuItem>(ed, "inDenPoolSpeichernToolStripMenuItem").PerformClick();
+                else editor.GetMethod("inDenPoolSpeichernToolStripMenuItem_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ed, new object[] { null, System.EventArgs.Empty });
                 box.Dispose();
                 using (var b = new Bitmap(pool + "start.png")) Assert.Equal(Base, b.GetPixel(5, 5));
                 using (var imp = new ImportDialogs.Import())

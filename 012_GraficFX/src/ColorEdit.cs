@@ -2055,7 +2055,7 @@ namespace GraficFX
 			string origName = fi.Name.Replace(fi.Extension,"");
 
 			ImportDialogs.Import import = new ImportDialogs.Import();
-			pictureBox1.Image.Save( _tempfolder+"save_tmp\\" + origName + ".png",System.Drawing.Imaging.ImageFormat.Png);
+			Utilities.Graphic.SaveImage(_tempfolder+"save_tmp\\" + origName + ".png", pictureBox1.Image);
 			string[] files = new string[1];
 			files[0] = _tempfolder+"save_tmp\\" + origName + ".png";
 
