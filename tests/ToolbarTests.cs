@@ -156,10 +156,20 @@ namespace VisualTemplateDesigner.Tests
                 Assert.IsType<Structures.Fennevel.FennevelHeaderContent>(Instances.CurrentEditor);
                 Assert.Same(Instances.editPanel, Instances.CurrentEditor.Parent);
                 Assert.Equal("style-maincontent.css", Instances.currentControl);
+                // a number field shows its value in place of the caption's {0}, also once the user changed it
+                var top = MainWindow.Find<Components.PopupControl>(Instances.CurrentEditor, "popupControl2");
+                Assert.Contains(top.Controls.OfType<Label>(), l => l.Text == "Abstand oben " + top.Value + "px");
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(top, new object[] { EventArgs.Empty });
+                Assert.Contains(top.Controls.OfType<Label>(), l => l.Text == "Abstand oben 37px");
                 Assert.Equal(new[] { "tcs" }, Selectors(modules));
                 modules.SelectedNode = modules.Nodes[0];
                 Assert.IsType<Structures.Modules.TcsStruct>(Instances.CurrentEditor);
                 Assert.Same(Instances.editPanel, Instances.CurrentEditor.Parent);
+            }, d =>
+            {
+                if (!(d is PopUps.numPopUp) || !d.Visible) return;
+                MainWindow.Find<NumericUpDown>(d, "numericUpDown1").Value = 37;
+                d.Close();
             });
         }
 

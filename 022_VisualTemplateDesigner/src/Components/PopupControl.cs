@@ -19,6 +19,7 @@ namespace VisualTemplateDesigner.Components
         private int _max = 100;
         private int _default = 0;
         private bool _allowreset = false;
+        private string _caption = "";
 
         private PictureBox pictureBox1;
         private Label label1;
@@ -52,7 +53,7 @@ namespace VisualTemplateDesigner.Components
             this.label2.Text = _value.ToString();
         }
 
-        public int Value { get { return _value; } set { _value = value; label2.Text = value.ToString(); } }
+        public int Value { get { return _value; } set { _value = value; label2.Text = value.ToString(); ShowCaption(); } }
         public int Min { get { return _min; } set { _min = value; } }
         public int Max { get { return _max; } set { _max = value; } }
         /// <summary>
@@ -63,8 +64,10 @@ namespace VisualTemplateDesigner.Components
         /// The popup shows its reset button.
         /// </summary>
         public bool AllowReset { get { return _allowreset; } set { _allowreset = value; } }
-        public string Caption { get { return label1.Text; } set { label1.Text = value; } }
+        public string Caption { get { return _caption; } set { _caption = value; ShowCaption(); } }
         public Image Image { get { return pictureBox1.Image; } set { pictureBox1.Image = value; } }
+
+        private void ShowCaption() { label1.Text = (_caption ?? "").Replace("{0}", _value.ToString()); }
 
         private void OpenPopup(object sender, EventArgs e)
         {
