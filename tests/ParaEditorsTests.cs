@@ -257,12 +257,15 @@ namespace VisualTemplateDesigner.Tests
 
         /// <summary>
         /// A change made in a picker (a modal dialog, during which Mono disables the main window)
-        /// is asked about when the user leaves the paragraph without saving it.
+        /// enables Cancel and is asked about when the user leaves its editor without saving it: a
+        /// paragraph's, the header content area's (no folder) or a module's, added there twice to
+        /// have another to leave for.
         /// </summary>
         [Theory]
         [InlineData("text", "TextEditor", "strColorCtrl1"), InlineData("form", "AutoComplete", "strColorCtrl1")]
         [InlineData("text", "TextTags", "strBackground1"), InlineData("common", "ImageBorder", "strBackground1")]
-        public void AChangeMadeInAPicker_IsAskedAboutWhenTheParagraphIsLeft(string folder, string tag, string control)
+        [InlineData("footer", "FooterSX", "strColorCtrl1"), InlineData(null, null, "strBackground1"), InlineData(null, "stdsearch", "strBackground1")]
+        public void AChangeMadeInAPicker_EnablesCancel_AndIsAskedAboutWhenItsEditorIsLeft(string folder, string tag, string control)
         {
             MethodInfo click = typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance);
             bool asked = false;
@@ -272,9 +275,10 @@ namespace VisualTemplateDesigner.Tests
             MainWindow.WithNewDesign(f =>
             {
                 TreeView structure = MainWindow.Find<TreeView>(f, "treeView1"), paragraphs = MainWindow.Find<TreeView>(f, "treeView2");
-                f.toolStripSplitButton1.PerformButtonClick();
-                structure.SelectedNode = structure.Nodes[0].Nodes.Cast<TreeNode>().First(n => (string)n.Tag == folder);
-                paragraphs.SelectedNode = paragraphs.Nodes.Cast<TreeNode>().First(n => (string)n.Tag == tag);
+                if (folder != null) f.toolStripSplitButton1.PerformButtonClick();
+                structure.SelectedNode = folder == null ? ToolbarTests.HeaderContent(structure) : structure.Nodes[0].Nodes.Cast<TreeNode>().First(n => (string)n.Tag == folder);
+                for (int i = 0; folder == null && tag != null && i < 2; i++) f.toolStripButton8.PerformClick();
+                if (folder != null) paragraphs.SelectedNode = paragraphs.Nodes.Cast<TreeNode>().First(n => (string)n.Tag == tag);
                 Control c = Instances.CurrentEditor.Controls.Find(control, true)[0];
                 if (c is strPropertyRow)
                 {
@@ -283,13 +287,16 @@ namespace VisualTemplateDesigner.Tests
                     c = All(Application.OpenForms.OfType<strEditForm>().Last()).OfType<strColorCtrl>().First();
                 }
                 click.Invoke(c, new object[] { EventArgs.Empty });
+                Assert.True(All(Instances.CurrentEditor).OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).Single(i => i.Name == "toolStripButton2").Enabled);
                 asked = false;
-                paragraphs.SelectedNode = paragraphs.Nodes.Cast<TreeNode>().First(n => (string)n.Tag != tag);
+                if (tag == null) structure.SelectedNode = StructureSelector.FindMainContent(structure);
+                else paragraphs.SelectedNode = paragraphs.Nodes.Cast<TreeNode>().First(n => n != paragraphs.SelectedNode);
                 Assert.True(asked);
             }, d =>
             {
                 if (!d.Visible) return;
                 if (d is MyDialogs.InfoCheckForm) d.Close();
+                if (d is GlobalDialogs.ModulSelector) ToolbarTests.Pick(d, tag);
                 if (d is StrColorPicker.frmColorPicker)
                 {
                     d.Controls.OfType<TextBox>().First().Text = "#123456";

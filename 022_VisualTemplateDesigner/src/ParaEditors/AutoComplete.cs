@@ -344,7 +344,7 @@ namespace VisualTemplateDesigner.ParaEditors
             _myWork.UpdateHtml = false;
 
             toolStripButton1.Enabled = !_myWork.IsEqual(_inComing);
-            toolStripButton2.Enabled = toolStripButton1.Enabled;
+            toolStripButton2.Enabled = !_myWork.IsEqual(_inComing);
 
             Instances.MustSave = !_myWork.IsEqual(_inComing);
 

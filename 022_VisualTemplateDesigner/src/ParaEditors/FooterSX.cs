@@ -506,8 +506,8 @@ namespace VisualTemplateDesigner.ParaEditors
             // again.
             _myWork.UpdateHtml = false;
             toolStripButton1.Enabled = !_myWork.IsEqual(_inComing);
-            toolStripButton2.Enabled = toolStripButton1.Enabled;
-            Instances.MustSave = toolStripButton1.Enabled;
+            toolStripButton2.Enabled = !_myWork.IsEqual(_inComing);
+            Instances.MustSave = !_myWork.IsEqual(_inComing);
         }
 
         /// <summary>

@@ -997,9 +997,9 @@ namespace VisualTemplateDesigner.ParaEditors
             // Save and Cancel are enabled only while _myWork differs from the baseline, so undoing
             // a change by hand disables them again.
             toolStripButton1.Enabled = !_myWork.IsEqual(_inComing);
-            toolStripButton2.Enabled = toolStripButton1.Enabled;
+            toolStripButton2.Enabled = !_myWork.IsEqual(_inComing);
             // This overrides the unconditional true set above with the real dirty state.
-            VisualTemplateDesigner.InternClasses.Instances.MustSave = toolStripButton1.Enabled;
+            VisualTemplateDesigner.InternClasses.Instances.MustSave = !_myWork.IsEqual(_inComing);
         }
 
         /// <summary>

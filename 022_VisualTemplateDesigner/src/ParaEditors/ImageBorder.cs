@@ -808,7 +808,7 @@ namespace VisualTemplateDesigner.ParaEditors
                 // that set it carries an HTML update.
                 this._myWork.UpdateHtml = false;
                 this.toolStripButton1.Enabled = !this._myWork.IsEqual(this._inComing);
-                this.toolStripButton2.Enabled = this.toolStripButton1.Enabled;
+                this.toolStripButton2.Enabled = !this._myWork.IsEqual(this._inComing);
                 Instances.MustSave = !this._myWork.IsEqual(this._inComing);
             }
         }

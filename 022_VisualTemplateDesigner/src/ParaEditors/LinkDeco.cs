@@ -2377,7 +2377,7 @@ namespace VisualTemplateDesigner.ParaEditors
             // taken at load. Reverting every change by hand disables them again and clears
             // MustSave.
             toolStripButton1.Enabled=!_myWork.IsEqual(_inComing);
-            toolStripButton2.Enabled=toolStripButton1.Enabled;
+            toolStripButton2.Enabled=!_myWork.IsEqual(_inComing);
             Instances.MustSave=!_myWork.IsEqual(_inComing);
 
         }

@@ -521,8 +521,8 @@ namespace VisualTemplateDesigner.ParaEditors
             // snapshot taken at load. Undoing an edit by hand therefore disables them again and
             // clears MustSave.
             toolStripButton1.Enabled = !_myWork.IsEqual(_inComing);
-            toolStripButton2.Enabled = toolStripButton1.Enabled;
-            Instances.MustSave = toolStripButton1.Enabled;
+            toolStripButton2.Enabled = !_myWork.IsEqual(_inComing);
+            Instances.MustSave = !_myWork.IsEqual(_inComing);
         }
 
         /// <summary>

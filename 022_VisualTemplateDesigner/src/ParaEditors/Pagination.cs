@@ -1164,8 +1164,8 @@ namespace VisualTemplateDesigner.ParaEditors
             InternClasses.Instances.PHP_Procedure.CmdBufferExec();
             _myWork.UpdateHtml = false;
             toolStripButton1.Enabled = !_myWork.IsEqual(_inComing);
-            toolStripButton2.Enabled = toolStripButton1.Enabled;
-            VisualTemplateDesigner.InternClasses.Instances.MustSave = toolStripButton1.Enabled;
+            toolStripButton2.Enabled = !_myWork.IsEqual(_inComing);
+            VisualTemplateDesigner.InternClasses.Instances.MustSave = !_myWork.IsEqual(_inComing);
         }
 
         /// <summary>

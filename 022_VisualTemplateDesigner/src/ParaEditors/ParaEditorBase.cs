@@ -277,7 +277,7 @@ namespace VisualTemplateDesigner.ParaEditors
             ((dynamic)_myWork).UpdateHtml = false;
 
             toolStripButton1.Enabled = !((dynamic)_myWork).IsEqual(_inComing);
-            toolStripButton2.Enabled = toolStripButton1.Enabled;
+            toolStripButton2.Enabled = !((dynamic)_myWork).IsEqual(_inComing);
             Instances.MustSave = !((dynamic)_myWork).IsEqual(_inComing);
         }
 

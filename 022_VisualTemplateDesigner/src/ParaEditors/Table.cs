@@ -2467,8 +2467,8 @@ namespace VisualTemplateDesigner.ParaEditors
       // _inComing.
       _myWork.UpdateHtml = false;
       toolStripButton1.Enabled = !(_myWork.IsEqual(_inComing));
-      toolStripButton2.Enabled = toolStripButton1.Enabled;
-      InternClasses.Instances.MustSave = toolStripButton1.Enabled;
+      toolStripButton2.Enabled = !(_myWork.IsEqual(_inComing));
+      InternClasses.Instances.MustSave = !(_myWork.IsEqual(_inComing));
       #endregion
     }
 

@@ -457,7 +457,7 @@ namespace VisualTemplateDesigner.ParaEditors
 			// _inComing. MustSave follows the same rule, so editing a value back to its original
 			// clears it.
 			toolStripButton1.Enabled = !_myWork.IsEqual(_inComing);
-			toolStripButton2.Enabled = toolStripButton1.Enabled;
+			toolStripButton2.Enabled = !_myWork.IsEqual(_inComing);
 			Instances.MustSave = !_myWork.IsEqual(_inComing);
 		}
 

@@ -534,10 +534,10 @@ namespace VisualTemplateDesigner.ParaEditors
             // Save and Cancel are enabled only while the working data differs from the state
             // captured at load. Editing a value back to its start disables both again.
             toolStripButton1.Enabled = !_myWork.IsEqual(_inComing);
-            toolStripButton2.Enabled = toolStripButton1.Enabled;
+            toolStripButton2.Enabled = !_myWork.IsEqual(_inComing);
             // This overwrites the true set above, so MustSave ends up true only when there really
             // are unsaved changes.
-            VisualTemplateDesigner.InternClasses.Instances.MustSave = toolStripButton1.Enabled;
+            VisualTemplateDesigner.InternClasses.Instances.MustSave = !_myWork.IsEqual(_inComing);
 
         }
         #endregion

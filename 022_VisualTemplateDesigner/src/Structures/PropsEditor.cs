@@ -115,10 +115,10 @@ namespace VisualTemplateDesigner.Structures
         {
             if (Loading) return;
             toolStripButton1.Enabled = Instances.PHP_Serializer.Serialize(_myWork) != Instances.PHP_Serializer.Serialize(_inComing);
-            toolStripButton2.Enabled = toolStripButton1.Enabled;
-            Instances.MustSave = toolStripButton1.Enabled;
+            toolStripButton2.Enabled = Instances.PHP_Serializer.Serialize(_myWork) != Instances.PHP_Serializer.Serialize(_inComing);
+            Instances.MustSave = Instances.PHP_Serializer.Serialize(_myWork) != Instances.PHP_Serializer.Serialize(_inComing);
             SendData(_myWork);
-            Instances.MustSave = toolStripButton1.Enabled;
+            Instances.MustSave = Instances.PHP_Serializer.Serialize(_myWork) != Instances.PHP_Serializer.Serialize(_inComing);
         }
 
         private void toolStripButton1_Click(object sender, EventArgs e)

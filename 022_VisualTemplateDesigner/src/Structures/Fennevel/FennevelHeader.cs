@@ -192,10 +192,10 @@ namespace VisualTemplateDesigner.Structures.Fennevel
             if (cc != null)
             {
                 toolStripButton1.Enabled = !_myWork.IsEqual(_inComing);
-                toolStripButton2.Enabled = toolStripButton1.Enabled;
-                Instances.MustSave = toolStripButton1.Enabled;
+                toolStripButton2.Enabled = !_myWork.IsEqual(_inComing);
+                Instances.MustSave = !_myWork.IsEqual(_inComing);
                 cc.Invoke(this, _myWork);
-                Instances.MustSave = toolStripButton1.Enabled;
+                Instances.MustSave = !_myWork.IsEqual(_inComing);
             }
         }
 

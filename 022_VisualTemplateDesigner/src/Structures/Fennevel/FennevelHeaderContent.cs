@@ -244,12 +244,12 @@ namespace VisualTemplateDesigner.Structures.Fennevel
 				// Save and Cancel are enabled only while the working copy differs from the last
 				// saved or received state.
 				toolStripButton1.Enabled=!_myWork.IsEqual(_inComing);
-				toolStripButton2.Enabled=toolStripButton1.Enabled;
-				Instances.MustSave=toolStripButton1.Enabled;
+				toolStripButton2.Enabled=!_myWork.IsEqual(_inComing);
+				Instances.MustSave=!_myWork.IsEqual(_inComing);
 				ch(this, _myWork);
 				// Set again after the listener runs, because a handler may reset MustSave during
 				// the call.
-				Instances.MustSave=toolStripButton1.Enabled;
+				Instances.MustSave=!_myWork.IsEqual(_inComing);
 			} 
 			
 

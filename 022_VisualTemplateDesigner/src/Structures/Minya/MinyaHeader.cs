@@ -166,10 +166,10 @@ namespace VisualTemplateDesigner.Structures.Minya {
             // Without a subscriber, the buttons and MustSave are not updated either.
             if (FennevelChange != null) {
                 toolStripButton1.Enabled = !_myWork.IsEqual(_inComing);
-                toolStripButton2.Enabled = toolStripButton1.Enabled; 
-                Instances.MustSave = toolStripButton1.Enabled; 
+                toolStripButton2.Enabled = !_myWork.IsEqual(_inComing); 
+                Instances.MustSave = !_myWork.IsEqual(_inComing); 
                 FennevelChange(this, _myWork);
-                Instances.MustSave = toolStripButton1.Enabled; 
+                Instances.MustSave = !_myWork.IsEqual(_inComing); 
             }
         }
 

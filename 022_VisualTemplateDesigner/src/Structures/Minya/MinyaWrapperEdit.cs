@@ -183,8 +183,8 @@ namespace VisualTemplateDesigner.Structures.Minya
                 // reference state. This also sets the project-wide MustSave flag, so editing back
                 // to the starting values clears it again.
                 toolStripButton1.Enabled = (!_myWork.IsEqual(_inComing));
-                toolStripButton2.Enabled = toolStripButton1.Enabled;
-                InternClasses.Instances.MustSave = toolStripButton1.Enabled;
+                toolStripButton2.Enabled = (!_myWork.IsEqual(_inComing));
+                InternClasses.Instances.MustSave = (!_myWork.IsEqual(_inComing));
                
                 aw(this, _myWork);
                 // Only border and padding changes set updateWrapper. They also push a

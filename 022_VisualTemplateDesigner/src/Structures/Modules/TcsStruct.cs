@@ -909,8 +909,8 @@ namespace VisualTemplateDesigner.Structures.Modules
 		private void UpdateButtons()
 		{
 			toolStripButton1.Enabled = (! _myWork.IsEqual(_inComing));
-			toolStripButton2.Enabled = toolStripButton1.Enabled;
-			VisualTemplateDesigner.InternClasses.Instances.MustSave = toolStripButton1.Enabled;
+			toolStripButton2.Enabled = (! _myWork.IsEqual(_inComing));
+			VisualTemplateDesigner.InternClasses.Instances.MustSave = (! _myWork.IsEqual(_inComing));
 		}
 
 		/// <summary>

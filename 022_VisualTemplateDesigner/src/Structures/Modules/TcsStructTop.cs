@@ -347,8 +347,8 @@ namespace VisualTemplateDesigner.Structures.Modules {
     /// </summary>
     private void UpdateButtons() {
       this.toolStripButton1.Enabled = !(_myWork.IsEqual(_inComing));
-      this.toolStripButton2.Enabled = this.toolStripButton1.Enabled;
-      Instances.MustSave = toolStripButton1.Enabled;
+      this.toolStripButton2.Enabled = !(_myWork.IsEqual(_inComing));
+      Instances.MustSave = !(_myWork.IsEqual(_inComing));
     }
 
     /// <summary>

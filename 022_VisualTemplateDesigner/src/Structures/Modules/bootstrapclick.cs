@@ -194,8 +194,8 @@ namespace VisualTemplateDesigner.Structures.Modules
 				// in this sample toolstripbuttons will enabled depending on
 				// the differents between inComing and myWork variables
 				toolStripButton1.Enabled=!_myWork.IsEqual(_inComing);
-				toolStripButton2.Enabled=toolStripButton1.Enabled;
-				Instances.MustSave=toolStripButton1.Enabled;
+				toolStripButton2.Enabled=!_myWork.IsEqual(_inComing);
+				Instances.MustSave=!_myWork.IsEqual(_inComing);
 				// Receivers get a clone, so changing it cannot alter _myWork.
 				t(this, _myWork.Clone());
 				// SendCount only feeds the counter shown in toolStripLabel2.

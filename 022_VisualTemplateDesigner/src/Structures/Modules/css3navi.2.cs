@@ -222,9 +222,9 @@ namespace VisualTemplateDesigner.Structures.Modules
                 // Apply and revert are offered only while the working copy differs from the last
                 // applied state.
                 toolStripButton1.Enabled = !_myWork.IsEqual(_inComing);
-                toolStripButton2.Enabled = toolStripButton1.Enabled;
+                toolStripButton2.Enabled = !_myWork.IsEqual(_inComing);
 
-                Instances.MustSave = toolStripButton1.Enabled;
+                Instances.MustSave = !_myWork.IsEqual(_inComing);
             }
         }
         #endregion

@@ -310,9 +310,9 @@ namespace VisualTemplateDesigner.Structures.Modules.Container
             // Ok and Cancel are enabled only while the working copy differs from the last applied
             // snapshot, and MustSave follows that same state.
             toolStripButton1.Enabled = !_myWork.IsEqual(_inComing);
-            toolStripButton2.Enabled = toolStripButton1.Enabled;
+            toolStripButton2.Enabled = !_myWork.IsEqual(_inComing);
 
-            Instances.MustSave = toolStripButton1.Enabled;
+            Instances.MustSave = !_myWork.IsEqual(_inComing);
 
 
 

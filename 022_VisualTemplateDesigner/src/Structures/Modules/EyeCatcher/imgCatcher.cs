@@ -428,8 +428,8 @@ namespace VisualTemplateDesigner.Structures.Modules.EyeCatcher
                 // Save and Cancel are enabled only while _myWork differs from the baseline.
                 // MustSave mirrors this state for the rest of the program.
                 toolStripButton1.Enabled = !(_myWork.IsEqual(_inComing));
-                toolStripButton2.Enabled = toolStripButton1.Enabled;
-                InternClasses.Instances.MustSave = toolStripButton1.Enabled;
+                toolStripButton2.Enabled = !(_myWork.IsEqual(_inComing));
+                InternClasses.Instances.MustSave = !(_myWork.IsEqual(_inComing));
                 // A clone is raised, so receivers cannot change _myWork, and clearing the flags
                 // below does not alter what they received.
                 cg(this, _myWork.Clone());			// raise change event to main form

@@ -430,8 +430,8 @@ namespace VisualTemplateDesigner.Structures.Modules.Forms {
         /// </summary>
         private void UpdateButtons() {
             toolStripButton1.Enabled = !_myWork.IsEqual(_inComing);
-            toolStripButton2.Enabled = toolStripButton1.Enabled;
-            VisualTemplateDesigner.InternClasses.Instances.MustSave = toolStripButton1.Enabled;
+            toolStripButton2.Enabled = !_myWork.IsEqual(_inComing);
+            VisualTemplateDesigner.InternClasses.Instances.MustSave = !_myWork.IsEqual(_inComing);
         }
         /// <summary>
         /// Change notifications are dropped while loading. The Apply/Cancel state is only refreshed

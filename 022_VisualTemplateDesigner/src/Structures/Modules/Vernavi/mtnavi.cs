@@ -824,8 +824,8 @@ namespace VisualTemplateDesigner.Structures.Modules.Vernavi {
             if (Loading) return;
             if (dataChanged != null) {
                 toolStripButton1.Enabled = !_myWork.IsEqual(_inComing);
-                toolStripButton2.Enabled = toolStripButton1.Enabled;
-                InternClasses.Instances.MustSave = toolStripButton1.Enabled;
+                toolStripButton2.Enabled = !_myWork.IsEqual(_inComing);
+                InternClasses.Instances.MustSave = !_myWork.IsEqual(_inComing);
                 dataChanged(this, _myWork.Clone());
                 // UpdateHtml is cleared only after the event has gone out, so the flag reaches the
                 // listener once for the change that set it. With no listener it stays set until
