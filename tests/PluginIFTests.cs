@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using ImportDialogs;
 using Pages;
 using PluginIF;
@@ -97,6 +98,27 @@ namespace VisualTemplateDesigner.Tests
 
             using (var imp = new Import())
                 Assert.Equal(1, imp.ImageIdxRead(dir + "images.xml")[key].InUse);
+        }
+
+        [Fact]
+        public void OpenImageDialogs_ShowTheTextsOfTheProgramsLanguage()
+        {
+            string dir = TestUtil.TempDir() + "/", lang = LangCtrl.Language.LanguagePath;
+            // as the main window sets it, here in the tests' folder, where the build copies the data
+            LangCtrl.Language.LanguagePath = Path.GetDirectoryName(GetType().Assembly.Location) + "/language/de/";
+            var texts = new List<string>();
+            var pd = new PluginData { Path2Images = dir, Path2Downloads = dir };
+            try
+            {
+                foreach (System.Action open in new System.Action[] { () => new OpenImageDialog { PData = pd }.ShowDialog(), () => new OpenDownloadsDialog { PData = pd }.ShowDialog() })
+                {
+                    MyDialogsTests.WhenShown<ImageBrowser>(f => { texts.Add(f.Text); texts.AddRange(MyDialogsTests.Buttons(f).Select(b => b.Text)); f.Close(); });
+                    open();
+                }
+            }
+            finally { LangCtrl.Language.LanguagePath = lang; }
+            Assert.Equal(new[] { "Bilder", "Downloads" }, new[] { texts[0], texts[texts.Count / 2] });
+            Assert.DoesNotContain(texts, t => t.Contains("F?"));
         }
     }
 }
