@@ -54,7 +54,8 @@ namespace VisualTemplateDesigner.Tests
             Settings.Language = "xx";
             try
             {
-                using (Form1 f = new Form1(false))
+                // its start splash ended, else its worker pumps messages beside the later tests for good
+                using (Form1 f = StructuresTests.MainWindow())
                 {
                     InitLanguage.DesignForm = f;
                     InitLanguage.SetLanguage();

@@ -59,7 +59,7 @@ namespace VisualTemplateDesigner.Tests
         /// The main window, whose save switches the editors' changes set; its start splash is ended
         /// as its Load does.
         /// </summary>
-        static Form1 MainWindow()
+        internal static Form1 MainWindow()
         {
             Form1 f = new Form1(false);
             var worker = (System.ComponentModel.BackgroundWorker)typeof(Form1).GetField("backgroundWorker1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
