@@ -243,7 +243,7 @@ namespace VisualTemplateDesigner.Tests
         /// Adds the module to the header's content through the main window's toolbar and module
         /// selector, as the user does; the main window opens its editor.
         /// </summary>
-        static void AddModul(string modul, Action<Form1> body)
+        static void AddModul(string modul, Action<Form1> body, Action<Form> answer = null)
         {
             Tests.MainWindow.WithNewDesign(f =>
             {
@@ -256,6 +256,7 @@ namespace VisualTemplateDesigner.Tests
                 // a new eye-catcher has no picture in its data yet: its editor says so in an info box
                 if (d is MyDialogs.InfoForm) d.Close();
                 if (d is GlobalDialogs.ModulSelector && d.Visible) ToolbarTests.Pick(d, modul);
+                if (answer != null) answer(d);
             });
         }
 
@@ -274,6 +275,38 @@ namespace VisualTemplateDesigner.Tests
                 Assert.IsType<Structures.Modules.EyeCatcher.imgCatcher>(Instances.CurrentEditor);
                 using (var pic = System.Drawing.Image.FromStream(new MemoryStream(File.ReadAllBytes(Settings.MyProjectWorkPath + "eyecatcher.jpg"))))
                     Assert.Equal(System.Drawing.Color.White.ToArgb(), ((System.Drawing.Bitmap)pic).GetPixel(8, 8).ToArgb());
+            });
+        }
+
+        [Fact]
+        public void StdSearch_WithASubmitPicture_OpensAgainFully()
+        {
+            AddModul("stdsearch", f =>
+            {
+                // the program makes it in the work folder at its start: ParaEditorsTests may leave that one unmoved
+                Directory.CreateDirectory(Settings.MyProjectImportedPath);
+                using (var pic = new System.Drawing.Bitmap(12, 8)) Utilities.Graphic.SaveImage(DataObjects.ProgramPathes.UserImages + "go.png", pic);
+                using (var imp = new ImportDialogs.Import())
+                    imp.AddImage2Pool(DataObjects.ProgramPathes.UserImages + "images.xml", new Pages.ImportImages { ID = imp.EncodePassword("go.png"), FileName = "go.png", Extension = ".png" });
+                // tab "Suchknopf", mode "Bild", the picture from the image browser, kept
+                Field<ComboBox>(Instances.CurrentEditor, "comboBox3").SelectedIndex = 1;
+                typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Field<Panel>(Instances.CurrentEditor, "panel5"), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                Field<ToolStripButton>(Instances.CurrentEditor, "toolStripButton1").PerformClick();
+                // another area, then the search again: its editor reads the picture back from the project
+                TreeView structure = Tests.MainWindow.Find<TreeView>(f, "treeView1");
+                structure.SelectedNode = StructureSelector.FindMainContent(structure);
+                structure.SelectedNode = ToolbarTests.HeaderContent(structure);
+                TreeView modules = Tests.MainWindow.Find<TreeView>(f, "treeView2");
+                modules.SelectedNode = modules.Nodes.Cast<TreeNode>().Last();
+                Assert.IsType<Structures.Modules.Forms.StdSearch>(Instances.CurrentEditor);
+                Assert.Equal(new System.Drawing.Size(12, 8), Field<Panel>(Instances.CurrentEditor, "panel5").BackgroundImage.Size);
+                Assert.False(Field<bool>(Instances.CurrentEditor, "Loading"));
+            }, d =>
+            {
+                if (!(d is ImportDialogs.ImageBrowser) || !d.Visible) return;
+                ListView list = Tests.MainWindow.Find<ListView>(d, "listView1");
+                list.Items.Cast<ListViewItem>().First(i => i.Text == "go.png").Selected = true;
+                Tests.MainWindow.Find<Button>(d, "button1").PerformClick();
             });
         }
 

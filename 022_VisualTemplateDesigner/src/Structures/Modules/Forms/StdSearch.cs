@@ -375,7 +375,7 @@ namespace VisualTemplateDesigner.Structures.Modules.Forms {
             if (_myWork.SearchImage.HashName != "") {
                 // The file is turned into a string and back, and the original is disposed. The
                 // panel then holds a separate image and does not keep the file open.
-                System.Drawing.Image imz = System.Drawing.Image.FromFile(Settings.MyProjectImportedPath + _myWork.SearchImage.HashName);
+                System.Drawing.Image imz = System.Drawing.Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(Settings.MyProjectImportedPath + _myWork.SearchImage.HashName)));
                 string img = Utilities.Graphic.GetStringFromImage(imz);
                 panel5.BackgroundImage = Utilities.Graphic.GetImageFromString(img);
                 imz.Dispose();
