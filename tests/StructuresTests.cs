@@ -279,6 +279,59 @@ namespace VisualTemplateDesigner.Tests
         }
 
         [Fact]
+        public void EyeCatcher_InASubDesign_CutsAPictureOfAnotherSizeToTheMasters()
+        {
+            string[] texts = null;
+            AddModul("eyecatcher", f =>
+            {
+                using (var pic = new System.Drawing.Bitmap(40, 30))
+                {
+                    using (var g = System.Drawing.Graphics.FromImage(pic)) g.Clear(System.Drawing.Color.Red);
+                    Utilities.Graphic.SaveImage(DataObjects.ProgramPathes.UserImages + "wide.jpg", pic);
+                }
+                using (var imp = new ImportDialogs.Import())
+                    imp.AddImage2Pool(DataObjects.ProgramPathes.UserImages + "images.xml", new Pages.ImportImages { ID = imp.EncodePassword("wide.jpg"), FileName = "wide.jpg", Extension = ".jpg" });
+                // the master keeps the module's 16 x 16 picture; its sub-design gets the new one
+                f.converttoToolStripMenuItem.PerformClick();
+                f.toolStripComboBox3.SelectedIndex = 1;
+                TreeView structure = Tests.MainWindow.Find<TreeView>(f, "treeView1");
+                structure.SelectedNode = ToolbarTests.HeaderContent(structure);
+                TreeView modules = Tests.MainWindow.Find<TreeView>(f, "treeView2");
+                modules.SelectedNode = modules.Nodes.Cast<TreeNode>().Last();
+                // the picture is offered for the cut, in the texts of eyecatcher.ini; the cut is the work picture
+                Field<Button>(Instances.CurrentEditor, "button1").PerformClick();
+                Assert.Equal(new[] { "Zuschneiden", "OK", "Abbrechen" }, texts);
+                using (var pic = System.Drawing.Image.FromStream(new MemoryStream(File.ReadAllBytes(Settings.MyProjectWorkPath + "eyecatcher.org.jpg"))))
+                {
+                    Assert.Equal(new System.Drawing.Size(16, 16), pic.Size);
+                    Assert.Equal(System.Drawing.Imaging.ImageFormat.Jpeg, pic.RawFormat);
+                    System.Drawing.Color c = ((System.Drawing.Bitmap)pic).GetPixel(8, 8);
+                    Assert.True(c.R > 200 && c.G < 50, "the cut of the red picture: " + c);
+                }
+            }, d =>
+            {
+                if (!d.Visible) return;
+                if (d is MainDialogs.NewSubStyle)
+                {
+                    d.Controls.OfType<TextBox>().First().Text = "Sub1";
+                    d.Controls.OfType<Button>().First().PerformClick();
+                    d.DialogResult = DialogResult.OK;
+                }
+                if (d is MyDialogs.ConfirmForm) d.DialogResult = DialogResult.No;
+                if (d is ImportDialogs.ImageBrowser)
+                {
+                    Tests.MainWindow.Find<ListView>(d, "listView1").Items.Cast<ListViewItem>().First(i => i.Text == "wide.jpg").Selected = true;
+                    Tests.MainWindow.Find<Button>(d, "button1").PerformClick();
+                }
+                if (d is FX_Dialogs.EyeCutter)
+                {
+                    texts = new[] { d.Text, ((Button)d.AcceptButton).Text, ((Button)d.CancelButton).Text };
+                    ((Button)d.AcceptButton).PerformClick();
+                }
+            });
+        }
+
+        [Fact]
         public void StdSearch_WithASubmitPicture_OpensAgainFully()
         {
             AddModul("stdsearch", f =>

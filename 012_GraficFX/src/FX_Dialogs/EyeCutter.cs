@@ -15,6 +15,7 @@ namespace FX_Dialogs
 
         public EyeCutter() : base("_crop", CropModes.FullFree)
         {
+            LangFile = VisualTemplateDesigner.Settings.LanguageFullPath + "eyecatcher.ini";
         }
 
         public new int RectX { get { return base.RectX; } set { _start.X = value; } }

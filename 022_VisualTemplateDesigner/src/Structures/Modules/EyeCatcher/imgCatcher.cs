@@ -762,7 +762,7 @@ namespace VisualTemplateDesigner.Structures.Modules.EyeCatcher
                         Image img2 = null;
                         try
                         {
-                            img2 = Image.FromFile(InternClasses.SubDesigns.MasterPath + @"eyecatcher.org.jpg");
+                            img2 = Image.FromStream(new MemoryStream(File.ReadAllBytes(InternClasses.SubDesigns.MasterPath + @"eyecatcher.org.jpg")));
                         }
                         catch { }
                         Image img = Image.FromFile(f.FullName);
@@ -808,7 +808,7 @@ namespace VisualTemplateDesigner.Structures.Modules.EyeCatcher
                                         }
                                         Rectangle selection = new Rectangle(cut.RectX, cut.RectY, cut.RectWidth, cut.RectHeight);
                                         img3 = Utilities.Graphic.CropImage(img3, selection);
-                                        img3.Save(Settings.MyProjectWorkPath + @"\eyecatcher.org.jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+                                        Utilities.Graphic.SaveImage(Settings.MyProjectWorkPath + @"\eyecatcher.org.jpg", img3);
                                     }
                                 }
                                 else File.Copy(f.FullName, Settings.MyProjectWorkPath + @"\eyecatcher.org.jpg", true);
