@@ -25,6 +25,8 @@ namespace VisualTemplateDesigner.Tests
     {
         readonly string dir = TestUtil.TempDir();
         readonly Form host = new Form();
+        // the program's folders moved first, so the paths put back are the moved ones
+        readonly string home = ProgramFolders.Home;
         readonly string[] saved = { Settings.MyProjectParaData, Settings.MyProjectWorkPath, Settings.MyProjectTempPath, Settings.MyHtmlPath, Settings.MyProjectPrototypes, Settings.PrjStructure };
         readonly PhpProcessHandler php = Instances.PHP_Procedure;
         readonly Panel panel = Instances.editPanel;

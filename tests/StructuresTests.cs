@@ -336,8 +336,6 @@ namespace VisualTemplateDesigner.Tests
         {
             AddModul("stdsearch", f =>
             {
-                // the program makes it in the work folder at its start: ParaEditorsTests may leave that one unmoved
-                Directory.CreateDirectory(Settings.MyProjectImportedPath);
                 using (var pic = new System.Drawing.Bitmap(12, 8)) Utilities.Graphic.SaveImage(DataObjects.ProgramPathes.UserImages + "go.png", pic);
                 using (var imp = new ImportDialogs.Import())
                     imp.AddImage2Pool(DataObjects.ProgramPathes.UserImages + "images.xml", new Pages.ImportImages { ID = imp.EncodePassword("go.png"), FileName = "go.png", Extension = ".png" });
