@@ -287,10 +287,10 @@ namespace VisualTemplateDesigner.Tests
                 using (var pic = new System.Drawing.Bitmap(40, 30))
                 {
                     using (var g = System.Drawing.Graphics.FromImage(pic)) g.Clear(System.Drawing.Color.Red);
-                    Utilities.Graphic.SaveImage(DataObjects.ProgramPathes.UserImages + "wide.jpg", pic);
+                    Utilities.Graphic.SaveImage(DataObjects.ProgramPathes.UserImages + "red.jpg", pic);
                 }
                 using (var imp = new ImportDialogs.Import())
-                    imp.AddImage2Pool(DataObjects.ProgramPathes.UserImages + "images.xml", new Pages.ImportImages { ID = imp.EncodePassword("wide.jpg"), FileName = "wide.jpg", Extension = ".jpg" });
+                    imp.AddImage2Pool(DataObjects.ProgramPathes.UserImages + "images.xml", new Pages.ImportImages { ID = imp.EncodePassword("red.jpg"), FileName = "red.jpg", Extension = ".jpg" });
                 // the master keeps the module's 16 x 16 picture; its sub-design gets the new one
                 f.converttoToolStripMenuItem.PerformClick();
                 f.toolStripComboBox3.SelectedIndex = 1;
@@ -320,7 +320,7 @@ namespace VisualTemplateDesigner.Tests
                 if (d is MyDialogs.ConfirmForm) d.DialogResult = DialogResult.No;
                 if (d is ImportDialogs.ImageBrowser)
                 {
-                    Tests.MainWindow.Find<ListView>(d, "listView1").Items.Cast<ListViewItem>().First(i => i.Text == "wide.jpg").Selected = true;
+                    Tests.MainWindow.Find<ListView>(d, "listView1").Items.Cast<ListViewItem>().First(i => i.Text == "red.jpg").Selected = true;
                     Tests.MainWindow.Find<Button>(d, "button1").PerformClick();
                 }
                 if (d is FX_Dialogs.EyeCutter)
