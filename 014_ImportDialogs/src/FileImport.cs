@@ -722,13 +722,9 @@ namespace ImportDialogs
                             Image newImage = ScaleImage(img, 1920, 1920);
                             img.Dispose();
 
-                            if (info.Extension.ToLower() == ".jpg" || info.Extension.ToLower() == ".jpeg")
-                                Utilities.Graphic.SaveImage(_importedfiles[i], newImage);
-
-                            if (info.Extension.ToLower() == ".png")
-                                Utilities.Graphic.SaveImage(_importedfiles[i], newImage);
-
-                            if (info.Extension.ToLower() == ".bmp")
+                            // SaveImage takes the format from the extension; other types are not saved.
+                            string ext = info.Extension.ToLower();
+                            if (ext == ".jpg" || ext == ".jpeg" || ext == ".png" || ext == ".bmp")
                                 Utilities.Graphic.SaveImage(_importedfiles[i], newImage);
  
                             newImage.Dispose();
