@@ -343,10 +343,11 @@ namespace VisualTemplateDesigner.ParaEditors
 
             _myWork.UpdateHtml = false;
 
-            toolStripButton1.Enabled = !_myWork.IsEqual(_inComing);
-            toolStripButton2.Enabled = !_myWork.IsEqual(_inComing);
+            bool changed = !_myWork.IsEqual(_inComing);
+            toolStripButton1.Enabled = changed;
+            toolStripButton2.Enabled = changed;
 
-            Instances.MustSave = !_myWork.IsEqual(_inComing);
+            Instances.MustSave = changed;
 
         }
 

@@ -505,9 +505,10 @@ namespace VisualTemplateDesigner.ParaEditors
             // UpdateHtml is cleared after sending so that later updates do not ask for the HTML
             // again.
             _myWork.UpdateHtml = false;
-            toolStripButton1.Enabled = !_myWork.IsEqual(_inComing);
-            toolStripButton2.Enabled = !_myWork.IsEqual(_inComing);
-            Instances.MustSave = !_myWork.IsEqual(_inComing);
+            bool changed = !_myWork.IsEqual(_inComing);
+            toolStripButton1.Enabled = changed;
+            toolStripButton2.Enabled = changed;
+            Instances.MustSave = changed;
         }
 
         /// <summary>

@@ -996,10 +996,11 @@ namespace VisualTemplateDesigner.ParaEditors
             _myWork.Index = -1;
             // Save and Cancel are enabled only while _myWork differs from the baseline, so undoing
             // a change by hand disables them again.
-            toolStripButton1.Enabled = !_myWork.IsEqual(_inComing);
-            toolStripButton2.Enabled = !_myWork.IsEqual(_inComing);
+            bool changed = !_myWork.IsEqual(_inComing);
+            toolStripButton1.Enabled = changed;
+            toolStripButton2.Enabled = changed;
             // This overrides the unconditional true set above with the real dirty state.
-            VisualTemplateDesigner.InternClasses.Instances.MustSave = !_myWork.IsEqual(_inComing);
+            VisualTemplateDesigner.InternClasses.Instances.MustSave = changed;
         }
 
         /// <summary>

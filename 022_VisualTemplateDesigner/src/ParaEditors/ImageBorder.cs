@@ -807,9 +807,10 @@ namespace VisualTemplateDesigner.ParaEditors
                 // The flag is cleared after every send, so only the send that follows a change
                 // that set it carries an HTML update.
                 this._myWork.UpdateHtml = false;
-                this.toolStripButton1.Enabled = !this._myWork.IsEqual(this._inComing);
-                this.toolStripButton2.Enabled = !this._myWork.IsEqual(this._inComing);
-                Instances.MustSave = !this._myWork.IsEqual(this._inComing);
+                bool changed = !this._myWork.IsEqual(this._inComing);
+                this.toolStripButton1.Enabled = changed;
+                this.toolStripButton2.Enabled = changed;
+                Instances.MustSave = changed;
             }
         }
 

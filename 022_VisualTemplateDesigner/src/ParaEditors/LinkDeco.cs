@@ -2376,9 +2376,10 @@ namespace VisualTemplateDesigner.ParaEditors
             // Save and Cancel are enabled only when the working copy differs from the snapshot
             // taken at load. Reverting every change by hand disables them again and clears
             // MustSave.
-            toolStripButton1.Enabled=!_myWork.IsEqual(_inComing);
-            toolStripButton2.Enabled=!_myWork.IsEqual(_inComing);
-            Instances.MustSave=!_myWork.IsEqual(_inComing);
+            bool changed=!_myWork.IsEqual(_inComing);
+            toolStripButton1.Enabled=changed;
+            toolStripButton2.Enabled=changed;
+            Instances.MustSave=changed;
 
         }
 

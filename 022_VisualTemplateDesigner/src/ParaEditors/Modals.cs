@@ -520,9 +520,10 @@ namespace VisualTemplateDesigner.ParaEditors
             // The Save and Cancel buttons are enabled only while the working copy differs from the
             // snapshot taken at load. Undoing an edit by hand therefore disables them again and
             // clears MustSave.
-            toolStripButton1.Enabled = !_myWork.IsEqual(_inComing);
-            toolStripButton2.Enabled = !_myWork.IsEqual(_inComing);
-            Instances.MustSave = !_myWork.IsEqual(_inComing);
+            bool changed = !_myWork.IsEqual(_inComing);
+            toolStripButton1.Enabled = changed;
+            toolStripButton2.Enabled = changed;
+            Instances.MustSave = changed;
         }
 
         /// <summary>

@@ -1163,9 +1163,10 @@ namespace VisualTemplateDesigner.ParaEditors
             InternClasses.ParagraphFunctions.SendFillNew("contentbar.tcs", "Pagination", _myWork, "cssupdate");
             InternClasses.Instances.PHP_Procedure.CmdBufferExec();
             _myWork.UpdateHtml = false;
-            toolStripButton1.Enabled = !_myWork.IsEqual(_inComing);
-            toolStripButton2.Enabled = !_myWork.IsEqual(_inComing);
-            VisualTemplateDesigner.InternClasses.Instances.MustSave = !_myWork.IsEqual(_inComing);
+            bool changed = !_myWork.IsEqual(_inComing);
+            toolStripButton1.Enabled = changed;
+            toolStripButton2.Enabled = changed;
+            VisualTemplateDesigner.InternClasses.Instances.MustSave = changed;
         }
 
         /// <summary>

@@ -276,9 +276,10 @@ namespace VisualTemplateDesigner.ParaEditors
             Instances.PHP_Procedure.CmdBufferExec();
             ((dynamic)_myWork).UpdateHtml = false;
 
-            toolStripButton1.Enabled = !((dynamic)_myWork).IsEqual(_inComing);
-            toolStripButton2.Enabled = !((dynamic)_myWork).IsEqual(_inComing);
-            Instances.MustSave = !((dynamic)_myWork).IsEqual(_inComing);
+            bool changed = !((dynamic)_myWork).IsEqual(_inComing);
+            toolStripButton1.Enabled = changed;
+            toolStripButton2.Enabled = changed;
+            Instances.MustSave = changed;
         }
 
         private void toolStripButton1_Click(object sender, EventArgs e)

@@ -2466,9 +2466,10 @@ namespace VisualTemplateDesigner.ParaEditors
       // UpdateHtml is reset after each send; with the value false the object is then compared with
       // _inComing.
       _myWork.UpdateHtml = false;
-      toolStripButton1.Enabled = !(_myWork.IsEqual(_inComing));
-      toolStripButton2.Enabled = !(_myWork.IsEqual(_inComing));
-      InternClasses.Instances.MustSave = !(_myWork.IsEqual(_inComing));
+      bool changed = !(_myWork.IsEqual(_inComing));
+      toolStripButton1.Enabled = changed;
+      toolStripButton2.Enabled = changed;
+      InternClasses.Instances.MustSave = changed;
       #endregion
     }
 

@@ -456,9 +456,10 @@ namespace VisualTemplateDesigner.ParaEditors
 			// Save and cancel are enabled only while the working data differs from the snapshot in
 			// _inComing. MustSave follows the same rule, so editing a value back to its original
 			// clears it.
-			toolStripButton1.Enabled = !_myWork.IsEqual(_inComing);
-			toolStripButton2.Enabled = !_myWork.IsEqual(_inComing);
-			Instances.MustSave = !_myWork.IsEqual(_inComing);
+			bool changed = !_myWork.IsEqual(_inComing);
+			toolStripButton1.Enabled = changed;
+			toolStripButton2.Enabled = changed;
+			Instances.MustSave = changed;
 		}
 
 		private void toolStripButton1_Click(object sender, EventArgs e)

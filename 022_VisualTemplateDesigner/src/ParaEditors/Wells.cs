@@ -533,11 +533,12 @@ namespace VisualTemplateDesigner.ParaEditors
             
             // Save and Cancel are enabled only while the working data differs from the state
             // captured at load. Editing a value back to its start disables both again.
-            toolStripButton1.Enabled = !_myWork.IsEqual(_inComing);
-            toolStripButton2.Enabled = !_myWork.IsEqual(_inComing);
+            bool changed = !_myWork.IsEqual(_inComing);
+            toolStripButton1.Enabled = changed;
+            toolStripButton2.Enabled = changed;
             // This overwrites the true set above, so MustSave ends up true only when there really
             // are unsaved changes.
-            VisualTemplateDesigner.InternClasses.Instances.MustSave = !_myWork.IsEqual(_inComing);
+            VisualTemplateDesigner.InternClasses.Instances.MustSave = changed;
 
         }
         #endregion

@@ -114,11 +114,12 @@ namespace VisualTemplateDesigner.Structures
         private void SendEvent()
         {
             if (Loading) return;
-            toolStripButton1.Enabled = Instances.PHP_Serializer.Serialize(_myWork) != Instances.PHP_Serializer.Serialize(_inComing);
-            toolStripButton2.Enabled = Instances.PHP_Serializer.Serialize(_myWork) != Instances.PHP_Serializer.Serialize(_inComing);
-            Instances.MustSave = Instances.PHP_Serializer.Serialize(_myWork) != Instances.PHP_Serializer.Serialize(_inComing);
+            bool changed = Instances.PHP_Serializer.Serialize(_myWork) != Instances.PHP_Serializer.Serialize(_inComing);
+            toolStripButton1.Enabled = changed;
+            toolStripButton2.Enabled = changed;
+            Instances.MustSave = changed;
             SendData(_myWork);
-            Instances.MustSave = Instances.PHP_Serializer.Serialize(_myWork) != Instances.PHP_Serializer.Serialize(_inComing);
+            Instances.MustSave = changed;
         }
 
         private void toolStripButton1_Click(object sender, EventArgs e)

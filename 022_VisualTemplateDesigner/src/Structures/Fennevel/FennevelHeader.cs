@@ -191,11 +191,12 @@ namespace VisualTemplateDesigner.Structures.Fennevel
             if (Loading) return;
             if (cc != null)
             {
-                toolStripButton1.Enabled = !_myWork.IsEqual(_inComing);
-                toolStripButton2.Enabled = !_myWork.IsEqual(_inComing);
-                Instances.MustSave = !_myWork.IsEqual(_inComing);
+                bool changed = !_myWork.IsEqual(_inComing);
+                toolStripButton1.Enabled = changed;
+                toolStripButton2.Enabled = changed;
+                Instances.MustSave = changed;
                 cc.Invoke(this, _myWork);
-                Instances.MustSave = !_myWork.IsEqual(_inComing);
+                Instances.MustSave = changed;
             }
         }
 

@@ -243,13 +243,14 @@ namespace VisualTemplateDesigner.Structures.Fennevel
 			{
 				// Save and Cancel are enabled only while the working copy differs from the last
 				// saved or received state.
-				toolStripButton1.Enabled=!_myWork.IsEqual(_inComing);
-				toolStripButton2.Enabled=!_myWork.IsEqual(_inComing);
-				Instances.MustSave=!_myWork.IsEqual(_inComing);
+				bool changed=!_myWork.IsEqual(_inComing);
+				toolStripButton1.Enabled=changed;
+				toolStripButton2.Enabled=changed;
+				Instances.MustSave=changed;
 				ch(this, _myWork);
 				// Set again after the listener runs, because a handler may reset MustSave during
 				// the call.
-				Instances.MustSave=!_myWork.IsEqual(_inComing);
+				Instances.MustSave=changed;
 			} 
 			
 

@@ -167,9 +167,10 @@ namespace VisualTemplateDesigner.Structures.FullWidth {
       if (bn != null) {
         // Save and cancel are enabled only while the working copy differs from the baseline. A
         // change that returns a value to its original setting disables them again.
-        toolStripButton1.Enabled = !_myWork.IsEqual(_inComing);
-        toolStripButton2.Enabled = !_myWork.IsEqual(_inComing);
-        Instances.MustSave = !_myWork.IsEqual(_inComing);
+        bool changed = !_myWork.IsEqual(_inComing);
+        toolStripButton1.Enabled = changed;
+        toolStripButton2.Enabled = changed;
+        Instances.MustSave = changed;
         bn(this, _myWork);
         // Only border and padding changes set this flag and refresh the wrapper stylesheet. The
         // flag is cleared after every sent event, so one change triggers at most one refresh.

@@ -165,11 +165,12 @@ namespace VisualTemplateDesigner.Structures.Minya {
             if (Loading) return;
             // Without a subscriber, the buttons and MustSave are not updated either.
             if (FennevelChange != null) {
-                toolStripButton1.Enabled = !_myWork.IsEqual(_inComing);
-                toolStripButton2.Enabled = !_myWork.IsEqual(_inComing); 
-                Instances.MustSave = !_myWork.IsEqual(_inComing); 
+                bool changed = !_myWork.IsEqual(_inComing);
+                toolStripButton1.Enabled = changed;
+                toolStripButton2.Enabled = changed; 
+                Instances.MustSave = changed; 
                 FennevelChange(this, _myWork);
-                Instances.MustSave = !_myWork.IsEqual(_inComing); 
+                Instances.MustSave = changed; 
             }
         }
 

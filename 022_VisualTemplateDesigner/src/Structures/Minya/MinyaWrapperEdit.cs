@@ -182,9 +182,10 @@ namespace VisualTemplateDesigner.Structures.Minya
                 // Save and Cancel are only enabled while the edited data differs from the
                 // reference state. This also sets the project-wide MustSave flag, so editing back
                 // to the starting values clears it again.
-                toolStripButton1.Enabled = (!_myWork.IsEqual(_inComing));
-                toolStripButton2.Enabled = (!_myWork.IsEqual(_inComing));
-                InternClasses.Instances.MustSave = (!_myWork.IsEqual(_inComing));
+                bool changed = (!_myWork.IsEqual(_inComing));
+                toolStripButton1.Enabled = changed;
+                toolStripButton2.Enabled = changed;
+                InternClasses.Instances.MustSave = changed;
                
                 aw(this, _myWork);
                 // Only border and padding changes set updateWrapper. They also push a

@@ -908,9 +908,10 @@ namespace VisualTemplateDesigner.Structures.Modules
 		/// </summary>
 		private void UpdateButtons()
 		{
-			toolStripButton1.Enabled = (! _myWork.IsEqual(_inComing));
-			toolStripButton2.Enabled = (! _myWork.IsEqual(_inComing));
-			VisualTemplateDesigner.InternClasses.Instances.MustSave = (! _myWork.IsEqual(_inComing));
+			bool changed = (! _myWork.IsEqual(_inComing));
+			toolStripButton1.Enabled = changed;
+			toolStripButton2.Enabled = changed;
+			VisualTemplateDesigner.InternClasses.Instances.MustSave = changed;
 		}
 
 		/// <summary>

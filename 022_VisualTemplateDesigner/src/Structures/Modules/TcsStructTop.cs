@@ -346,9 +346,10 @@ namespace VisualTemplateDesigner.Structures.Modules {
     /// baseline; MustSave mirrors that state globally.
     /// </summary>
     private void UpdateButtons() {
-      this.toolStripButton1.Enabled = !(_myWork.IsEqual(_inComing));
-      this.toolStripButton2.Enabled = !(_myWork.IsEqual(_inComing));
-      Instances.MustSave = !(_myWork.IsEqual(_inComing));
+      bool changed = !(_myWork.IsEqual(_inComing));
+      this.toolStripButton1.Enabled = changed;
+      this.toolStripButton2.Enabled = changed;
+      Instances.MustSave = changed;
     }
 
     /// <summary>

@@ -193,9 +193,10 @@ namespace VisualTemplateDesigner.Structures.Modules
 				// you may place here anything before datachange will raise
 				// in this sample toolstripbuttons will enabled depending on
 				// the differents between inComing and myWork variables
-				toolStripButton1.Enabled=!_myWork.IsEqual(_inComing);
-				toolStripButton2.Enabled=!_myWork.IsEqual(_inComing);
-				Instances.MustSave=!_myWork.IsEqual(_inComing);
+				bool changed=!_myWork.IsEqual(_inComing);
+				toolStripButton1.Enabled=changed;
+				toolStripButton2.Enabled=changed;
+				Instances.MustSave=changed;
 				// Receivers get a clone, so changing it cannot alter _myWork.
 				t(this, _myWork.Clone());
 				// SendCount only feeds the counter shown in toolStripLabel2.

@@ -221,10 +221,11 @@ namespace VisualTemplateDesigner.Structures.Modules
 
                 // Apply and revert are offered only while the working copy differs from the last
                 // applied state.
-                toolStripButton1.Enabled = !_myWork.IsEqual(_inComing);
-                toolStripButton2.Enabled = !_myWork.IsEqual(_inComing);
+                bool changed = !_myWork.IsEqual(_inComing);
+                toolStripButton1.Enabled = changed;
+                toolStripButton2.Enabled = changed;
 
-                Instances.MustSave = !_myWork.IsEqual(_inComing);
+                Instances.MustSave = changed;
             }
         }
         #endregion

@@ -309,10 +309,11 @@ namespace VisualTemplateDesigner.Structures.Modules.Container
         {
             // Ok and Cancel are enabled only while the working copy differs from the last applied
             // snapshot, and MustSave follows that same state.
-            toolStripButton1.Enabled = !_myWork.IsEqual(_inComing);
-            toolStripButton2.Enabled = !_myWork.IsEqual(_inComing);
+            bool changed = !_myWork.IsEqual(_inComing);
+            toolStripButton1.Enabled = changed;
+            toolStripButton2.Enabled = changed;
 
-            Instances.MustSave = !_myWork.IsEqual(_inComing);
+            Instances.MustSave = changed;
 
 
 

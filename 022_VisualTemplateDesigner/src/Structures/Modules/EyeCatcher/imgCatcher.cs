@@ -427,9 +427,10 @@ namespace VisualTemplateDesigner.Structures.Modules.EyeCatcher
             {
                 // Save and Cancel are enabled only while _myWork differs from the baseline.
                 // MustSave mirrors this state for the rest of the program.
-                toolStripButton1.Enabled = !(_myWork.IsEqual(_inComing));
-                toolStripButton2.Enabled = !(_myWork.IsEqual(_inComing));
-                InternClasses.Instances.MustSave = !(_myWork.IsEqual(_inComing));
+                bool changed = !(_myWork.IsEqual(_inComing));
+                toolStripButton1.Enabled = changed;
+                toolStripButton2.Enabled = changed;
+                InternClasses.Instances.MustSave = changed;
                 // A clone is raised, so receivers cannot change _myWork, and clearing the flags
                 // below does not alter what they received.
                 cg(this, _myWork.Clone());			// raise change event to main form

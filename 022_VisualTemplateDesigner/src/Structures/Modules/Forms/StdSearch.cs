@@ -429,9 +429,10 @@ namespace VisualTemplateDesigner.Structures.Modules.Forms {
         /// global MustSave flag follows the same state.
         /// </summary>
         private void UpdateButtons() {
-            toolStripButton1.Enabled = !_myWork.IsEqual(_inComing);
-            toolStripButton2.Enabled = !_myWork.IsEqual(_inComing);
-            VisualTemplateDesigner.InternClasses.Instances.MustSave = !_myWork.IsEqual(_inComing);
+            bool changed = !_myWork.IsEqual(_inComing);
+            toolStripButton1.Enabled = changed;
+            toolStripButton2.Enabled = changed;
+            VisualTemplateDesigner.InternClasses.Instances.MustSave = changed;
         }
         /// <summary>
         /// Change notifications are dropped while loading. The Apply/Cancel state is only refreshed

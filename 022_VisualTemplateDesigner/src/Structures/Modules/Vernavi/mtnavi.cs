@@ -823,9 +823,10 @@ namespace VisualTemplateDesigner.Structures.Modules.Vernavi {
         private void SendEvent() {
             if (Loading) return;
             if (dataChanged != null) {
-                toolStripButton1.Enabled = !_myWork.IsEqual(_inComing);
-                toolStripButton2.Enabled = !_myWork.IsEqual(_inComing);
-                InternClasses.Instances.MustSave = !_myWork.IsEqual(_inComing);
+                bool changed = !_myWork.IsEqual(_inComing);
+                toolStripButton1.Enabled = changed;
+                toolStripButton2.Enabled = changed;
+                InternClasses.Instances.MustSave = changed;
                 dataChanged(this, _myWork.Clone());
                 // UpdateHtml is cleared only after the event has gone out, so the flag reaches the
                 // listener once for the change that set it. With no listener it stays set until
