@@ -23,7 +23,7 @@ namespace VisualTemplateDesigner.Tests
         }
 
         /// <summary>A click on a control, as the user's mouse gives it.</summary>
-        static void Click(Control c)
+        internal static void Click(Control c)
         {
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
         }

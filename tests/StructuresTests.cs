@@ -278,6 +278,21 @@ namespace VisualTemplateDesigner.Tests
             });
         }
 
+        /// <summary>The picture saved into the user's image pool and its index, as an import leaves it.</summary>
+        static void IntoThePool(string name, System.Drawing.Image pic)
+        {
+            Utilities.Graphic.SaveImage(DataObjects.ProgramPathes.UserImages + name, pic);
+            using (var imp = new ImportDialogs.Import())
+                imp.AddImage2Pool(DataObjects.ProgramPathes.UserImages + "images.xml", new Pages.ImportImages { ID = imp.EncodePassword(name), FileName = name, Extension = Path.GetExtension(name) });
+        }
+
+        /// <summary>The picture chosen in the image browser and taken.</summary>
+        static void Choose(Form browser, string name)
+        {
+            Tests.MainWindow.Find<ListView>(browser, "listView1").Items.Cast<ListViewItem>().First(i => i.Text == name).Selected = true;
+            Tests.MainWindow.Find<Button>(browser, "button1").PerformClick();
+        }
+
         [Fact]
         public void EyeCatcher_InASubDesign_CutsAPictureOfAnotherSizeToTheMasters()
         {
@@ -287,10 +302,8 @@ namespace VisualTemplateDesigner.Tests
                 using (var pic = new System.Drawing.Bitmap(40, 30))
                 {
                     using (var g = System.Drawing.Graphics.FromImage(pic)) g.Clear(System.Drawing.Color.Red);
-                    Utilities.Graphic.SaveImage(DataObjects.ProgramPathes.UserImages + "red.jpg", pic);
+                    IntoThePool("red.jpg", pic);
                 }
-                using (var imp = new ImportDialogs.Import())
-                    imp.AddImage2Pool(DataObjects.ProgramPathes.UserImages + "images.xml", new Pages.ImportImages { ID = imp.EncodePassword("red.jpg"), FileName = "red.jpg", Extension = ".jpg" });
                 // the master keeps the module's 16 x 16 picture; its sub-design gets the new one
                 f.converttoToolStripMenuItem.PerformClick();
                 f.toolStripComboBox3.SelectedIndex = 1;
@@ -318,11 +331,7 @@ namespace VisualTemplateDesigner.Tests
                     d.DialogResult = DialogResult.OK;
                 }
                 if (d is MyDialogs.ConfirmForm) d.DialogResult = DialogResult.No;
-                if (d is ImportDialogs.ImageBrowser)
-                {
-                    Tests.MainWindow.Find<ListView>(d, "listView1").Items.Cast<ListViewItem>().First(i => i.Text == "red.jpg").Selected = true;
-                    Tests.MainWindow.Find<Button>(d, "button1").PerformClick();
-                }
+                if (d is ImportDialogs.ImageBrowser) Choose(d, "red.jpg");
                 if (d is FX_Dialogs.EyeCutter)
                 {
                     texts = new[] { d.Text, ((Button)d.AcceptButton).Text, ((Button)d.CancelButton).Text };
@@ -336,9 +345,7 @@ namespace VisualTemplateDesigner.Tests
         {
             AddModul("stdsearch", f =>
             {
-                using (var pic = new System.Drawing.Bitmap(12, 8)) Utilities.Graphic.SaveImage(DataObjects.ProgramPathes.UserImages + "go.png", pic);
-                using (var imp = new ImportDialogs.Import())
-                    imp.AddImage2Pool(DataObjects.ProgramPathes.UserImages + "images.xml", new Pages.ImportImages { ID = imp.EncodePassword("go.png"), FileName = "go.png", Extension = ".png" });
+                using (var pic = new System.Drawing.Bitmap(12, 8)) IntoThePool("go.png", pic);
                 // tab "Suchknopf", mode "Bild", the picture from the image browser, kept
                 Field<ComboBox>(Instances.CurrentEditor, "comboBox3").SelectedIndex = 1;
                 typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Field<Panel>(Instances.CurrentEditor, "panel5"), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
@@ -352,13 +359,7 @@ namespace VisualTemplateDesigner.Tests
                 Assert.IsType<Structures.Modules.Forms.StdSearch>(Instances.CurrentEditor);
                 Assert.Equal(new System.Drawing.Size(12, 8), Field<Panel>(Instances.CurrentEditor, "panel5").BackgroundImage.Size);
                 Assert.False(Field<bool>(Instances.CurrentEditor, "Loading"));
-            }, d =>
-            {
-                if (!(d is ImportDialogs.ImageBrowser) || !d.Visible) return;
-                ListView list = Tests.MainWindow.Find<ListView>(d, "listView1");
-                list.Items.Cast<ListViewItem>().First(i => i.Text == "go.png").Selected = true;
-                Tests.MainWindow.Find<Button>(d, "button1").PerformClick();
-            });
+            }, d => { if (d is ImportDialogs.ImageBrowser && d.Visible) Choose(d, "go.png"); });
         }
 
         [Fact]

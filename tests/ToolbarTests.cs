@@ -159,7 +159,7 @@ namespace VisualTemplateDesigner.Tests
                 // a number field shows its value in place of the caption's {0}, also once the user changed it
                 var top = MainWindow.Find<Components.PopupControl>(Instances.CurrentEditor, "popupControl2");
                 Assert.Contains(top.Controls.OfType<Label>(), l => l.Text == "Abstand oben " + top.Value + "px");
-                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(top, new object[] { EventArgs.Empty });
+                FileMenuTests.Click(top);
                 Assert.Contains(top.Controls.OfType<Label>(), l => l.Text == "Abstand oben 37px");
                 Assert.Equal(new[] { "tcs" }, Selectors(modules));
                 modules.SelectedNode = modules.Nodes[0];
