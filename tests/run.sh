@@ -7,12 +7,19 @@ runner=~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.ex
 out=$(mktemp)
 # No X input method: with one, libX11 crashes (XFilterEvent) after some main windows were made and closed.
 # libgdiplus 6.1 now and then aborts the whole runner (double free in GdipDeleteFontFamily) and Mono's
-# crash report then hangs: such a run is ended at once and run again, three times at most.
+# crash report then hangs: such a run is ended at once and run again, three times at most. So is a run
+# that printed nothing for 5 minutes (hung), after Mono printed its threads' stacks (SIGQUIT). A runner
+# that has printed its summary is ended too, whether or not its process would exit by itself.
 for try in 1 2 3; do
-  MONO_IOMAP=all MONO_WINFORMS_XIM_STYLE=disabled setsid xvfb-run -a mono "$runner" tests/bin/Debug/net48/VisualTemplateDesigner.Tests.dll -noappdomain "$@" >"$out" 2>&1 &
+  MONO_IOMAP=all MONO_WINFORMS_XIM_STYLE=disabled setsid xvfb-run -a mono "$runner" tests/bin/Debug/net48/VisualTemplateDesigner.Tests.dll -noappdomain -verbose "$@" >"$out" 2>&1 &
   pid=$!
-  while kill -0 "$pid" 2>/dev/null && ! grep -q 'Native Crash Reporting' "$out"; do sleep 1; done
-  kill -KILL -- -"$pid" 2>/dev/null; wait "$pid" 2>/dev/null
+  quiet=0
+  while kill -0 "$pid" 2>/dev/null && ! grep -q -e 'Native Crash Reporting' -e 'Total: [0-9]' "$out" && [ "$quiet" -lt 300 ]; do
+    size=$(stat -c %s "$out"); sleep 1
+    [ "$(stat -c %s "$out")" = "$size" ] && quiet=$((quiet + 1)) || quiet=0
+  done
+  [ "$quiet" -lt 300 ] || { echo "hung: no output for 5 minutes" >>"$out"; pkill -QUIT -s "$pid" -x mono; sleep 5; }
+  sleep 1; kill -KILL -- -"$pid" 2>/dev/null; wait "$pid" 2>/dev/null
   cat "$out"
   line=$(grep -E 'Total: [0-9]+' "$out" | tail -n 1)
   [ -n "$line" ] && break
