@@ -18,8 +18,9 @@ for try in 1 2 3; do
     size=$(stat -c %s "$out"); sleep 1
     [ "$(stat -c %s "$out")" = "$size" ] && quiet=$((quiet + 1)) || quiet=0
   done
-  [ "$quiet" -lt 300 ] || { echo "hung: no output for 5 minutes" >>"$out"; pkill -QUIT -s "$pid" -x mono; sleep 5; }
+  [ "$quiet" -lt 300 ] || { pkill -QUIT -s "$pid" -x mono; sleep 5; }
   sleep 1; kill -KILL -- -"$pid" 2>/dev/null; wait "$pid" 2>/dev/null
+  [ "$quiet" -lt 300 ] || printf '\nhung: no output for 5 minutes\n' >>"$out"
   cat "$out"
   line=$(grep -E 'Total: [0-9]+' "$out" | tail -n 1)
   [ -n "$line" ] && break
