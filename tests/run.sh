@@ -13,14 +13,15 @@ out=$(mktemp)
 for try in 1 2 3; do
   MONO_IOMAP=all MONO_WINFORMS_XIM_STYLE=disabled setsid xvfb-run -a mono "$runner" tests/bin/Debug/net48/VisualTemplateDesigner.Tests.dll -noappdomain -verbose "$@" >"$out" 2>&1 &
   pid=$!
-  quiet=0
-  while kill -0 "$pid" 2>/dev/null && ! grep -q -e 'Native Crash Reporting' -e 'Total: [0-9]' "$out" && [ "$quiet" -lt 300 ]; do
-    size=$(stat -c %s "$out"); sleep 1
-    [ "$(stat -c %s "$out")" = "$size" ] && quiet=$((quiet + 1)) || quiet=0
+  quiet=0 size=0 hung=false
+  while kill -0 "$pid" 2>/dev/null && ! grep -q -e 'Native Crash Reporting' -e 'Total: [0-9]' "$out"; do
+    sleep 1; now=$(stat -c %s "$out")
+    [ "$now" = "$size" ] && quiet=$((quiet + 1)) || quiet=0
+    size=$now
+    [ "$quiet" -lt 300 ] || { hung=true; pkill -QUIT -s "$pid" -x mono; sleep 5; break; }
   done
-  [ "$quiet" -lt 300 ] || { pkill -QUIT -s "$pid" -x mono; sleep 5; }
   sleep 1; kill -KILL -- -"$pid" 2>/dev/null; wait "$pid" 2>/dev/null
-  [ "$quiet" -lt 300 ] || printf '\nhung: no output for 5 minutes\n' >>"$out"
+  $hung && printf '\nhung: no output for 5 minutes\n' >>"$out"
   cat "$out"
   line=$(grep -E 'Total: [0-9]+' "$out" | tail -n 1)
   [ -n "$line" ] && break
