@@ -10,8 +10,17 @@ out=$(mktemp)
 # crash report then hangs: such a run is ended at once and run again, three times at most. So is a run
 # that printed nothing for 5 minutes (hung), after Mono printed its threads' stacks (SIGQUIT). A runner
 # that has printed its summary is ended too, whether or not its process would exit by itself.
+# The runner runs under a subreaper (python3, PR_SET_CHILD_SUBREAPER) that reaps ended orphans at once,
+# as a desktop's init does: this machine's first process reaps them a second or two late, and until then
+# the preview server's ended processes still count by name in ApacheCtrl. Form1_Load then restarts the
+# server and stops it again while it forks, and waits with no limit for a process that escaped the stop.
+reaper='import ctypes, os, sys
+ctypes.CDLL(None).prctl(36, 1)
+p = os.fork()
+if p == 0: os.execvp(sys.argv[1], sys.argv[1:])
+while os.wait()[0] != p: pass'
 for try in 1 2 3; do
-  MONO_IOMAP=all MONO_WINFORMS_XIM_STYLE=disabled setsid xvfb-run -a mono "$runner" tests/bin/Debug/net48/VisualTemplateDesigner.Tests.dll -noappdomain -verbose "$@" >"$out" 2>&1 &
+  MONO_IOMAP=all MONO_WINFORMS_XIM_STYLE=disabled setsid python3 -c "$reaper" xvfb-run -a mono "$runner" tests/bin/Debug/net48/VisualTemplateDesigner.Tests.dll -noappdomain -verbose "$@" >"$out" 2>&1 &
   pid=$!
   quiet=0 size=0 hung=false
   while kill -0 "$pid" 2>/dev/null && ! grep -q -e 'Native Crash Reporting' -e 'Total: [0-9]' "$out"; do
@@ -21,7 +30,7 @@ for try in 1 2 3; do
     [ "$quiet" -lt 300 ] || { hung=true; pkill -QUIT -s "$pid" -x mono; sleep 5; break; }
   done
   sleep 1; kill -KILL -- -"$pid" 2>/dev/null; wait "$pid" 2>/dev/null
-  $hung && printf '\nhung: no output for 5 minutes\n' >>"$out"
+  $hung && printf '\nhung: no output for 5 minutes, in %s\n' "$(grep '\[STARTING\]' "$out" | tail -n 1 | sed -E 's/^ *| \[STARTING\]$//g')" >>"$out"
   cat "$out"
   line=$(grep -E 'Total: [0-9]+' "$out" | tail -n 1)
   [ -n "$line" ] && break
