@@ -112,12 +112,20 @@ namespace VisualTemplateDesigner.Tests
             {
                 foreach (System.Action open in new System.Action[] { () => new OpenImageDialog { PData = pd }.ShowDialog(), () => new OpenDownloadsDialog { PData = pd }.ShowDialog() })
                 {
-                    MyDialogsTests.WhenShown<ImageBrowser>(f => { texts.Add(f.Text); texts.AddRange(MyDialogsTests.Buttons(f).Select(b => b.Text)); f.Close(); });
+                    MyDialogsTests.WhenShown<ImageBrowser>(f =>
+                    {
+                        texts.Add(f.Text); texts.AddRange(MyDialogsTests.Buttons(f).Select(b => b.Text));
+                        // the browser's Import button opens the import dialog in the browser's mode
+                        MyDialogsTests.WhenShown<Import>(d => { texts.Add(d.Text); texts.AddRange(MyDialogsTests.Buttons(d).Select(b => b.Text)); d.Close(); });
+                        MyDialogsTests.Buttons(f).First(b => b.Name == "button3").PerformClick();
+                        f.Close();
+                    });
                     open();
                 }
             }
             finally { LangCtrl.Language.LanguagePath = lang; }
             Assert.Equal(new[] { "Bilder", "Downloads" }, new[] { texts[0], texts[texts.Count / 2] });
+            Assert.Contains("Bilder importieren", texts); Assert.Contains("Downloads importieren", texts);
             Assert.DoesNotContain(texts, t => t.Contains("F?"));
         }
     }

@@ -102,7 +102,8 @@ namespace ImportDialogs
                 if (ImageBrowserSettings.WindowWidth > 0) Width = ImageBrowserSettings.WindowWidth;
                 if (ImageBrowserSettings.WindowHeight > 0) Height = ImageBrowserSettings.WindowHeight;
             }
-            LangCtrl.LangCtrl lng = new LangCtrl.LangCtrl(File.Exists(_languagefile) ? _languagefile : LangCtrl.Language.LanguagePath + "imageedits.ini");
+            if (!File.Exists(_languagefile)) _languagefile = LangCtrl.Language.LanguagePath + "imageedits.ini";
+            LangCtrl.LangCtrl lng = new LangCtrl.LangCtrl(_languagefile);
             Text = lng.GetMessages(Thumbnails ? "_image_browser" : "_download_browser");
             button1.Text = lng.GetMessages("_ok");
             button2.Text = lng.GetMessages("_cancel");
