@@ -163,6 +163,8 @@ namespace VisualTemplateDesigner.Tests
                 Assert.Contains(top.Controls.OfType<Label>(), l => l.Text == "Abstand oben 37px");
                 Assert.Equal(new[] { "tcs" }, Selectors(modules));
                 modules.SelectedNode = modules.Nodes[0];
+                // the change, refused (No) on leaving for a module, is dropped from the work copy
+                Assert.Equal(0, new Structures.Fennevel.FennevelHeaderContentProps().FillData("Fennevel.style-maincontent.css.dat", false).MarginTop);
                 Assert.IsType<Structures.Modules.TcsStruct>(Instances.CurrentEditor);
                 Assert.Same(Instances.editPanel, Instances.CurrentEditor.Parent);
             }, d =>

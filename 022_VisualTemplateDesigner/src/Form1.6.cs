@@ -248,6 +248,7 @@ namespace VisualTemplateDesigner
 				    {
 				            Structures.UpdateInfo A = (Structures.UpdateInfo)InternClasses.Instances.CurrentEditor.Tag;
 				            A.Cancel = true;
+				            InternClasses.Instances.CurrentEditor.Invalidate();
 
 				    }
 				    if (diag == DialogResult.Yes)
