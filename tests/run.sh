@@ -19,7 +19,11 @@ ctypes.CDLL(None).prctl(36, 1)
 p = os.fork()
 if p == 0: os.execvp(sys.argv[1], sys.argv[1:])
 while os.wait()[0] != p: pass'
+# Mono's file dialog keeps its last folder in ~/.mono/mwf_config. Where that folder is gone (a removed
+# checkout that ran the tests before), its Open button shows a message box that no test answers, and
+# the file-dialog tests hang: the file is removed before each try.
 for try in 1 2 3; do
+  rm -f ~/.mono/mwf_config
   MONO_IOMAP=all MONO_WINFORMS_XIM_STYLE=disabled setsid python3 -c "$reaper" xvfb-run -a mono "$runner" tests/bin/Debug/net48/VisualTemplateDesigner.Tests.dll -noappdomain -verbose "$@" >"$out" 2>&1 &
   pid=$!
   quiet=0 size=0 hung=false
