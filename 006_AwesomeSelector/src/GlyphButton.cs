@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
+using System.Runtime.InteropServices;
 
 using System.Windows.Forms;
 
@@ -117,6 +118,10 @@ namespace AwesomeSelector
 
 
 
+        // The font memory must stay valid as long as the static collection uses it, so it is
+        // copied once, by the first button that loads, and kept for the program's life.
+        private static IntPtr fontPtr = IntPtr.Zero;
+
         /// <summary>
         /// initialise font
         /// </summary>
@@ -124,15 +129,18 @@ namespace AwesomeSelector
         {
             try
             {
-                fixed (byte* fontPtr = Properties.Resources.fontawesome_webfont)
+                if (fontPtr != IntPtr.Zero) return;
+                byte[] fontData = Properties.Resources.fontawesome_webfont;
+                fontPtr = Marshal.AllocCoTaskMem(fontData.Length);
+                Marshal.Copy(fontData, 0, fontPtr, fontData.Length);
                 {
                     uint dummy = 0;
 
                     // The same bytes go both to the private collection used to build fonts and to
                     // GDI through AddFontMemResourceEx. Any failure is swallowed, and then
                     // Families[0] throws at paint time.
-                    Fonts.AddMemoryFont(new IntPtr(fontPtr), Properties.Resources.fontawesome_webfont.Length);
-                    AddFontMemResourceEx(new IntPtr(fontPtr), (uint)Properties.Resources.fontawesome_webfont.Length, IntPtr.Zero, ref dummy);
+                    Fonts.AddMemoryFont(fontPtr, fontData.Length);
+                    AddFontMemResourceEx(fontPtr, (uint)fontData.Length, IntPtr.Zero, ref dummy);
                 }
             }
             catch (Exception)
@@ -168,6 +176,7 @@ namespace AwesomeSelector
                     if (maxFontSize > Convert.ToInt32(adjustedSizeNew.Height))
                         return testFont;
                 }
+                testFont.Dispose();
             }
             // When no size fits, the smallest or largest size is used depending on smallestOnFail.
             return GetIconFont(smallestOnFail ? minFontSize : maxFontSize);
@@ -192,6 +201,7 @@ namespace AwesomeSelector
         {
             // Leaves a one-pixel margin on each side. The height limit is passed as the maximum
             // point size, and 4 points is the floor.
+            if (IconFont != null) IconFont.Dispose();
             IconFont = GetAdjustedFont(g, IconChar, width - 2, height - 2, 4, true);
         }
 
@@ -500,6 +510,7 @@ namespace AwesomeSelector
                 // Draw the icon
                 gfx.DrawString(ic, IconFont, IconBrush, new PointF(x, y));
                 // The font is cleared so that it is always rebuilt on the next paint.
+                IconFont.Dispose();
                 IconFont = null;  
             
          
