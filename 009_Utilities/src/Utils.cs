@@ -58,11 +58,11 @@ namespace Utilities
                 || property.PropertyType == typeof(DataObjects.BackgroundModes)
                 || property.PropertyType == typeof(bool)
                  )
-                    ret.Add(property.Name, property.GetValue(o, null).ToString());
+                    ret.Add(property.Name, Convert.ToString(property.GetValue(o, null)));
                 else
                 {
                     Object val = property.GetValue(o, null);
-                    ret.Add(property.Name, ObjectToHashtable(val));
+                    ret.Add(property.Name, val == null ? null : ObjectToHashtable(val));
                 }
             }
             return ret;
