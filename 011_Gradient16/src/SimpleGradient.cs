@@ -1075,6 +1075,7 @@ namespace Gradient16
                     workData.RealEndColor = Colors.ColorToHexString(newGraphic.GetPixel(0, newGraphic.Height - 1));
                 else
                     workData.RealEndColor = Colors.ColorToHexString(newGraphic.GetPixel(newGraphic.Width - 1, 0));
+                with_1.Dispose();
                 _graphic = newGraphic;
             }
             else
@@ -1086,11 +1087,11 @@ namespace Gradient16
                     {
                         newGraphic = new Bitmap(side, panel1.Height);
                         with_2 = Graphics.FromImage(newGraphic);
-                        newBitmap = new Bitmap(side, panel1.Height / 2);
+                        newBitmap = new Bitmap(side, panel1.Height - panel1.Height / 2);
                         with_3 = Graphics.FromImage(newBitmap);
                         DrawGradient(with_2, with_3);
                         // The second half goes below the first, starting at Height / 2. With an
-                        // odd height such as 81, the halves are 81 and 40 rows tall and the second
+                        // odd height such as 81, the halves are 81 and 41 rows tall and the second
                         // is drawn from row 40.
                         with_2.DrawImage(newBitmap, (int)0, (int)(panel1.Height / 2));
                         _graphic = newGraphic;
@@ -1099,7 +1100,7 @@ namespace Gradient16
                     {
                         newGraphic = new Bitmap(panel1.Width, panel1.Height);
                         with_2 = Graphics.FromImage(newGraphic);
-                        newBitmap = new Bitmap(panel1.Width, panel1.Height / 2);
+                        newBitmap = new Bitmap(panel1.Width, panel1.Height - panel1.Height / 2);
                         with_3 = Graphics.FromImage(newBitmap);
                         DrawGradient(with_2, with_3);
                         with_2.DrawImage(newBitmap, (int)0, (int)(panel1.Height / 2));
@@ -1109,6 +1110,9 @@ namespace Gradient16
                     // In three-colour mode the end colour comes from the last pixel of the
                     // second-half bitmap, because the second half is what reaches the end colour.
                     workData.RealEndColor = Colors.ColorToHexString(((Bitmap)newBitmap).GetPixel(0, newBitmap.Height - 1));
+                    with_2.Dispose();
+                    with_3.Dispose();
+                    newBitmap.Dispose();
 
                 }
                 else
@@ -1117,7 +1121,7 @@ namespace Gradient16
                     {
                         newGraphic = new Bitmap(panel1.Width, side);
                         with_2 = Graphics.FromImage(newGraphic);
-                        newBitmap = new Bitmap(panel1.Width / 2, side);
+                        newBitmap = new Bitmap(panel1.Width - panel1.Width / 2, side);
                         with_3 = Graphics.FromImage(newBitmap);
                         DrawGradient(with_2, with_3);
                         with_2.DrawImage(newBitmap, (int)(panel1.Width / 2), (int)0);
@@ -1127,7 +1131,7 @@ namespace Gradient16
                     {
                         newGraphic = new Bitmap(panel1.Width, panel1.Height);
                         with_2 = Graphics.FromImage(newGraphic);
-                        newBitmap = new Bitmap(panel1.Width / 2, panel1.Height);
+                        newBitmap = new Bitmap(panel1.Width - panel1.Width / 2, panel1.Height);
                         with_3 = Graphics.FromImage(newBitmap);
                         DrawGradient(with_2, with_3);
                         with_2.DrawImage(newBitmap, (int)(panel1.Width / 2), (int)0);
@@ -1135,6 +1139,9 @@ namespace Gradient16
                     }
                     workData.RealStartColor = Colors.ColorToHexString(((Bitmap)newGraphic).GetPixel(0, 0));
                     workData.RealEndColor = Colors.ColorToHexString(((Bitmap)newBitmap).GetPixel(((Bitmap)newBitmap).Width - 1, 0));
+                    with_2.Dispose();
+                    with_3.Dispose();
+                    newBitmap.Dispose();
                 }
                 Imaging.SDK.Actions.Resize local_newResize = new Imaging.SDK.Actions.Resize();
                 local_newResize.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
@@ -1435,6 +1442,7 @@ namespace Gradient16
 
                 newGraphic_graph.Dispose();
                 g.Dispose();
+                newGraphic.Dispose();
             }
             else
             {
@@ -1443,7 +1451,7 @@ namespace Gradient16
                     // Staggered from Top to Bottom 
                     panel99.Left = 0;
                     panel99.Top = panel1.Height / 2;
-                    panel99.Height = panel1.Height / 2;
+                    panel99.Height = panel1.Height - panel1.Height / 2;
                     panel99.Width = panel1.Width;
                     panel99.Visible = true;
                     Image newGraphic = new Bitmap(panel1.Width, panel1.Height / 2);
@@ -1462,17 +1470,19 @@ namespace Gradient16
                     g.Dispose();
                     newGraphic2_graph.Dispose();
                     g2.Dispose();
+                    newGraphic.Dispose();
+                    newGraphic2.Dispose();
                 }
                 else
                 {
                         panel99.Left = panel1.Width / 2;
                         panel99.Top = 0;
                         panel99.Height = panel1.Height;
-                        panel99.Width = panel1.Width / 2;
+                        panel99.Width = panel1.Width - panel1.Width / 2;
                         panel99.Visible = true;
                         Image newGraphic = new Bitmap(panel1.Width / 2, panel1.Height);
                         Graphics newGraphic_graph = Graphics.FromImage(newGraphic);
-                        Image newGraphic2 = new Bitmap(panel1.Width / 2, panel1.Height);
+                        Image newGraphic2 = new Bitmap(panel1.Width - panel1.Width / 2, panel1.Height);
                         Graphics newGraphic2_graph = Graphics.FromImage(newGraphic2);
                         DrawGradient(newGraphic_graph, newGraphic2_graph);
                         Graphics g = panel1.CreateGraphics();
@@ -1483,6 +1493,8 @@ namespace Gradient16
                         newGraphic_graph.Dispose();
                         g.Dispose();
                         newGraphic2_graph.Dispose();
+                        newGraphic2.Dispose();
+                        newGraphic.Dispose();
                         g2.Dispose();                        
                 }
             }
