@@ -199,6 +199,7 @@ namespace GraficFX
 				System.IO.Stream s =System.IO.File.Open(_editfile,System.IO.FileMode.Open,System.IO.FileAccess.Read,System.IO.FileShare.Read);
 			
 				pictureBox1.Image = System.Drawing.Image.FromStream(s);
+				s.Position = 0;
 				System.Drawing.Image img = System.Drawing.Image.FromStream(s);
 				
 				img.Save(_tempfolder +"/0000.png",System.Drawing.Imaging.ImageFormat.Png);
@@ -211,7 +212,8 @@ namespace GraficFX
 				// caller's file.
 				_editfile = _tempfolder +"/0000.png";
 				System.IO.Stream b =System.IO.File.Open(_editfile,System.IO.FileMode.Open,System.IO.FileAccess.Read,System.IO.FileShare.Read);
-				Picture = System.Drawing.Image.FromStream(b);
+				using (System.Drawing.Image tmpimg = System.Drawing.Image.FromStream(b))
+					Picture = new System.Drawing.Bitmap(tmpimg);
 				b.Close();
 				b.Dispose();
 				CurrentFile = _editfile;
@@ -454,7 +456,8 @@ namespace GraficFX
 				if ((Leading - 1) == 0)
 				{
 					System.IO.Stream b = System.IO.File.Open(_editfile,System.IO.FileMode.Open,System.IO.FileAccess.Read,System.IO.FileShare.Read);
-					this.DrawImage(System.Drawing.Image.FromStream(b));
+					using (System.Drawing.Image tmpimg = System.Drawing.Image.FromStream(b))
+						this.DrawImage(new System.Drawing.Bitmap(tmpimg));
 					b.Close();
 					b.Dispose();
 					CurrentFile = _editfile;
@@ -466,7 +469,8 @@ namespace GraficFX
 					long previous = Leading - 2;
 
 					System.IO.Stream a = System.IO.File.Open(_tempfolder +previous.ToString()+".png",System.IO.FileMode.Open,System.IO.FileAccess.Read,System.IO.FileShare.Read);
-					this.DrawImage(System.Drawing.Image.FromStream(a));
+					using (System.Drawing.Image tmpimg = System.Drawing.Image.FromStream(a))
+						this.DrawImage(new System.Drawing.Bitmap(tmpimg));
 					a.Close();
 					a.Dispose();
 					CurrentFile = _tempfolder +previous.ToString()+".png";
@@ -492,7 +496,8 @@ namespace GraficFX
 			if (this.Trailing > this.Leading) 
 			{
 				System.IO.Stream a = System.IO.File.Open(_tempfolder +this.Leading.ToString()+".png",System.IO.FileMode.Open,System.IO.FileAccess.Read,System.IO.FileShare.Read);
-				this.DrawImage(System.Drawing.Image.FromStream(a));
+				using (System.Drawing.Image tmpimg = System.Drawing.Image.FromStream(a))
+					this.DrawImage(new System.Drawing.Bitmap(tmpimg));
 				a.Close();
 				a.Dispose();
 			
@@ -696,7 +701,8 @@ namespace GraficFX
 
 				_editfile = _tempfolder +"/0000.png";
 				System.IO.Stream b =System.IO.File.Open(_editfile,System.IO.FileMode.Open,System.IO.FileAccess.Read,System.IO.FileShare.Read);
-				Picture = System.Drawing.Image.FromStream(b);
+				using (System.Drawing.Image tmpimg = System.Drawing.Image.FromStream(b))
+					Picture = new System.Drawing.Bitmap(tmpimg);
 				b.Close();
 				b.Dispose();
 				CurrentFile = _editfile;
