@@ -878,12 +878,12 @@ namespace GraficFX
 
                 this.ImportImage = fi.Name;
 
-                // The same stream is decoded twice. pictureBox1 keeps the first image, and the
-                // second image is written out as the base copy.
+                // pictureBox1 keeps the decoded image, and a copy of it is written out as the base
+                // copy.
                 Stream s = File.Open(_editfile, FileMode.Open, FileAccess.Read, FileShare.Read);
                 this.pictureBox1.Image = Image.FromStream(s);
 
-                Image newimg = Image.FromStream(s);
+                Image newimg = new Bitmap(this.pictureBox1.Image);
                 newimg.Save(_tempfolder + "/0000.png", System.Drawing.Imaging.ImageFormat.Png);
 
                 s.Close();
@@ -892,10 +892,11 @@ namespace GraficFX
 
                 _editfile = _tempfolder + "/0000.png";
 
-                // Picture is read through a stream that is closed right after. GDI+ may need an
-                // open source stream for an image decoded from it.
+                // Picture is a copy of the image read through the stream, so it does not depend on
+                // the stream that is closed right after.
                 Stream tmps = File.Open(_editfile, FileMode.Open, FileAccess.Read, FileShare.Read);
-                Picture = Image.FromStream(tmps);
+                using (Image tmpimg = Image.FromStream(tmps))
+                    Picture = new Bitmap(tmpimg);
                 tmps.Close();
                 tmps.Dispose();
 
@@ -1139,7 +1140,8 @@ namespace GraficFX
                 if (--index == 0)
                 {
                     Stream s = File.Open(_editfile, FileMode.Open, FileAccess.Read, FileShare.Read);
-                    DrawImage(Image.FromStream(s));
+                    using (Image tmpimg = Image.FromStream(s))
+                        DrawImage(new Bitmap(tmpimg));
                     s.Close();
                     s.Dispose();
                     CurrentFile = _editfile;
@@ -1150,7 +1152,8 @@ namespace GraficFX
                     // The second decrement makes index Leading-2, which is the slot before the one
                     // now shown.
                     Stream s = File.Open(_tempfolder + (--index).ToString() + ".png", FileMode.Open, FileAccess.Read, FileShare.Read);
-                    DrawImage(Image.FromStream(s));
+                    using (Image tmpimg = Image.FromStream(s))
+                        DrawImage(new Bitmap(tmpimg));
                     s.Close();
                     s.Dispose();
                     CurrentFile = _tempfolder + index.ToString() + ".png";
@@ -1172,7 +1175,8 @@ namespace GraficFX
             if (Trailing > Leading)
             {
                 Stream s = File.Open(_tempfolder + (Leading).ToString() + ".png", FileMode.Open, FileAccess.Read, FileShare.Read);
-                DrawImage(Image.FromStream(s));
+                using (Image tmpimg = Image.FromStream(s))
+                    DrawImage(new Bitmap(tmpimg));
                 s.Close();
                 s.Dispose();
                 Picture = pictureBox1.Image;
@@ -1369,7 +1373,8 @@ namespace GraficFX
                 _editfile = _tempfolder + "/0000.png";
 
                 Stream tmps = File.Open(_editfile, FileMode.Open, FileAccess.Read, FileShare.Read);
-                Picture = System.Drawing.Image.FromStream(tmps);
+                using (Image tmpimg = System.Drawing.Image.FromStream(tmps))
+                    Picture = new Bitmap(tmpimg);
                 tmps.Close();
                 tmps.Dispose();
 
