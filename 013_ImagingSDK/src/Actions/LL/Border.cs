@@ -301,6 +301,7 @@ namespace Imaging.SDK.Actions.LL
                 else
                 {
                     // With no inner radius, b1 is the input instance and is drawn unclipped.
+                    b1.Dispose();
                     b1 = Image;
                 }
 
@@ -338,6 +339,8 @@ namespace Imaging.SDK.Actions.LL
 
                 }
 
+                if (b1 != Image)
+                    b1.Dispose();
                 return b;
             }
         }
