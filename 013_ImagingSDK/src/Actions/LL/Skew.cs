@@ -100,16 +100,16 @@ namespace Imaging.SDK.Actions.LL
                     //' Parallelogram-type skew
                     if (x2 > 0)
                     {
-                        // The left edge moves down by x2 and the right edge ends x2 higher. Both
-                        // sides keep length Height - x2, so they stay parallel.
+                        // The left edge moves down by x2 while the right edge stays put. Both
+                        // sides keep full height, so they stay parallel.
                         Corners[0].X = 0;
                         Corners[0].Y = x2;
                         Corners[1].X = Image.Width;
                         Corners[1].Y = 0;
                         Corners[2].X = Image.Width;
-                        Corners[2].Y = Image.Height - x2;
+                        Corners[2].Y = Image.Height;
                         Corners[3].X = 0;
-                        Corners[3].Y = Image.Height;
+                        Corners[3].Y = Image.Height + x2;
                     }
                     else
                     {
