@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Drawing.Imaging;
+using System.Drawing.Drawing2D;
 
 namespace Imaging.SDK.Actions.LL
 {
@@ -15,7 +16,7 @@ namespace Imaging.SDK.Actions.LL
 				new float[]{0, -1, 0, 0, 0},
 				new float[]{0, 0, -1, 0, 0},
 				new float[]{0, 0, 0, 1, 0},
-				new float[]{1, 1, 1, 1, 1}
+				new float[]{1, 1, 1, 0, 1}
 			};
 			ColorMatrix colorMatrix = new ColorMatrix(matrixItems);
 			ImageAttributes imageAttributes = new ImageAttributes();
@@ -26,6 +27,7 @@ namespace Imaging.SDK.Actions.LL
 			using (Graphics g = Graphics.FromImage(offimage))
 			{
 				// Drawing onto a clone means the input bitmap stays unchanged.
+				g.CompositingMode = CompositingMode.SourceCopy;
 				g.DrawImage(Image, new Rectangle(0, 0, Image.Width, Image.Height), 0, 0, Image.Width, Image.Height, GraphicsUnit.Pixel, imageAttributes);
 			}
 			SdkIntern.FreeImageMemory();
