@@ -19,7 +19,7 @@ namespace Imaging.SDK.Actions.LL
 			float _procentualDevi = 0;
 			BitmapData srcData = copy.LockBits(new Rectangle(0, 0,
 				Image.Width, Image.Height),
-					ImageLockMode.ReadOnly, Image.PixelFormat);
+					ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
 
 			byte* p = (byte*)(void*)srcData.Scan0;
 			byte* pixel;
