@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 
 namespace Imaging.SDK.Actions.LL
@@ -25,6 +26,7 @@ namespace Imaging.SDK.Actions.LL
 
 			using (Graphics g = Graphics.FromImage(offimage))
 			{
+				g.CompositingMode = CompositingMode.SourceCopy;
 				// Draws the source over its own clone through the matrix; the clone's existing
 				// pixels are overwritten.
 				g.DrawImage(Image, new Rectangle(0, 0, Image.Width, Image.Height), 0, 0, Image.Width, Image.Height, GraphicsUnit.Pixel, imageAttributes);
