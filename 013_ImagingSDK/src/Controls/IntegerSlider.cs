@@ -227,8 +227,8 @@ namespace Imaging.SDK.Controls
             LinearGradientBrush brdr = new LinearGradientBrush(r, this._ColorGradientRight, this._ColorGradientLeft, 180f);
 
             // RECTANGLE
-            e.Graphics.FillRectangle(new SolidBrush(Color.White), 4, 0, this.Width - 8, 12);
-            e.Graphics.DrawRectangle(new Pen(Color.Gainsboro, 1), 4, 0, this.Width - 9, 11);
+            using (SolidBrush whiteBrush = new SolidBrush(Color.White)) e.Graphics.FillRectangle(whiteBrush, 4, 0, this.Width - 8, 12);
+            using (Pen borderPen = new Pen(Color.Gainsboro, 1)) e.Graphics.DrawRectangle(borderPen, 4, 0, this.Width - 9, 11);
 
             // SLIDER
             e.Graphics.FillRectangle(brdr, new Rectangle(6, 2, this.Width - 12, 8));
@@ -251,8 +251,10 @@ namespace Imaging.SDK.Controls
             myPath.AddPolygon(myArrow);
             myPath.CloseFigure();
 
-            e.Graphics.FillPath(new SolidBrush(Color.Gainsboro), myPath);
-            e.Graphics.DrawPath(new Pen(Color.Gray, 1), myPath);
+            using (SolidBrush arrowBrush = new SolidBrush(Color.Gainsboro)) e.Graphics.FillPath(arrowBrush, myPath);
+            using (Pen arrowPen = new Pen(Color.Gray, 1)) e.Graphics.DrawPath(arrowPen, myPath);
+            myPath.Dispose();
+            brdr.Dispose();
         }
 
     }
