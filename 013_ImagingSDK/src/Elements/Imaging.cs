@@ -96,8 +96,8 @@ namespace Imaging.SDK.Actions.LL
             Imaging.SDK.Elements.ImageElement imgE = new Imaging.SDK.Elements.ImageElement(Image);
             // create the source image data and a destination image buffer
             byte[] src = imgE.ByteArray;
-            // The blur adds into dst one tap at a time, so dst must start zero-filled; a freshly
-            // allocated array satisfies that.
+            // The blur sums all taps per pixel and then writes each dst byte once; a freshly
+            // allocated array serves as the target.
             byte[] dst = new byte[src.Length];
             SdkIntern.GaussianBlur(imgE.Width, imgE.Height, version, ref src, ref dst);
             imgE.ByteArray = dst;
@@ -1058,7 +1058,7 @@ namespace Imaging.SDK
                 krnl[i] = krnl[i] / scale;
             }
 
-            byte[] tmp = new byte[src.Length];
+            double[] tmp = new double[src.Length];
 
             int y = 0;
             int x;
@@ -1093,15 +1093,15 @@ namespace Imaging.SDK
                         }
 
                         // generating for original image
-                        tmp[(offset << 2) + 3] = (byte)(tmp[(offset << 2) + 3]
+                        tmp[(offset << 2) + 3] = (tmp[(offset << 2) + 3]
                             + src[(dOff << 2) + 3] * krnl[i]);
                         // tmp starts as all zeros and gathers the weighted taps of the horizontal
-                        // pass. Each partial sum is cast back to a byte after every tap.
-                        tmp[(offset << 2) + 2] = (byte)(tmp[(offset << 2) + 2]
+                        // pass. The partial sums are kept as doubles.
+                        tmp[(offset << 2) + 2] = (tmp[(offset << 2) + 2]
                             + src[(dOff << 2) + 2] * krnl[i]);
-                        tmp[(offset << 2) + 1] = (byte)(tmp[(offset << 2) + 1]
+                        tmp[(offset << 2) + 1] = (tmp[(offset << 2) + 1]
                             + src[(dOff << 2) + 1] * krnl[i]);
-                        tmp[(offset << 2) + 0] = (byte)(tmp[offset << 2]
+                        tmp[(offset << 2) + 0] = (tmp[offset << 2]
                             + src[dOff << 2] * krnl[i]);
                     }
 
@@ -1122,6 +1122,7 @@ namespace Imaging.SDK
                 while (y < height)
                 {
                     offset = y * width + x;
+                    double s3 = 0, s2 = 0, s1 = 0, s0 = 0;
 
                     int dOff;
 
@@ -1139,15 +1140,15 @@ namespace Imaging.SDK
                             dOff = offset;
                         }
 
-                        dst[(offset << 2) + 3] = (byte)(dst[(offset << 2) + 3]
-                            + tmp[(dOff << 2) + 3] * krnl[i]);
-                        dst[(offset << 2) + 2] = (byte)(dst[(offset << 2) + 2]
-                            + tmp[(dOff << 2) + 2] * krnl[i]);
-                        dst[(offset << 2) + 1] = (byte)(dst[(offset << 2) + 1]
-                            + tmp[(dOff << 2) + 1] * krnl[i]);
-                        dst[(offset << 2) + 0] = (byte)(dst[offset << 2]
-                            + tmp[dOff << 2] * krnl[i]);
+                        s3 += tmp[(dOff << 2) + 3] * krnl[i];
+                        s2 += tmp[(dOff << 2) + 2] * krnl[i];
+                        s1 += tmp[(dOff << 2) + 1] * krnl[i];
+                        s0 += tmp[dOff << 2] * krnl[i];
                     }
+                    dst[(offset << 2) + 3] = (byte)Math.Min(255.0, s3 + 0.5);
+                    dst[(offset << 2) + 2] = (byte)Math.Min(255.0, s2 + 0.5);
+                    dst[(offset << 2) + 1] = (byte)Math.Min(255.0, s1 + 0.5);
+                    dst[offset << 2] = (byte)Math.Min(255.0, s0 + 0.5);
                     
                     y++;
                 }
