@@ -47,17 +47,22 @@ namespace Imaging.SDK.Tools
 
         void ActionWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            if (this.ActionFunctions != null)
+            try
             {
-                isDoing = true;
-                // The request is taken before the handlers run, so an Add made during the run
-                // schedules another run.
-                QueueRequests -= 1;
-                this.ActionFunctions(this, new EventArgs());
+                if (this.ActionFunctions != null)
+                {
+                    isDoing = true;
+                    // The request is taken before the handlers run, so an Add made during the run
+                    // schedules another run.
+                    QueueRequests -= 1;
+                    this.ActionFunctions(this, new EventArgs());
+                }
             }
-
-            if (QueueRequests < 0) QueueRequests = 0;
-            isDoing = false;
+            finally
+            {
+                if (QueueRequests < 0) QueueRequests = 0;
+                isDoing = false;
+            }
         }
 
         void timer_Elapsed(object sender, ElapsedEventArgs e)
