@@ -520,6 +520,7 @@ namespace ImportDialogs
 
                         if (col.Ret == "overwriteall")
                         {
+                            _state = "overwriteall";
                             overwriteall = true;
                             col.Dispose();
                         }
@@ -578,24 +579,26 @@ namespace ImportDialogs
                 Application.DoEvents();
 
                 // Copy the file
+                FileStream input = null;
+                FileStream output = null;
                 try
                 {
                     // This records the file name that is being replaced, so the caller can use
                     // OverWrittenFiles to refresh anything tied to it.
                     if (_state == "overwrite" || _state == "overwriteall")
                     {
-                        if (File.Exists(newFile))
+                        if (File.Exists(_importpath + newFile))
                         {
                             _overwrittenfiles.Add(newFile);
                         }
 
                     }
 
-                    var input = new FileStream(orgFile, FileMode.Open, FileAccess.Read);
+                    input = new FileStream(orgFile, FileMode.Open, FileAccess.Read);
                     // The copy goes to a fixed temporary name inside the import folder first, so
                     // an existing target is replaced only after the whole file has been copied; a
                     // cancelled copy leaves the existing file untouched.
-                    var output = new FileStream(_importpath + tempfile, FileMode.OpenOrCreate);
+                    output = new FileStream(_importpath + tempfile, FileMode.Create);
 
                     Application.DoEvents();
 
@@ -663,10 +666,15 @@ namespace ImportDialogs
                         // still accurate when Ret is "cancel".
                         ConvertArray();
                         Close();
+                        return;
                     }
                 }
                 catch
                 {
+                    if (input != null)
+                        input.Close();
+                    if (output != null)
+                        output.Close();
                     // Any exception during the copy, such as a source file that is locked by
                     // another process, is shown as a locked-file notice, and the loop goes on with
                     // the next file.
@@ -732,6 +740,7 @@ namespace ImportDialogs
                         }
                     }
 
+                    img.Dispose();
                     i++;
                 }
             }
