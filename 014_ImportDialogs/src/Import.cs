@@ -442,7 +442,13 @@ namespace ImportDialogs {
             }
             else
             {
-                // No bound check is made here; more than 50 back entries exceed the array.
+                // When the array is full, the oldest back entry is dropped to make room.
+                if (backHistoryPtr >= backHistory.Length - 1)
+                {
+                    PIDLFree(backHistory[0]);
+                    Array.Copy(backHistory, 1, backHistory, 0, backHistory.Length - 1);
+                    backHistoryPtr = backHistory.Length - 2;
+                }
                 backHistoryPtr++;
                 backHistory[backHistoryPtr] = pidl;
                 btnBack.Enabled = true;
