@@ -50,9 +50,10 @@ namespace PluginIF {
 							// {{VAL}}; for example {"a#b","c"} gives "a{{VAL}}b#c".
 							vals = vals + zzz[g].Replace("#", "{{VAL}}") + "#";
 						}
-						// An empty array leaves vals empty, so Substring(0, -1) throws and the
-						// message box is shown.
-						vals = vals.Substring(0, vals.Length - 1);
+						// An empty array leaves vals empty, so there is no trailing '#' to
+						// remove.
+						if (vals.Length > 0)
+							vals = vals.Substring(0, vals.Length - 1);
 						Editor.AddSetting("PluginData", p.Name, iini.String2Ini(vals));
 					}
 					else {
