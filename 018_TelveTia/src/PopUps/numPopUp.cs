@@ -315,8 +315,8 @@ namespace PopUps
             if (nsc != null && !_dontsend)
             {
                 TelveTia.IntChangedArgs s = new TelveTia.IntChangedArgs();
-                // The reset report carries 0 rather than the default value.
-                s.Value = 0;
+                // The reset report carries the default value.
+                s.Value = _default;
                 nsc(this, s);
             }
         }
