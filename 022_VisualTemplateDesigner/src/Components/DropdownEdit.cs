@@ -259,20 +259,34 @@ namespace VisualTemplateDesigner.Components
             // Transparency is enabled here in code, which overrides the false set in the designer.
             strColorCtrl1.AllowOpacity     = true;
             strColorCtrl1.AllowTransparent = true;
+            popupControl1.PopUpChanged -= new PopupControl.PopUpChangedHandler(popupControl1_PopUpChanged);
             popupControl1.PopUpChanged += new PopupControl.PopUpChangedHandler(popupControl1_PopUpChanged);
+            popupControl2.PopUpChanged -= new PopupControl.PopUpChangedHandler(popupControl2_PopUpChanged);
             popupControl2.PopUpChanged += new PopupControl.PopUpChangedHandler(popupControl2_PopUpChanged);
+            popupControl3.PopUpChanged -= new PopupControl.PopUpChangedHandler(popupControl3_PopUpChanged);
             popupControl3.PopUpChanged += new PopupControl.PopUpChangedHandler(popupControl3_PopUpChanged);
+            popupControl4.PopUpChanged -= new PopupControl.PopUpChangedHandler(popupControl4_PopUpChanged);
             popupControl4.PopUpChanged += new PopupControl.PopUpChangedHandler(popupControl4_PopUpChanged);
+            popupControl5.PopUpChanged -= new PopupControl.PopUpChangedHandler(popupControl5_PopUpChanged);
             popupControl5.PopUpChanged += new PopupControl.PopUpChangedHandler(popupControl5_PopUpChanged);
             // Divider...
+            strBorder4.BorderDataChanged -= new TelveTia.strBorder.BorderChangedHandler(strBorder4_BorderDataChanged);
             strBorder4.BorderDataChanged += new TelveTia.strBorder.BorderChangedHandler(strBorder4_BorderDataChanged);
+            strShadow6.ShadowChanged -= new TelveTia.strShadow.ShadowChangedHandler(strShadow6_ShadowChanged);
             strShadow6.ShadowChanged += new TelveTia.strShadow.ShadowChangedHandler(strShadow6_ShadowChanged);
+            strRadius6.RadiusDataChanged -= new TelveTia.strRadius.RadiusChangedHandler(strRadius6_RadiusDataChanged);
             strRadius6.RadiusDataChanged += new TelveTia.strRadius.RadiusChangedHandler(strRadius6_RadiusDataChanged);
+            strBorder6.BorderDataChanged -= new TelveTia.strBorder.BorderChangedHandler(strBorder6_BorderDataChanged);
             strBorder6.BorderDataChanged += new TelveTia.strBorder.BorderChangedHandler(strBorder6_BorderDataChanged);
+            strBackground6.BackgroundChanged -= new TelveTia.strBackground.BackgroundChangedHandler(strBackground6_BackgroundChanged);
             strBackground6.BackgroundChanged += new TelveTia.strBackground.BackgroundChangedHandler(strBackground6_BackgroundChanged);
+            popupControl8.PopUpChanged -= new PopupControl.PopUpChangedHandler(popupControl8_PopUpChanged);
             popupControl8.PopUpChanged += new PopupControl.PopUpChangedHandler(popupControl8_PopUpChanged);
+            strDistances4.PaddingChanged -= new TelveTia.strDistances.PaddingChangedHandler(strDistances4_PaddingChanged);
             strDistances4.PaddingChanged += new TelveTia.strDistances.PaddingChangedHandler(strDistances4_PaddingChanged);
+            fontPreview4.FontDataChanged -= new TelveTia.FontPreview.FontChangedHandler(fontPreview4_FontDataChanged);
             fontPreview4.FontDataChanged += new TelveTia.FontPreview.FontChangedHandler(fontPreview4_FontDataChanged);
+            popupControl6.PopUpChanged -= new PopupControl.PopUpChangedHandler(popupControl6_PopUpChanged);
             popupControl6.PopUpChanged += new PopupControl.PopUpChangedHandler(popupControl6_PopUpChanged);
             #endregion
             LoadPanels();
@@ -612,6 +626,7 @@ namespace VisualTemplateDesigner.Components
             if (htmlViewer != null)
             {
                 VisualTemplateDesigner.InternClasses.Instances.htmlViewer = null;
+                htmlViewer.FormClosed -= new FormClosedEventHandler(htmlViewer_FormClosed);
                 htmlViewer.Close();
                 htmlViewer.Dispose();
                 htmlViewer = null;
