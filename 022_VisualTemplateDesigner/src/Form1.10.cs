@@ -644,13 +644,16 @@ namespace VisualTemplateDesigner
             // The split button is disabled during the switch so it cannot re-enter ChangeEditMode.
             toolStripSplitButton1.Enabled = false;
             LangCtrl.LangCtrl lc = new LangCtrl.LangCtrl(LangCtrl.Language.LanguagePath + "program.ini");
+            object prevNodeSave = NodeSave;
+            ChangeEditMode(EditModes.Paragraphs);
+            toolStripSplitButton1.Enabled = true;
+            // ChangeEditMode stores a new NodeSave only when the switch really happened.
+            if (ReferenceEquals(NodeSave, prevNodeSave)) return;
             toolStripSplitButton1.Text = lc.GetMessage("_mode_paragraphs");
             toolStripSplitButton1.Image = toolStripMenuItem2.Image;
             toolStripMenuItem1.Enabled = true;
             toolStripMenuItem2.Enabled = false;
             fensterToolStripMenuItem.Enabled = false;
-            ChangeEditMode(EditModes.Paragraphs);
-            toolStripSplitButton1.Enabled = true;
             if (DataObjects.ProgramSettings.Setup.ShowParaModeInfo)
             {
                 MyDialogs.InfoCheckForm f = new MyDialogs.InfoCheckForm();
@@ -673,13 +676,16 @@ namespace VisualTemplateDesigner
             InternClasses.Instances.CurrentEditor.Invalidate();
             toolStripSplitButton1.Enabled = false;
             LangCtrl.LangCtrl lc = new LangCtrl.LangCtrl(LangCtrl.Language.LanguagePath + "program.ini");
+            // The windows menu is enabled first, so ChangeEditMode can reopen the column selector.
+            fensterToolStripMenuItem.Enabled = true;
+            ChangeEditMode(EditModes.Structure);
+            toolStripSplitButton1.Enabled = true;
+            // ChangeEditMode puts NodeSave back into the tree only when the switch really happened.
+            if (treeView1.Nodes[0] != NodeSave) { fensterToolStripMenuItem.Enabled = false; return; }
             toolStripSplitButton1.Text = lc.GetMessage("_mode_structure");
             toolStripSplitButton1.Image = toolStripMenuItem1.Image;
             toolStripMenuItem1.Enabled = false;
             toolStripMenuItem2.Enabled = true;
-            fensterToolStripMenuItem.Enabled = true;
-            ChangeEditMode(EditModes.Structure);
-            toolStripSplitButton1.Enabled = true;
         }
 
         private void toolStripSplitButton1_ButtonClick(object sender, EventArgs e)
