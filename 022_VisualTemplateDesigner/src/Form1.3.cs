@@ -716,7 +716,7 @@ namespace VisualTemplateDesigner
 					dsgn = str.Replace("--start=","");
 					fname = Settings.MySeldariaDesigns + "\\" + dsgn + "\\design.vtd";
 					
-					if (!CheckSeldariaLoad(dsgn)) return;
+					if (!CheckSeldariaLoad(dsgn)) { timer1.Enabled = true; return; }
 						
 					//Load File
 					string SaveName = ProjectName;
