@@ -540,6 +540,7 @@ namespace VisualTemplateDesigner
 			{
 				LangCtrl.LangCtrl pmg=new LangCtrl.LangCtrl(LangCtrl.Language.LanguagePath + "program.ini");
 				cForm.InfoBox(pmg.GetMessage("_cannot_load_designpreset").Replace("{0}",Name),ConfirmIcons.Warning);
+				ProjectName = backup;
 				HideHeaderUpdate=false;
 				SetHeaderText();
 				return false;
