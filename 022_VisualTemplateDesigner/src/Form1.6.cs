@@ -242,6 +242,7 @@ namespace VisualTemplateDesigner
                     if (diag == DialogResult.Cancel)
 				    {
 				        e.Cancel = true;
+				        LastCancel = true;
 				        return;
 				    }
 				    if (diag == DialogResult.No)
@@ -304,7 +305,9 @@ namespace VisualTemplateDesigner
 		    InternClasses.Functions.SetSave(true);
 			if (HideBeforeSelect) return;			//sonst Fehler in RefreshLayout();
 			// Selecting the node first runs BeforeSelect and its save prompt. If the user
-			// cancelled there, LastCancel is set and the toggle is dropped below.
+			// cancelled there, LastCancel is set and the toggle is dropped below. A flag left from
+			// an earlier cancelled selection is cleared first.
+			LastCancel = false;
 			treeView2.SelectedNode = e.Node;
 			if (LastCancel)
 			{
