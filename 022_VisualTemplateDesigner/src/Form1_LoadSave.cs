@@ -187,6 +187,8 @@ namespace VisualTemplateDesigner
                         {
                             panel1.Visible = false;
                             AlreadyExtracted = false;
+                            Instances.NoReload = false;
+                            editPanel.Visible = true;
                             treeView1.Enabled = true;
                             LoadSaveActive = false;
                             return;
