@@ -143,6 +143,7 @@ namespace VisualTemplateDesigner.GlobalDialogs
             var buffer = PageStruct.Nodes.Find(Navigation.selectedPage, true);
             if (buffer.Length < 1)
             {
+                Loading = false;
             }
             else
             {
@@ -300,9 +301,12 @@ namespace VisualTemplateDesigner.GlobalDialogs
             {
                 if (MainPages[s].Parent == id && MainPages[s].State == "0")
                 {
-                    // Add appends to an existing key, so pages sharing a Sort value end up under
-                    // one key.
-                    topic.Add(MainPages[s].Sort, s);
+                    // A page sharing a Sort value with an earlier sibling gets its own key, so
+                    // each key holds exactly one page.
+                    string key = MainPages[s].Sort;
+                    if (topic[key] != null)
+                        key += " " + s;
+                    topic.Add(key, s);
                 }
             }
             if (topic.Count > 1)
