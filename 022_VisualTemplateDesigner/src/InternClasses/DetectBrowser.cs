@@ -62,7 +62,7 @@ namespace VisualTemplateDesigner.InternClasses
                         // path throws.
                         string[] res = Br.IconPath.Split(',');
                         Br.Path = res[0];
-                        Icon ii = Icon.ExtractAssociatedIcon(res[0]);
+                        Icon ii = Icon.ExtractAssociatedIcon(res[0].Trim('"'));
                         Bitmap b = ii.ToBitmap();
                         b = Graphic.ResizeImage(b, new Size(16, 16));
                         Br.Icon = b;
