@@ -775,9 +775,9 @@ namespace VisualTemplateDesigner.InternClasses
         public static void Fillbars(Boolean withoutParas)
         {
             ParagraphData.ParagraphContainer myShare = new ParagraphData.ParagraphContainer();
-            // The bar assignments come from the presets copy under the program directory, not from
-            // the project work path file that SendFill and SendFillNew write.
-            myShare = myShare.Read(Settings.MyExePath + "\\presets\\currentFills.dat");
+            // The bar assignments come from the project work path session file that SendFill and
+            // SendFillNew write.
+            myShare = myShare.Read(Settings.MyProjectWorkPath + "currentFills.dat");
             // Clear first so commands left from an earlier pass are not run again along with
             // these.
             Instances.PHP_Procedure.CmdBufferClear();
