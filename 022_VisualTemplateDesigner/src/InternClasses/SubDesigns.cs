@@ -168,7 +168,7 @@ namespace VisualTemplateDesigner.InternClasses
             SaveSubNames();
             InitLanguage.DesignForm.toolStripComboBox3.Items.RemoveAt(index);
             Directory.Delete(Settings.MyProjectSave + "\\" + index, true);
-            string[] folders = Directory.GetDirectories(Settings.MyProjectSave);
+            string[] folders = Directory.GetDirectories(Settings.MyProjectSave).OrderBy(f => Path.GetFileName(f).Length).ThenBy(f => Path.GetFileName(f), StringComparer.Ordinal).ToArray();
             for (int i = 0; i < folders.Length; i++)
             {
                 DirectoryInfo info = new DirectoryInfo(folders[i]);
