@@ -208,6 +208,7 @@ namespace ObroRa
             set
             {
                 _img = value;
+                OrgImage = _img;
                 pictureBox1.Image = _img;
                 pictureBox1.Invalidate(true);
             }
