@@ -327,7 +327,7 @@ namespace VisualTemplateDesigner.ParaEditors
         /// <summary>
         /// Pushes a css update for the current _myWork to the preview and recomputes the dirty
         /// state. Save and Cancel are enabled only while _myWork differs from _inComing, so editing
-        /// back to the loaded values disables them again.
+        /// back to the loaded or last saved values disables them again.
         /// </summary>
         private void SendEvent()
         {
@@ -352,8 +352,8 @@ namespace VisualTemplateDesigner.ParaEditors
         }
 
         /// <summary>
-        /// Saves _myWork to myDataFile. _inComing is not refreshed here, so a later edit compares
-        /// against the state from load or preset load.
+        /// Saves _myWork to myDataFile and re-snaps _inComing, so a later edit compares
+        /// against the saved state.
         /// </summary>
         private void toolStripButton1_Click(object sender, EventArgs e)
         {
@@ -361,10 +361,12 @@ namespace VisualTemplateDesigner.ParaEditors
             toolStripButton1.Enabled = false;
             toolStripButton2.Enabled = false;
             Utils.SavePhpSerialized(_myWork, myDataFile);
+            _inComing = _myWork.Clone();
         }
 
         /// <summary>
-        /// Cancel reloads from myDataFile rather than from _inComing. Loading is raised while the
+        /// Cancel reloads from myDataFile, or restores _inComing while no file is saved, and merges
+        /// the master values as Load does. Loading is raised while the
         /// controls are refilled so their change events do not each send an update, then a single
         /// SendEvent refreshes the preview.
         /// </summary>
@@ -372,8 +374,12 @@ namespace VisualTemplateDesigner.ParaEditors
         {
             Loading = true;
 
-            // FillData runs with no existence check on myDataFile.
-            _myWork = _myWork.FillData(myDataFile);
+            if (File.Exists(myDataFile)) _myWork = _myWork.FillData(myDataFile);
+            else _myWork = _inComing.Clone();
+            if (!SubDesigns.SubDesignMaster && SubDesigns.SubDesignMode)
+            {
+                MergeMasterData();
+            }
 
             LoadControls();
             Loading = false;
