@@ -517,8 +517,9 @@ namespace VisualTemplateDesigner.ParaEditors
         /// </summary>
         private void toolStripButton1_Click(object sender, System.EventArgs e)
         {
-            // The baseline _inComing is left as it is, so after saving, the next edit is still
-            // compared with the values from load time.
+            // The baseline _inComing is moved to the saved values, so after saving, the next edit
+            // is compared with what was written.
+            _inComing = _myWork.Clone();
             Instances.MustSave = false;
             toolStripButton1.Enabled = false;
             toolStripButton2.Enabled = false;
@@ -536,8 +537,13 @@ namespace VisualTemplateDesigner.ParaEditors
         private void toolStripButton2_Click(object sender, System.EventArgs e)
         {
             Loading = true;
-            // This reads myDataFile with no existence check, which differs from the load path.
-            _myWork = _myWork.FillData(myDataFile);
+            // Without a saved file, the snapshot taken on load is restored.
+            if (File.Exists(myDataFile)) _myWork = _myWork.FillData(myDataFile);
+            else _myWork = _inComing.Clone();
+            if (!SubDesigns.SubDesignMaster && SubDesigns.SubDesignMode)
+            {
+                MergeMasterData();
+            }
             LoadControls();
             Loading = false;
             SendEvent();
