@@ -1004,8 +1004,8 @@ namespace VisualTemplateDesigner.ParaEditors
         }
 
         /// <summary>
-        /// Writes _myWork to the editor's data file. _inComing is not reassigned here, so later
-        /// comparisons still use the state from load.
+        /// Writes _myWork to the editor's data file. _inComing is taken again here, so later
+        /// comparisons use the saved state.
         /// </summary>
         private void toolStripButton1_Click(object sender, System.EventArgs e)
         {
@@ -1013,17 +1013,24 @@ namespace VisualTemplateDesigner.ParaEditors
             toolStripButton1.Enabled = false;
             toolStripButton2.Enabled = false;
             Utilities.Utils.SavePhpSerialized(_myWork, myDataFile);
+            _inComing = _myWork.Clone();
         }
 
         /// <summary>
-        /// Cancel reloads the saved file and refills the controls with Loading set, so the refill
+        /// Cancel reloads the saved file (or restores _inComing while none exists), merges the
+        /// master values as Load does and refills the controls with Loading set, so the refill
         /// sends nothing. It then sends once and repeats the tab change so the preview rebuilds its
         /// HTML for the current page.
         /// </summary>
         private void toolStripButton2_Click(object sender, System.EventArgs e)
         {
             Loading = true;
-            _myWork = _myWork.FillData(myDataFile);
+            if (File.Exists(myDataFile)) _myWork = _myWork.FillData(myDataFile);
+            else _myWork = _inComing.Clone();
+            if (!VisualTemplateDesigner.InternClasses.SubDesigns.SubDesignMaster && VisualTemplateDesigner.InternClasses.SubDesigns.SubDesignMode)
+            {
+                MergeMasterData();
+            }
             LoadControls();
             Loading = false;
             SendEvent();
