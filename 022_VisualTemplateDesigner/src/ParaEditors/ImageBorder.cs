@@ -18,7 +18,7 @@ namespace VisualTemplateDesigner.ParaEditors
     /// <summary>
     /// Settings panel for framed images: one shared background plus padding, border, radius and
     /// shadow for each of small (1), medium (2) and large (3) images. _myWork holds the live edits
-    /// and _inComing holds the state last loaded, and the two are compared to enable Save and
+    /// and _inComing holds the state last loaded or saved, and the two are compared to enable Save and
     /// Cancel.
     /// </summary>
     public class ImageBorder : UserControl
@@ -912,8 +912,8 @@ namespace VisualTemplateDesigner.ParaEditors
         }
 
         /// <summary>
-        /// Save writes _myWork to the data file. _inComing is not refreshed here, so later
-        /// comparisons still measure against the state at load time.
+        /// Save writes _myWork to the data file. _inComing is refreshed here, so later
+        /// comparisons measure against the state last saved.
         /// </summary>
         private void toolStripButton1_Click(object sender, EventArgs e)
         {
@@ -921,17 +921,28 @@ namespace VisualTemplateDesigner.ParaEditors
             this.toolStripButton1.Enabled = false;
             this.toolStripButton2.Enabled = false;
             Utils.SavePhpSerialized(this._myWork, this.myDataFile);
+            this._inComing = this._myWork.Clone();
         }
 
         /// <summary>
-        /// Cancel reloads from the data file, not from _inComing. In sub-design mode this skips the
-        /// master merge, so the editors show the file's own layout values. If the file does not
-        /// exist yet, FillData is called on a missing path.
+        /// Cancel reloads from the data file, or restores _inComing while none exists, and merges
+        /// the master values in sub-design mode as Load does.
         /// </summary>
         private void toolStripButton2_Click(object sender, EventArgs e)
         {
             this.Loading = true;
-            this._myWork = this._myWork.FillData(this.myDataFile);
+            if (File.Exists(this.myDataFile))
+            {
+                this._myWork = this._myWork.FillData(this.myDataFile);
+            }
+            else
+            {
+                this._myWork = this._inComing.Clone();
+            }
+            if (!SubDesigns.SubDesignMaster && SubDesigns.SubDesignMode)
+            {
+                this.MergeMasterData();
+            }
             this.LoadControls();
             this.Loading = false;
             this.SendEvent();
