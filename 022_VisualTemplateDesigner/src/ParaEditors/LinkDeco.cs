@@ -2374,7 +2374,7 @@ namespace VisualTemplateDesigner.ParaEditors
             _myWork.UpdateHtml = false;
 
             // Save and Cancel are enabled only when the working copy differs from the snapshot
-            // taken at load. Reverting every change by hand disables them again and clears
+            // taken at load or at the last save. Reverting every change by hand disables them again and clears
             // MustSave.
             bool changed=!_myWork.IsEqual(_inComing);
             toolStripButton1.Enabled=changed;
@@ -2393,17 +2393,19 @@ namespace VisualTemplateDesigner.ParaEditors
             toolStripButton2.Enabled=false;
             
             Utils.SavePhpSerialized(_myWork, myDataFile);
+            _inComing = _myWork.Clone();
         }
 
         /// <summary>
-        /// Cancel reloads the last saved file instead of copying _inComing. Loading wraps
+        /// Cancel reloads the last saved file, or copies _inComing while none exists. Loading wraps
         /// LoadControls so that a single SendEvent follows, and that call recomputes the buttons
         /// before they are forced off.
         /// </summary>
         private void toolStripButton2_Click(object sender, EventArgs e)
         {
             Loading=true;
-            _myWork=_myWork.FillData(myDataFile);
+            if (File.Exists(myDataFile)) _myWork=_myWork.FillData(myDataFile);
+            else _myWork=_inComing.Clone();
             LoadControls();
             Loading=false;
             SendEvent();
