@@ -133,28 +133,28 @@ namespace VisualTemplateDesigner.ParaEditors
         public LinkDecoItem ZipLink { get { return _ziplink; } set { _ziplink = value; } }
 
         /// <summary>
-        /// MemberwiseClone copies the references, so c shares every LinkDecoItem instance that this
-        /// object held at the time of the call.
+        /// MemberwiseClone copies the references, so each LinkDecoItem on c is then replaced by its
+        /// own copy, and c shares no item instance with this object.
         /// </summary>
         public LinkDecoData Clone()
         {
             LinkDecoData c = new LinkDecoData();
             c = (LinkDecoData)this.MemberwiseClone();
-            this.EmailLink = this.EmailLink.Clone();
-            this.InternLink = this.InternLink.Clone();
-            this.ExternLink = this.ExternLink.Clone();
-            this.ImageLink = this.ImageLink.Clone();
-            this.DownloadLink = this.DownloadLink.Clone();
-            this.TooltipLink = this.TooltipLink.Clone();
-            this.LivethumbLink = this.LivethumbLink.Clone();
-            this.ExcelLink = this.ExcelLink.Clone();
-            this.WordLink = this.WordLink.Clone();
-            this.CodeLink = this.CodeLink.Clone();
-            this.ZipLink = this.ZipLink.Clone();
-            this.PdfLink = this.PdfLink.Clone();
-            this.FacebookLink = this.FacebookLink.Clone();
-            this.GoogleLink = this.GoogleLink.Clone();
-            this.TwitterLink = this.TwitterLink.Clone();
+            c.EmailLink = this.EmailLink.Clone();
+            c.InternLink = this.InternLink.Clone();
+            c.ExternLink = this.ExternLink.Clone();
+            c.ImageLink = this.ImageLink.Clone();
+            c.DownloadLink = this.DownloadLink.Clone();
+            c.TooltipLink = this.TooltipLink.Clone();
+            c.LivethumbLink = this.LivethumbLink.Clone();
+            c.ExcelLink = this.ExcelLink.Clone();
+            c.WordLink = this.WordLink.Clone();
+            c.CodeLink = this.CodeLink.Clone();
+            c.ZipLink = this.ZipLink.Clone();
+            c.PdfLink = this.PdfLink.Clone();
+            c.FacebookLink = this.FacebookLink.Clone();
+            c.GoogleLink = this.GoogleLink.Clone();
+            c.TwitterLink = this.TwitterLink.Clone();
             return c;
         }
 
