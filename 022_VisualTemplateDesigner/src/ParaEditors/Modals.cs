@@ -518,7 +518,7 @@ namespace VisualTemplateDesigner.ParaEditors
             _myWork.UpdateHtml = false;
  
             // The Save and Cancel buttons are enabled only while the working copy differs from the
-            // snapshot taken at load. Undoing an edit by hand therefore disables them again and
+            // snapshot taken at load or at the last save. Undoing an edit by hand therefore disables them again and
             // clears MustSave.
             bool changed = !_myWork.IsEqual(_inComing);
             toolStripButton1.Enabled = changed;
@@ -527,8 +527,8 @@ namespace VisualTemplateDesigner.ParaEditors
         }
 
         /// <summary>
-        /// Writing the file does not update _inComing. After a save, the next edit is compared with
-        /// the baseline from load rather than with what was just saved.
+        /// Writing the file also replaces _inComing with a clone of what was saved. After a save,
+        /// the next edit is compared with what was just saved.
         /// </summary>
         private void toolStripButton1_Click(object sender, EventArgs e)
         {
@@ -536,17 +536,23 @@ namespace VisualTemplateDesigner.ParaEditors
             toolStripButton1.Enabled = false;
             toolStripButton2.Enabled = false;
             Utils.SavePhpSerialized(_myWork, myDataFile);
+            _inComing = _myWork.Clone();
         }
 
         /// <summary>
-        /// Revert reloads the saved file rather than copying _inComing. In a sub-design this means
-        /// the master-merged close-button values are not re-applied here. _inComing is not replaced
-        /// either, so the baseline stays the one taken at load.
+        /// Revert reloads the saved file, or copies _inComing while none exists. In a sub-design
+        /// the master-merged close-button values are re-applied here as on load. _inComing is not
+        /// replaced, so the baseline stays the one taken at load or at the last save.
         /// </summary>
         private void toolStripButton2_Click(object sender, EventArgs e)
         {
             Loading = true;
-            _myWork = (ModalData)(_myWork.FillData(myDataFile));
+            if (File.Exists(myDataFile)) _myWork = (ModalData)(_myWork.FillData(myDataFile));
+            else _myWork = _inComing.Clone();
+            if (!SubDesigns.SubDesignMaster && SubDesigns.SubDesignMode)
+            {
+                MergeMasterData();
+            }
             LoadControls();
             Loading = false;
             _myWork.UpdateHtml = true;
