@@ -1170,8 +1170,8 @@ namespace VisualTemplateDesigner.ParaEditors
         }
 
         /// <summary>
-        /// Writes the working data to this editor's data file. Note that _inComing is not replaced
-        /// here, so a later edit is still compared against the state the editor was opened with.
+        /// Writes the working data to this editor's data file. _inComing is replaced with the saved
+        /// state, so a later edit is compared against what the file now holds.
         /// </summary>
         private void toolStripButton1_Click(object sender, EventArgs e)
         {
@@ -1179,17 +1179,26 @@ namespace VisualTemplateDesigner.ParaEditors
             toolStripButton1.Enabled = false;
             toolStripButton2.Enabled = false;
             Utilities.Utils.SavePhpSerialized(_myWork, myDataFile);
+            // Read back from the file, as Clone shares the nested styles that the controls go on
+            // editing in place.
+            _inComing = (PaginationData)_myWork.FillData(myDataFile);
         }
 
         /// <summary>
-        /// Cancel reloads the last saved file and re-sends it to the preview. The buttons and
+        /// Cancel reloads the last saved file (or copies _inComing while none exists), merges the
+        /// master values as Load does and re-sends it to the preview. The buttons and
         /// MustSave are cleared after SendEvent, because SendEvent would otherwise set them from
         /// the comparison with _inComing.
         /// </summary>
         private void toolStripButton2_Click(object sender, EventArgs e)
         {
             Loading = true;
-            _myWork = (PaginationData)_myWork.FillData(myDataFile);
+            if (System.IO.File.Exists(myDataFile)) _myWork = (PaginationData)_myWork.FillData(myDataFile);
+            else _myWork = _inComing.Clone();
+            if (!InternClasses.SubDesigns.SubDesignMaster && InternClasses.SubDesigns.SubDesignMode)
+            {
+                MergeMasterData();
+            }
             LoadControls();
             Loading = false;
             SendEvent();
