@@ -123,7 +123,7 @@ namespace VisualTemplateDesigner.ParaEditors
 			// MemberwiseClone copies every field into a new object, so the instance created on the
 			// line above is discarded.
 			Clone = (ParaHighData)MemberwiseClone();
-			Background = Background.Clone();
+			Clone.Background = Background.Clone();
 			return Clone;
 		}
 		// <summary>
