@@ -2474,8 +2474,8 @@ namespace VisualTemplateDesigner.ParaEditors
     }
 
     /// <summary>
-    /// Saves the working data to myDataFile. _inComing is not replaced here, so a later change is
-    /// still compared against the state loaded at start-up or after a merge.
+    /// Saves the working data to myDataFile. _inComing is replaced here, so a later change is
+    /// compared against the state last saved.
     /// </summary>
     private void toolStripButton1_Click(object sender, System.EventArgs e)
     {
@@ -2483,6 +2483,7 @@ namespace VisualTemplateDesigner.ParaEditors
       toolStripButton1.Enabled = false;
       toolStripButton2.Enabled = false;
       Utilities.Utils.SavePhpSerialized(_myWork, myDataFile);
+      _inComing = _myWork.Clone();
     }
 
     /// <summary>
@@ -2493,8 +2494,13 @@ namespace VisualTemplateDesigner.ParaEditors
     private void toolStripButton2_Click(object sender, System.EventArgs e)
     {
       Loading = true;
-      // FillData is called on myDataFile without an existence check, unlike in the Load handler.
-      _myWork = _myWork.FillData(myDataFile);
+      // Without a saved file, the snapshot taken on load is restored.
+      if (System.IO.File.Exists(myDataFile)) _myWork = _myWork.FillData(myDataFile);
+      else _myWork = _inComing.Clone();
+      if (!InternClasses.SubDesigns.SubDesignMaster && InternClasses.SubDesigns.SubDesignMode)
+      {
+        MergeMasterData();
+      }
       LoadControls();
       Loading = false;
       SendEvent();
