@@ -79,9 +79,12 @@ namespace VisualTemplateDesigner.ParaEditors
 			{
 				_myWork = _myWork.FillData(myDataFile);
 			}
-			// HrMode is forced to 2 before the snapshot is taken, so a stored mode never makes the
-			// freshly opened panel look changed.
-			_myWork.HrMode = 2;
+			else
+			{
+				// HrMode is set to 2 only when no data file is stored. The snapshot is taken
+				// afterwards, so the freshly opened panel does not look changed.
+				_myWork.HrMode = 2;
+			}
 			_inComing = _myWork.Clone();
 
 			tabPage1.Text = Language.GetParaText("_tta_hr");
@@ -469,18 +472,23 @@ namespace VisualTemplateDesigner.ParaEditors
 			toolStripButton1.Enabled = false;
 			toolStripButton2.Enabled = false;
 			Utils.SavePhpSerialized(_myWork, myDataFile);
+			_inComing = _myWork.Clone();
 		}
 
 		/// <summary>
-		/// Cancel reloads the last saved file rather than the _inComing snapshot. It then sends the
-		/// reloaded values to the preview once, with Loading off.
+		/// Cancel reloads the last saved file, or the _inComing snapshot while none exists, and merges
+		/// the master values as Load does. It then sends the reloaded values to the preview once, with
+		/// Loading off.
 		/// </summary>
 		private void toolStripButton2_Click(object sender, EventArgs e)
 		{
 			//load
 			Loading = true;
-			// This assumes myDataFile exists. Load only reads it when File.Exists is true.
-			_myWork = _myWork.FillData(myDataFile);
+			// Without a saved file, the snapshot taken on load is restored.
+			if (File.Exists(myDataFile)) _myWork = _myWork.FillData(myDataFile);
+			else _myWork = _inComing.Clone();
+			if (!VisualTemplateDesigner.InternClasses.SubDesigns.SubDesignMaster & VisualTemplateDesigner.InternClasses.SubDesigns.SubDesignMode)
+				MergeMasterData();
 			LoadControls();
 			Loading = false;
 			SendEvent();
@@ -584,7 +592,8 @@ namespace VisualTemplateDesigner.ParaEditors
 				Loading = true;
 
 				CorrectHash(this.Name);
-				MergeMasterData();
+				if (!VisualTemplateDesigner.InternClasses.SubDesigns.SubDesignMaster & VisualTemplateDesigner.InternClasses.SubDesigns.SubDesignMode)
+					MergeMasterData();
 
 				LoadControls();
 				Loading = false;
