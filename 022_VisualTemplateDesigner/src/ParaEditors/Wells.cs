@@ -532,7 +532,7 @@ namespace VisualTemplateDesigner.ParaEditors
             _myWork.UpdateHtml = false;
             
             // Save and Cancel are enabled only while the working data differs from the state
-            // captured at load. Editing a value back to its start disables both again.
+            // captured at load or at the last save. Editing a value back to it disables both again.
             bool changed = !_myWork.IsEqual(_inComing);
             toolStripButton1.Enabled = changed;
             toolStripButton2.Enabled = changed;
@@ -545,8 +545,8 @@ namespace VisualTemplateDesigner.ParaEditors
 
         #region Toolbar-Events
         /// <summary>
-        /// Save writes _myWork to myDataFile but leaves _inComing as it was. Later edits are still
-        /// compared with the state from when the editor opened.
+        /// Save writes _myWork to myDataFile and takes a new _inComing snapshot. Later edits are
+        /// compared with the state that was last saved.
         /// </summary>
         private void toolStripButton1_Click(object sender, System.EventArgs e)
         {
@@ -554,10 +554,12 @@ namespace VisualTemplateDesigner.ParaEditors
             toolStripButton1.Enabled = false;
             toolStripButton2.Enabled = false;
             Utilities.Utils.SavePhpSerialized((object) _myWork,myDataFile);
+            _inComing = _myWork.Clone();
         }
 
         /// <summary>
-        /// Cancel reloads the last saved file. Loading stays true while the controls are refilled
+        /// Cancel reloads the last saved file (or copies _inComing while none exists) and merges
+        /// the master values as Load does. Loading stays true while the controls are refilled
         /// so their change events do not call SendEvent. SendEvent is then called once to redraw
         /// the preview, and the buttons and MustSave are reset afterwards because SendEvent may
         /// have enabled them.
@@ -565,7 +567,12 @@ namespace VisualTemplateDesigner.ParaEditors
         private void toolStripButton2_Click(object sender, System.EventArgs e)
         {
             Loading = true;
-            _myWork = _myWork.FillData(myDataFile);
+            if (System.IO.File.Exists(myDataFile)) _myWork = _myWork.FillData(myDataFile);
+            else _myWork = _inComing.Clone();
+            if (!InternClasses.SubDesigns.SubDesignMaster && InternClasses.SubDesigns.SubDesignMode) 
+            {
+                MergeMasterData();
+            }
             LoadControls();
             Loading = false;
             SendEvent();
