@@ -207,7 +207,7 @@ namespace VisualTemplateDesigner.Structures.Fennevel
 
         /// <summary>
         /// Save makes the current work the new baseline and stores it under this control's Name in
-        /// the project data. The stored object is _myWork itself, not a clone.
+        /// the project data. The stored object is a clone of _myWork.
         /// </summary>
         private void toolStripButton1_Click(object sender, EventArgs e)
         {
@@ -215,7 +215,7 @@ namespace VisualTemplateDesigner.Structures.Fennevel
             Instances.MustSave = false;
             toolStripButton1.Enabled = false;
             toolStripButton2.Enabled = false;
-            Instances.ProjectData[this.Name] = _myWork;
+            Instances.ProjectData[this.Name] = _myWork.Clone();
         }
 
         /// <summary>
