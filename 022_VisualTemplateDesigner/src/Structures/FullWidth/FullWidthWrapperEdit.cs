@@ -201,7 +201,7 @@ namespace VisualTemplateDesigner.Structures.FullWidth {
       Instances.MustSave = false;
       toolStripButton1.Enabled = false;
       toolStripButton2.Enabled = false;
-      Instances.ProjectData[this.Name] = _myWork;
+      Instances.ProjectData[this.Name] = _myWork.Clone();
       Instances.objToSave = _myWork.Clone();
     }
 
