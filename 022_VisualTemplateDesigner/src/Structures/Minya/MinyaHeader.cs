@@ -191,7 +191,7 @@ namespace VisualTemplateDesigner.Structures.Minya {
             // must be saved here for update to preview
             // other classes does it in the owned items
             //
-            InternClasses.Instances.ProjectData[this.Name] = _myWork;
+            InternClasses.Instances.ProjectData[this.Name] = _myWork.Clone();
         }
 
         private void toolStripButton2_Click(object sender, EventArgs e) {
