@@ -228,7 +228,7 @@ namespace VisualTemplateDesigner.Structures.Minya
             InternClasses.Instances.MustSave = false;
             toolStripButton1.Enabled = false;
             toolStripButton2.Enabled = false;
-            InternClasses.Instances.ProjectData[this.Name] = _myWork;
+            InternClasses.Instances.ProjectData[this.Name] = _myWork.Clone();
             InternClasses.Instances.objToSave = _myWork.Clone();
         }
 
