@@ -121,8 +121,8 @@ namespace VisualTemplateDesigner.Structures.Modules.Container
          label8.Text = LangCtrl.Language.GetComText("_visible");
 
          // The incoming object is cast, not converted, so Data must be a logodivData before Load
-         // runs. Both snapshots are clones, so edits never touch the caller's object until Ok
-         // writes _myWork into ProjectData.
+         // runs. Both snapshots are clones, so edits never touch the caller's object; Ok writes a
+         // clone of _myWork into ProjectData.
          _myWork = (logodivData)_data;
          _inComing = _myWork.Clone();
          _myWork = _myWork.Clone();
@@ -353,7 +353,7 @@ namespace VisualTemplateDesigner.Structures.Modules.Container
 
             ModultreeStruct ms = new ModultreeStruct();
             ms = (ModultreeStruct)Instances.SelectedModulNode.Tag;
-            Instances.ProjectData[ms.Hash] = _myWork;
+            Instances.ProjectData[ms.Hash] = _myWork.Clone();
 
    
             
@@ -515,9 +515,10 @@ namespace VisualTemplateDesigner.Structures.Modules.Container
                logodivData obj = new logodivData();
                 obj = (logodivData)Instances.ProjectData[_hash];
                _myWork = obj.Clone();
-                // The master merge is applied again after a preset loads, so a preset cannot
+                // In a sub-design the master merge is applied again after a preset loads, so a preset cannot
                 // override the fields the master controls.
-                MergeMasterData();
+                if (!SubDesigns.SubDesignMaster && SubDesigns.SubDesignMode)
+                    MergeMasterData();
                 LoadControls();
                 Loading = false;
                 SendEvent();
