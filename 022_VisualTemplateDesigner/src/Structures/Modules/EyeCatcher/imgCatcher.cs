@@ -453,7 +453,7 @@ namespace VisualTemplateDesigner.Structures.Modules.EyeCatcher
             toolStripButton2.Enabled = false;
             InternClasses.ModultreeStruct Struct = new InternClasses.ModultreeStruct();
             Struct = (InternClasses.ModultreeStruct)InternClasses.Instances.SelectedModulNode.Tag;
-            InternClasses.Instances.ProjectData[Struct.Hash] = _myWork;
+            InternClasses.Instances.ProjectData[Struct.Hash] = _myWork.Clone();
         }
 
         private void toolStripButton2_Click(object sender, EventArgs e)
@@ -593,7 +593,7 @@ namespace VisualTemplateDesigner.Structures.Modules.EyeCatcher
 
         private void toolStripButton1_Click_1(object sender, EventArgs e)
         {
-            // This becomes the new baseline for the Save/Cancel comparison. _myWork itself is
+            // This becomes the new baseline for the Save/Cancel comparison. A clone of _myWork is
             // stored in ProjectData under the hash of the selected tree node.
             _inComing = _myWork.Clone();	// remember new position
             InternClasses.Instances.MustSave = false;
@@ -601,7 +601,7 @@ namespace VisualTemplateDesigner.Structures.Modules.EyeCatcher
             toolStripButton2.Enabled = false;
             InternClasses.ModultreeStruct Struct = new InternClasses.ModultreeStruct();
             Struct = (InternClasses.ModultreeStruct)InternClasses.Instances.SelectedModulNode.Tag;
-            InternClasses.Instances.ProjectData[Struct.Hash] = _myWork;
+            InternClasses.Instances.ProjectData[Struct.Hash] = _myWork.Clone();
         }
 
         /// <summary>
@@ -676,7 +676,8 @@ namespace VisualTemplateDesigner.Structures.Modules.EyeCatcher
                 cut.RectY = 0;
                 cut.Zoom = 100;
                 FileStream stream = File.OpenRead(Settings.MyProjectWorkPath + @"\eyecatcher.jpg");
-                Image img2 = Image.FromStream(stream);
+                Image img2;
+                using (Image streamImg = Image.FromStream(stream)) img2 = new Bitmap(streamImg);
                 cut.Img = img2;
                 img.Dispose();
                 stream.Close();
