@@ -446,7 +446,7 @@ namespace VisualTemplateDesigner.Structures.Modules.Forms {
             }
         }
         /// <summary>
-        /// Apply: the current edits become the new baseline. The working object itself is stored in
+        /// Apply: the current edits become the new baseline. A clone of the working object is stored in
         /// ProjectData under the hash of the selected module tree node, whose Tag must be a
         /// ModultreeStruct.
         /// </summary>
@@ -457,7 +457,7 @@ namespace VisualTemplateDesigner.Structures.Modules.Forms {
             toolStripButton2.Enabled = false;
             VisualTemplateDesigner.InternClasses.ModultreeStruct ms = new VisualTemplateDesigner.InternClasses.ModultreeStruct();
             ms = (VisualTemplateDesigner.InternClasses.ModultreeStruct)VisualTemplateDesigner.InternClasses.Instances.SelectedModulNode.Tag;
-            VisualTemplateDesigner.InternClasses.Instances.ProjectData[ms.Hash] = _myWork;
+            VisualTemplateDesigner.InternClasses.Instances.ProjectData[ms.Hash] = _myWork.Clone();
         }
         /// <summary>
         /// Cancel: restore a clone of the baseline, so later edits cannot alter the baseline.
