@@ -41,10 +41,9 @@ namespace VisualTemplateDesigner.Structures.Modules
         public static void Edit()
         {
             VisualTemplateDesigner.InternClasses.ModultreeStruct modulTreeStruct = (VisualTemplateDesigner.InternClasses.ModultreeStruct)Instances.SelectedModulNode.Tag;
-            // The check compares the selector, not the hash. Picking a second node with the same
-            // selector therefore keeps the editor that is already shown and returns without
-            // rebinding it.
-            if (Instances.currentControl == modulTreeStruct.Selector)
+            // The check compares both the selector and the hash. Only re-selecting the module that
+            // is already shown keeps its editor and returns without rebinding it.
+            if (Instances.currentControl == modulTreeStruct.Selector && Instances.currentHash == modulTreeStruct.Hash)
             {
                 return;
             }
