@@ -932,7 +932,7 @@ namespace VisualTemplateDesigner.Structures.Modules
 
 		/// <summary>
 		/// Save. The snapshot becomes a clone, so later edits to _myWork still count as changes.
-		/// The work object is stored in ProjectData under this control's Name, which means two
+		/// A clone of the work object is stored in ProjectData under this control's Name, which means two
 		/// panels with the same Name would overwrite each other's entry.
 		/// </summary>
 		private void toolStripButton1_Click(object sender, System.EventArgs e)
@@ -946,7 +946,7 @@ namespace VisualTemplateDesigner.Structures.Modules
 			// Reading Tag here throws if SelectedModulNode is null.
 			m = (ModultreeStruct)VisualTemplateDesigner.InternClasses.Instances.SelectedModulNode.Tag;
 
-			VisualTemplateDesigner.InternClasses.Instances.ProjectData[this.Name] = _myWork;
+			VisualTemplateDesigner.InternClasses.Instances.ProjectData[this.Name] = _myWork.Clone();
 		}
 
 		/// <summary>
