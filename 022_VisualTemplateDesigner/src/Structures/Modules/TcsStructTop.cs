@@ -379,9 +379,9 @@ namespace VisualTemplateDesigner.Structures.Modules {
       ModultreeStruct tag = new ModultreeStruct();
       tag = ((ModultreeStruct)Instances.SelectedModulNode.Tag);
 
-      // The project entry keyed by this control's Name receives the live _myWork object itself,
-      // not a clone, so later edits on this panel also reach that entry before the next save.
-      Instances.ProjectData[this.Name] = _myWork;
+      // The project entry keyed by this control's Name receives a clone of _myWork, so later
+      // edits on this panel do not reach that entry before the next save.
+      Instances.ProjectData[this.Name] = _myWork.Clone();
 
     }
 
