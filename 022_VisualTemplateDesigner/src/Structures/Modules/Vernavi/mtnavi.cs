@@ -851,7 +851,7 @@ namespace VisualTemplateDesigner.Structures.Modules.Vernavi {
             // #42 FIXED
             InternClasses.ModultreeStruct fixedNode = new InternClasses.ModultreeStruct();
             fixedNode = (InternClasses.ModultreeStruct)InternClasses.Instances.SelectedModulNode.Tag;
-            InternClasses.Instances.ProjectData[fixedNode.Hash] = _myWork;
+            InternClasses.Instances.ProjectData[fixedNode.Hash] = _myWork.Clone();
 
         }
 
