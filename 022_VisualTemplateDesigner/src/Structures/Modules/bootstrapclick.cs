@@ -225,9 +225,8 @@ namespace VisualTemplateDesigner.Structures.Modules
 			// Throws if no module node is selected or its Tag is not a ModultreeStruct.
 			_selectedData = (ModultreeStruct)
 				Instances.SelectedModulNode.Tag;
-			// Stores _myWork itself, not a clone, so later edits also change the ProjectData entry
-			// until the next clone replaces _myWork.
-			Instances.ProjectData[_selectedData.Hash] = _myWork;
+			// Stores a clone of _myWork, so later edits do not change the ProjectData entry.
+			Instances.ProjectData[_selectedData.Hash] = _myWork.Clone();
 		}
 
 		/// <summary>
@@ -323,7 +322,7 @@ namespace VisualTemplateDesigner.Structures.Modules
 		{
 			GlobalDialogs.ModulPresetSelector md = new GlobalDialogs.ModulPresetSelector();
 			md.Category="cat.hor.navi";
-			md.Modul="dd6";
+			md.Modul=Name;
 			md.ShowDialog();
 			if(md.DialogResult == DialogResult.OK)
 			{
@@ -515,6 +514,7 @@ namespace VisualTemplateDesigner.Structures.Modules
             this.BackColor = System.Drawing.Color.White;
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.toolStrip1);
+            this.ContextMenuStrip = this.contextMenuStrip1;
             this.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Name = "bootstrapclick";
             this.Size = new System.Drawing.Size(741, 295);
