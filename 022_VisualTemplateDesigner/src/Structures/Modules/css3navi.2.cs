@@ -211,7 +211,6 @@ namespace VisualTemplateDesigner.Structures.Modules
             if (Loading) return;
             if (ah != null)
             {
-                _myWork.MtSeparator = false;
                 // A clone is sent, so the receiver cannot change the working copy.
                 ah.Invoke(this, _myWork.Clone());
                 // The update flags are one-shot. They are cleared after each send, so the next
@@ -242,7 +241,7 @@ namespace VisualTemplateDesigner.Structures.Modules
             toolStripButton2.Enabled = false;
             ModultreeStruct mt = new ModultreeStruct();
             mt = (ModultreeStruct)Instances.SelectedModulNode.Tag;
-            Instances.ProjectData[mt.Hash] = _myWork;
+            Instances.ProjectData[mt.Hash] = _myWork.Clone();
         }
 
         private void toolStripButton2_Click(object sender, EventArgs e)
@@ -261,7 +260,7 @@ namespace VisualTemplateDesigner.Structures.Modules
             toolStripButton2.Enabled = false;
             ModultreeStruct mt = new ModultreeStruct();
             mt = (ModultreeStruct)Instances.SelectedModulNode.Tag;
-            Instances.ProjectData[mt.Hash] = _myWork;
+            Instances.ProjectData[mt.Hash] = _myWork.Clone();
         }
 
         /// <summary>
