@@ -244,7 +244,8 @@ namespace ObroRa
             {
                 if ((MainPages[pid].Parent == id) && (MainPages[pid].State == "0" || MainPages[pid].State == "1"))
                 {
-                    reg.Add(MainPages[pid].Sort, pid);
+                    // A page sharing its sort value with an earlier sibling gets its own key.
+                    reg.Add(reg[MainPages[pid].Sort] == null ? MainPages[pid].Sort : MainPages[pid].Sort + " " + pid, pid);
                 }
             }
 
@@ -254,9 +255,9 @@ namespace ObroRa
         }
 
         /// <summary>
-        /// Keys are sort values and values are page ids. Two entries with the same sort value share
-        /// one key, and name[key] then returns both ids joined by a comma. The same instance is
-        /// returned, refilled in key order.
+        /// Keys are sort values and values are page ids; an entry sharing its sort value with an
+        /// earlier one has the id appended to its key, so each key holds one id. The same instance
+        /// is returned, refilled in key order.
         /// </summary>
         NameValueCollection TopicSort(NameValueCollection name)
         {
@@ -335,7 +336,7 @@ namespace ObroRa
                 // Only paragraphs with State "0" are listed, one group per ContentMode value.
                 if (Paragraphs[paraid].State == "0" && Paragraphs[paraid].ContentMode == "content")
                 {
-                    key_value.Add(Paragraphs[paraid].Sort, paraid);
+                    key_value.Add(key_value[Paragraphs[paraid].Sort] == null ? Paragraphs[paraid].Sort : Paragraphs[paraid].Sort + " " + paraid, paraid);
                 }
 
                 // Re-sorting after each add still leaves the collection in key order once the loop
@@ -382,7 +383,7 @@ namespace ObroRa
                     paraid = id2inc;
                     if (Paragraphs[paraid].State == "0" && Paragraphs[paraid].ContentMode == "topbar")
                     {
-                        key_value.Add(Paragraphs[paraid].Sort, paraid);
+                        key_value.Add(key_value[Paragraphs[paraid].Sort] == null ? Paragraphs[paraid].Sort : Paragraphs[paraid].Sort + " " + paraid, paraid);
                     }
 
                     if (key_value.Count > 1)
@@ -416,7 +417,7 @@ namespace ObroRa
                     paraid = id2inc;
                     if (Paragraphs[paraid].State == "0" && Paragraphs[paraid].ContentMode == "topicbar")
                     {
-                        key_value.Add(Paragraphs[paraid].Sort, paraid);
+                        key_value.Add(key_value[Paragraphs[paraid].Sort] == null ? Paragraphs[paraid].Sort : Paragraphs[paraid].Sort + " " + paraid, paraid);
                     }
 
                     if (key_value.Count > 1)
@@ -450,7 +451,7 @@ namespace ObroRa
                     paraid = id2inc;
                     if (Paragraphs[paraid].State == "0" && Paragraphs[paraid].ContentMode == "sidebar")
                     {
-                        key_value.Add(Paragraphs[paraid].Sort, paraid);
+                        key_value.Add(key_value[Paragraphs[paraid].Sort] == null ? Paragraphs[paraid].Sort : Paragraphs[paraid].Sort + " " + paraid, paraid);
                     }
 
                     if (key_value.Count > 1)
@@ -484,7 +485,7 @@ namespace ObroRa
                     paraid = id2inc;
                     if (Paragraphs[paraid].State == "0" && Paragraphs[paraid].ContentMode == "bottombar")
                     {
-                        key_value.Add(Paragraphs[paraid].Sort, paraid);
+                        key_value.Add(key_value[Paragraphs[paraid].Sort] == null ? Paragraphs[paraid].Sort : Paragraphs[paraid].Sort + " " + paraid, paraid);
                     }
 
                     if (key_value.Count > 1)
