@@ -18,7 +18,7 @@ namespace Imaging.SDK.Actions.LL
 			int _top = 0, _width = Image.Width, _left = 0, _height = Image.Height;
 			BitmapData srcData = copy.LockBits(new Rectangle(0, 0,
 				Image.Width, Image.Height),
-					ImageLockMode.ReadOnly, Image.PixelFormat);
+					ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
 
 			byte* p = (byte*)(void*)srcData.Scan0;
 			byte* pixel;
@@ -27,8 +27,8 @@ namespace Imaging.SDK.Actions.LL
 			{
 				for (int x = 0; x < Image.Width; x++)
 				{
-					// Reads 4 bytes per pixel and alpha at byte 3, so this assumes a 32-bit ARGB
-					// pixel format.
+					// Reads 4 bytes per pixel and alpha at byte 3, as the bits are locked in 32-bit
+					// ARGB whatever the image's own format.
 					pixel = (byte*)((int*)p + x);
 					alpha = *(pixel + 3);
 					if (alpha != 0)
