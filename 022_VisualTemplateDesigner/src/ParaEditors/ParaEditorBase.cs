@@ -288,15 +288,19 @@ namespace VisualTemplateDesigner.ParaEditors
             toolStripButton1.Enabled = false;
             toolStripButton2.Enabled = false;
             Utils.SavePhpSerialized(_myWork, myDataFile);
+            // The snapshot is read back from the file: some data classes' Clone shares nested
+            // styles, which the controls go on editing in place.
+            _inComing = ((dynamic)_myWork).FillData(myDataFile);
         }
 
         /// <summary>
-        /// Cancel reloads the last saved file and sends it once.
+        /// Cancel reloads the last saved file (the snapshot while none exists) and sends it once.
         /// </summary>
         private void toolStripButton2_Click(object sender, EventArgs e)
         {
             Loading = true;
-            _myWork = ((dynamic)_myWork).FillData(myDataFile);
+            if (File.Exists(myDataFile)) _myWork = ((dynamic)_myWork).FillData(myDataFile);
+            else _myWork = ((dynamic)_inComing).Clone();
             LoadControls();
             Loading = false;
             SendEvent();
