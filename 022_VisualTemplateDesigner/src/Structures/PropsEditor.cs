@@ -8,8 +8,9 @@ namespace VisualTemplateDesigner.Structures
     /// <summary>
     /// Editor panel shared by the structure and module editors that show their settings in a
     /// property grid. It works on a clone of Data, sends every change through SendData, and Save
-    /// stores the work in ProjectData under the hash (modules) or the control's Name (structures).
-    /// The host triggers Save or Cancel through the UpdateInfo in Tag, as with the other editors.
+    /// stores a clone of the work in ProjectData under the hash (modules) or the control's Name
+    /// (structures). The host triggers Save or Cancel through the UpdateInfo in Tag, as with the
+    /// other editors.
     /// </summary>
     public abstract class PropsEditor : UserControl
     {
@@ -128,7 +129,7 @@ namespace VisualTemplateDesigner.Structures
             Instances.MustSave = false;
             toolStripButton1.Enabled = false;
             toolStripButton2.Enabled = false;
-            Instances.ProjectData[_hash != "" ? _hash : this.Name] = _myWork;
+            Instances.ProjectData[_hash != "" ? _hash : this.Name] = _myWork.Clone();
         }
 
         private void toolStripButton2_Click(object sender, EventArgs e)

@@ -269,8 +269,8 @@ namespace VisualTemplateDesigner.Structures.Fennevel
 					form.FennevelChange+=new FennevelEdit.FennevelPropsChanged(edit_FennevelChange);
 					FennevelProps Props = new FennevelProps();
 					Props = (FennevelProps) InternClasses.Instances.ProjectData[mod.Selector];
-					// The wrapper editor is given the shared instance itself, so its edits change
-					// ProjectData directly. The other two editors below get a Clone.
+					// The wrapper editor is given the shared instance itself; it edits a clone of it,
+					// so its edits reach ProjectData only on Save. The other two editors below get a Clone.
 					form.Props=Props;
 					form.Tag=new UpdateInfo();
 					form.Dock=System.Windows.Forms.DockStyle.Fill;

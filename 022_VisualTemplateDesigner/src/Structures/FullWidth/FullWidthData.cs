@@ -361,9 +361,9 @@ namespace VisualTemplateDesigner.Structures.FullWidth
 					edit.FennevelChange += new FullWidthEdit.FennevelPropsChanged(edit_FennevelChange);
 					FullWidthProps data = new FullWidthProps();
 					data = (FullWidthProps)Instances.ProjectData[Structure.Selector];
-					// The wrapper editors get the stored instance itself, so edits change
-					// ProjectData directly; the content and area editors below get a clone
-					// instead.
+					// The wrapper editors get the stored instance itself; they edit a clone of
+					// it, so edits reach ProjectData only on Save. The content and area editors
+					// below get a clone instead.
 					edit.Props = data;
 					edit.Tag = new UpdateInfo(); 
 					edit.Dock = DockStyle.Fill;
