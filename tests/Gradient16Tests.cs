@@ -66,6 +66,20 @@ namespace VisualTemplateDesigner.Tests
         }
 
         [Fact]
+        public void ThreeColours_OddHeightPaintsTheLastRowInTheEndColour()
+        {
+            var data = new Gradient16Data { Enable2Colors = true, StartColor = "#FF0000", MedColor = "#00FF00", EndColor = "#0000FF", Width = 40, Height = 81, Style = 4 };
+            using (var g = Editor(data))
+            {
+                Ok(g);
+                var img = (Bitmap)g.Graphic;
+                Assert.Equal(new Size(40, 81), img.Size);
+                Color end = img.GetPixel(20, 80);
+                Assert.True(end.B > 200 && end.R < 50 && end.G < 50, end.ToString());
+            }
+        }
+
+        [Fact]
         public void PresetCurve_SetsAllThumbsAndUndoBringsTheOldCurveBack()
         {
             using (var g = Editor(new Gradient16Data { Style = 0 }))

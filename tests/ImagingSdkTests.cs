@@ -36,6 +36,10 @@ namespace VisualTemplateDesigner.Tests
             c = new Negative().DoAction(Picture()).GetPixel(5, 5);
             Assert.InRange(c.R, 154, 155);
             Assert.InRange(c.B, 234, 235);
+            // a half-transparent picture stays half-transparent
+            var half = new Bitmap(4, 4, PixelFormat.Format32bppArgb);
+            using (var g = Graphics.FromImage(half)) g.Clear(Color.FromArgb(128, Base));
+            Assert.InRange(new Negative().DoAction(half).GetPixel(1, 1).A, 127, 129);
 
             c = new AdjustColor { Red = 40 }.DoAction(Picture()).GetPixel(5, 5);
             Assert.Equal(140, c.R);
@@ -68,6 +72,10 @@ namespace VisualTemplateDesigner.Tests
 
             c = new Sepia().DoAction(Picture()).GetPixel(5, 5);
             Assert.True(c.R >= c.G && c.G >= c.B && c.R > c.B, c.ToString());
+
+            var half = new Bitmap(4, 4, PixelFormat.Format32bppArgb);
+            using (var g = Graphics.FromImage(half)) g.Clear(Color.FromArgb(128, Base));
+            Assert.InRange(new Sepia().DoAction(half).GetPixel(1, 1).A, 127, 129);
         }
 
         [Fact]
@@ -158,6 +166,8 @@ namespace VisualTemplateDesigner.Tests
             Assert.True(new PerspectiveReflection().DoAction(pic).Height > 30);
             Assert.True(new PerspetiveShadow().DoAction(pic).Height > 30);
             Assert.True(new Skew { Angle = 20 }.DoAction(pic).Width > 30);
+            // 30 * tan 20 = 10: the left edge moves down by 10 at full height
+            Assert.InRange(new Skew { Angle = 20, Direction = Directions.Vertical }.DoAction(pic).Height, 36, 42);
         }
 
         [Fact]
@@ -179,8 +189,18 @@ namespace VisualTemplateDesigner.Tests
         {
             var pic = new Bitmap(20, 20, PixelFormat.Format32bppArgb);
             using (var g = Graphics.FromImage(pic)) { g.Clear(Color.Black); g.FillRectangle(Brushes.White, 10, 0, 10, 20); }
-            Color c = new GaussianBlur { Radius = 20 }.DoAction(pic).GetPixel(9, 10);
-            Assert.InRange(c.R, 1, 254);
+            Bitmap b = new GaussianBlur { Radius = 20 }.DoAction(pic);
+            Assert.InRange(b.GetPixel(9, 10).R, 1, 254);
+            // a flat area keeps its level
+            Assert.Equal(Color.White.ToArgb(), b.GetPixel(15, 10).ToArgb());
+        }
+
+        [Fact]
+        public void RemovePixel_CropsA24BitPictureToItsContent()
+        {
+            var pic = new Bitmap(20, 10, PixelFormat.Format24bppRgb);
+            using (var g = Graphics.FromImage(pic)) { g.Clear(Color.White); g.FillRectangle(Brushes.Black, 5, 3, 10, 4); }
+            Assert.Equal(new Size(10, 4), new RemovePixel { Color = Color.White }.DoAction(pic).Size);
         }
 
         [Fact]
@@ -193,6 +213,21 @@ namespace VisualTemplateDesigner.Tests
             var sw = Stopwatch.StartNew();
             while (sw.ElapsedMilliseconds < 2000 && (runs < 2 || q.isBusy())) System.Threading.Thread.Sleep(20);
             System.Threading.Thread.Sleep(200);
+            q.Stop();
+            Assert.Equal(2, runs);
+        }
+
+        [Fact]
+        public void ActionQueue_RunsAgainAfterAHandlerThrew()
+        {
+            var q = new ActionQueue();
+            int runs = 0;
+            q.ActionFunction += (s, e) => { runs++; if (runs == 1) throw new InvalidOperationException(); };
+            q.Add();
+            var sw = Stopwatch.StartNew();
+            while (sw.ElapsedMilliseconds < 2000 && (runs < 1 || q.isBusy())) System.Threading.Thread.Sleep(20);
+            q.Add();
+            while (sw.ElapsedMilliseconds < 4000 && runs < 2) System.Threading.Thread.Sleep(20);
             q.Stop();
             Assert.Equal(2, runs);
         }

@@ -111,6 +111,18 @@ namespace VisualTemplateDesigner.Tests
         }
 
         [Fact]
+        public void FileImport_WritesTheWholeFileOverALongerLeftoverTempFile()
+        {
+            string src = TestUtil.TempDir(), dest = TestUtil.TempDir() + "/";
+            File.WriteAllText(src + "/notes.txt", "new");
+            // the temp file an earlier failed copy left behind
+            File.WriteAllText(dest + "7B9D2A3A-CE37-48C6-8D45-8B2B47808AB1", "left over from before");
+            using (var fi = new FileImport { ImageMode = false, Importpath = dest, ImportFiles = new[] { src + "/notes.txt" } })
+                fi.ShowDialog();
+            Assert.Equal("new", File.ReadAllText(dest + "notes.txt"));
+        }
+
+        [Fact]
         public void ToolsImport_ScalesABigPictureIntoThePool_AndIndexesItsNewSize()
         {
             string src = TestUtil.TempDir();

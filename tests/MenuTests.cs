@@ -307,12 +307,15 @@ namespace VisualTemplateDesigner.Tests
             {
                 string xml = TestUtil.TempDir() + "/structure.xml";
                 File.WriteAllText(xml, "<structure><page><ID>n0</ID><Caption>Home</Caption><Parent></Parent><State>0</State><Sort>0</Sort></page>"
-                    + "<page><ID>n1</ID><Caption>About</Caption><Parent>n0</Parent><State>0</State><Sort>1</Sort></page></structure>");
+                    + "<page><ID>n1</ID><Caption>About</Caption><Parent>n0</Parent><State>0</State><Sort>1</Sort></page>"
+                    + "<page><ID>n2</ID><Caption>Team</Caption><Parent>n0</Parent><State>0</State><Sort>1</Sort></page></structure>");
                 Navigation.XmlRead(xml);
                 f.navigationToolStripMenuItem.PerformClick();
                 GlobalDialogs.NavigationEdit nav = Application.OpenForms.OfType<GlobalDialogs.NavigationEdit>().Last();
                 Assert.DoesNotContain("F?_", nav.Text);
                 TreeView pages = Find<TreeView>(nav, "PageStruct");
+                // pages sharing a sort value are both shown
+                Assert.Equal(new[] { "n1", "n2" }, pages.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Name));
                 TreeNode page = pages.Nodes[0].Nodes[0];
                 pages.SelectedNode = page;
                 MainWindow.WaitFor(() => Commands().Contains("UpdateNavi"));

@@ -42,6 +42,20 @@ namespace VisualTemplateDesigner.Tests
             Assert.Equal("0|0|500|500|190", Crop(400, 300, CropModes.ParagraphFree));
         }
 
+        [Fact]
+        public void CropControl_ZoomsAPictureSetThroughImg()
+        {
+            using (var c = new CropControl())
+            {
+                string got = null;
+                c.ValueChange += (s, a) => got = a.Parameter();
+                c.Img = new Bitmap(400, 300);
+                c.Init(null);
+                c.CropMode = CropModes.ParagraphFree;
+                Assert.Equal("0|0|500|500|190", got);
+            }
+        }
+
         /// <summary>A folder holding the language file de.ini with two texts.</summary>
         static string Language(out string ini)
         {
@@ -191,6 +205,30 @@ namespace VisualTemplateDesigner.Tests
                 Assert.Equal("n1", got.PageId);
                 Assert.Equal("p1", got.ParagraphId);
                 Assert.Equal("plug-p1", got.PlugId);
+            }
+        }
+
+        [Fact]
+        public void ParagraphSelektor_ListsPagesAndParagraphsSharingASortValue()
+        {
+            string dir = TestUtil.TempDir();
+            File.WriteAllText(Path.Combine(dir, "n1.xml"), "<paras>" + Para("p1", "First", "1", "content") + Para("p2", "Also first", "1", "content") + "</paras>");
+            var pages = new Dictionary<string, Page> { { "n0", NewPage("", "Home", "0") }, { "n1", NewPage("n0", "About", "1") }, { "n2", NewPage("n0", "Team", "1") } };
+            using (var form = new Form())
+            using (var sel = new ParagraphSelektor())
+            {
+                form.Controls.Add(sel);
+                form.Show();
+                sel.PageStructure = pages;
+                sel.Path2Paragraphs = dir;
+                sel.PageId = "n1";
+                sel.ParagraphId = "p1";
+                sel.DrawPages();
+
+                TreeView tree = sel.Controls.Find("PageStruct", true).OfType<TreeView>().Single();
+                Assert.Equal(new[] { "n1", "n2" }, tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Name));
+                var list = sel.Controls.Find("listView1", true).OfType<ListView>().Single();
+                Assert.Equal("p1,p2", string.Join(",", list.Items.Cast<ListViewItem>().Select(i => i.Name)));
             }
         }
     }

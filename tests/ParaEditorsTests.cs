@@ -169,6 +169,63 @@ namespace VisualTemplateDesigner.Tests
             Assert.False(Instances.MustSave);
         }
 
+        /// <summary>
+        /// Cancel before anything was saved goes back to the values the editor opened with; after a
+        /// save, switching back to those values is a change still to be saved.
+        /// </summary>
+        [Theory]
+        [InlineData("FooterHr"), InlineData("TextTags"), InlineData("FooterSX"), InlineData("ImageBorder"), InlineData("Modals")]
+        [InlineData("Table"), InlineData("AutoComplete"), InlineData("Formular"), InlineData("Wells"), InlineData("Pagination")]
+        public void CancelBeforeASave_GoesBackToTheOpenedValues_AndASaveMovesWhatCountsAsAChange(string tag)
+        {
+            UserControl ed = Open(tag);
+            var info = (UpdateInfo)ed.Tag;
+            Func<string> work = () => Ser(Work(ed)).Replace("s:10:\"UpdateHtml\";b:1;", "s:10:\"UpdateHtml\";b:0;");
+            string opened = work();
+            SwitchFirstRow(ed);
+            info.Cancel = true;
+            ed.Invalidate();
+            Pump(() => !info.Cancel);
+            Assert.Equal(opened, work());
+            Assert.False(Instances.MustSave);
+
+            SwitchFirstRow(ed);
+            info.Ok = true;
+            ed.Invalidate();
+            Pump(() => !info.Ok);
+            Assert.False(Instances.MustSave);
+            SwitchFirstRow(ed);  // back to the opened value, which the file no longer holds
+            Assert.True(Instances.MustSave);
+        }
+
+        [Fact]
+        public void FooterSX_CancelInASubDesign_KeepsTheMastersSizes()
+        {
+            string save = Settings.MyProjectSave;
+            Settings.MyProjectSave = Path.Combine(dir, "save");
+            Directory.CreateDirectory(Settings.MyProjectSave + @"\0\paragraph.data");
+            Utilities.Utils.SavePhpSerialized(new FooterSXData { HeaderSize = 31 }, Settings.MyProjectSave + @"\0\paragraph.data\footersx.dat");
+            Utilities.Utils.SavePhpSerialized(new FooterSXData { HeaderSize = 12 }, Settings.MyProjectParaData + "footersx.dat");
+            SubDesigns.SubDesignMode = true;
+            SubDesigns.SubDesignMaster = false;
+            try
+            {
+                UserControl ed = Open("FooterSX");
+                Assert.Equal(31, ((FooterSXData)Work(ed)).HeaderSize);
+                SwitchFirstRow(ed);
+                ((UpdateInfo)ed.Tag).Cancel = true;
+                ed.Invalidate();
+                Pump(() => !((UpdateInfo)ed.Tag).Cancel);
+                Assert.Equal(31, ((FooterSXData)Work(ed)).HeaderSize);
+            }
+            finally
+            {
+                SubDesigns.SubDesignMode = false;
+                SubDesigns.SubDesignMaster = true;
+                Settings.MyProjectSave = save;
+            }
+        }
+
         [Fact]
         public void PartSelectors_BindTheControlsToTheChosenPart()
         {
@@ -357,6 +414,16 @@ namespace VisualTemplateDesigner.Tests
             var bricks = new BrickMode().FillData(new Hashtable());
             Assert.Equal(1, bricks.OpenedBorder.All.Size);
             Assert.Equal("btn btn-default", bricks.Closed);
+
+            // a clone has items of its own and leaves the source's in place
+            var deco = new LinkDecoData();
+            LinkDecoItem mail = deco.EmailLink;
+            Assert.NotSame(mail, deco.Clone().EmailLink);
+            Assert.Same(mail, deco.EmailLink);
+            var high = new ParaHighData();
+            BackgroundData bg = high.Background;
+            Assert.NotSame(bg, high.Clone().Background);
+            Assert.Same(bg, high.Background);
 
             var form = new FormularData();
             var copy = form.Clone();

@@ -195,6 +195,9 @@ namespace VisualTemplateDesigner.Tests
             Assert.True(main.saveToolStripMenuItem.Enabled);
             Save(editor);
             Assert.Equal("hidden", ((Structures.Fennevel.FennevelHeaderProps)Instances.ProjectData["style-header.css"]).Advanced.Overflow);
+            // a later edit, not saved, leaves the kept one alone
+            Field<Control>(editor, "strOverflow1").Controls.OfType<ComboBox>().First().SelectedItem = "scroll";
+            Assert.Equal("hidden", ((Structures.Fennevel.FennevelHeaderProps)Instances.ProjectData["style-header.css"]).Advanced.Overflow);
 
             // the page-wide wrapper: a row of its property grid; the preview reloads the globals
             Instances.SelectedStructureNode = Node(tree, "style-wrapper.css");
@@ -203,6 +206,8 @@ namespace VisualTemplateDesigner.Tests
             GridSet(editor, "PageAlign", "left");
             Assert.Equal("LoadGlobals", Batch().Last()["Command"]);
             Save(editor);
+            Assert.Equal("left", ((Structures.Fennevel.FennevelProps)Instances.ProjectData["style-wrapper.css"]).PageAlign);
+            GridSet(editor, "PageAlign", "right");
             Assert.Equal("left", ((Structures.Fennevel.FennevelProps)Instances.ProjectData["style-wrapper.css"]).PageAlign);
         }
 
@@ -384,10 +389,18 @@ namespace VisualTemplateDesigner.Tests
             Assert.False(Field<CheckBox>(editor, "checkBox8").Enabled);
             queries.Close();
 
+            // the separator ticked reaches the preview
+            Field<CheckBox>(editor, "checkBox4").Checked = true;
+            Assert.Equal(true, ((Hashtable)Batch().Single()["Data"])["MtSeparator"]);
+
             Save(editor);
             css3naviData kept = (css3naviData)Instances.ProjectData["n1"];
             Assert.Equal("strip", kept.WrapperMode);
             Assert.True(kept.AdvQueries.StickyActive);
+            Assert.True(kept.MtSeparator);
+            // a later edit, not saved, leaves the kept one alone
+            Field<ComboBox>(editor, "comboBox3").SelectedIndex = 0;
+            Assert.Equal("strip", ((css3naviData)Instances.ProjectData["n1"]).WrapperMode);
         }
 
         [Fact]

@@ -264,5 +264,17 @@ namespace VisualTemplateDesigner.Tests
             }
             Assert.Equal(new[] { "8", "12", "12" }, sent);
         }
+
+        [Fact]
+        public void NumPopUp_ResetSendsTheDefault()
+        {
+            var sent = new List<int>();
+            var pop = new PopUps.numPopUp { Value = 5, Max = 50, Default = 20, Reset = true };
+            pop.NumericSliderChanged += (s, e) => sent.Add(e.Value);
+            pop.Show();
+            Call(All(pop).OfType<PictureBox>().First(p => p.Name == "pictureBox1"), "OnClick", EventArgs.Empty);
+            Assert.Equal(20, sent.Last());
+            pop.Close();
+        }
     }
 }

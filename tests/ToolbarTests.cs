@@ -198,6 +198,42 @@ namespace VisualTemplateDesigner.Tests
         }
 
         [Fact]
+        public void EditModeButton_CancelledAtTheSavePrompt_KeepsTheModeAndItsButton()
+        {
+            MainWindow.WithNewDesign(f =>
+            {
+                TreeView structure = Item<TreeView>(f, "treeView1");
+                TreeView paragraphs = Item<TreeView>(f, "treeView2");
+                var mode = Item<ToolStripSplitButton>(f, "toolStripSplitButton1");
+                string structureText = mode.Text;
+                // an unsaved structure edit: Cancel at the prompt stays in structure mode
+                Instances.MustSave = true;
+                mode.PerformButtonClick();
+                Assert.IsType<ModultreeStruct>(structure.Nodes[0].Tag);
+                Assert.Equal(structureText, mode.Text);
+                Instances.MustSave = false;
+                mode.PerformButtonClick();
+                Assert.Equal("Paras", structure.Nodes[0].Tag);
+                string paragraphsText = mode.Text;
+                structure.SelectedNode = structure.Nodes[0].Nodes.Cast<TreeNode>().First(n => (string)n.Tag == "common");
+                paragraphs.SelectedNode = paragraphs.Nodes.Cast<TreeNode>().First(n => (string)n.Tag == "ButtonSet");
+                // an unsaved paragraph edit: Cancel at the prompt stays in paragraph mode
+                Instances.MustSave = true;
+                mode.PerformButtonClick();
+                Assert.Equal("Paras", structure.Nodes[0].Tag);
+                Assert.Equal(paragraphsText, mode.Text);
+                Instances.MustSave = false;
+                mode.PerformButtonClick();
+                Assert.IsType<ModultreeStruct>(structure.Nodes[0].Tag);
+                Assert.Equal(structureText, mode.Text);
+            }, d =>
+            {
+                if (d is MyDialogs.ConfirmForm && d.Visible) d.DialogResult = DialogResult.Cancel;
+                if (d is MyDialogs.InfoCheckForm && d.Visible) d.Close();
+            });
+        }
+
+        [Fact]
         public void ModuleButtons_AddMoveAndRemoveTheModulesOfTheSelectedArea()
         {
             string pick = null;

@@ -72,6 +72,7 @@ namespace VisualTemplateDesigner.Tests
             Hashtable flat = Utils.ObjectToHashtable(new Flagged());
             Assert.Equal("True", flat["UpdateHtml"]);
             Assert.True((bool)((Flagged)Utils.HashtableToObject(flat, new Flagged { UpdateHtml = false })).UpdateHtml);
+            Assert.Equal("", Utils.ObjectToHashtable(new Flagged { Name = null })["Name"]);
 
             Assert.Equal("ab.png", Utils.RemoveIllegalChar("a/b.png\0"));
 
