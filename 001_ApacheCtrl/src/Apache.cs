@@ -115,41 +115,41 @@ namespace ApacheCtrl
         /// </summary>
         public bool CheckStopped()
         {
-            bool runned = true;
+            bool stopped = true;
             foreach (Process proc in Process.GetProcesses())
             {
                 if (NameStartsWith(proc, this._apachename))
                 {
-                    runned = false;
+                    stopped = false;
                     break;
                 }
 
             }
-            return runned;
+            return stopped;
         }
         /// <summary>
         /// Kiểm tra Apache đã chạy hay chưa; trả về true/false
         /// </summary>
         public bool CheckRunning()
         {
-            bool runned = false;
+            bool running = false;
             // Running means at least two processes whose names start with the server name. A
             // single match returns false, so Start would launch another copy.
-            int is_apache = 0;
+            int apache_count = 0;
             foreach (Process proc in Process.GetProcesses())
             {
                 if (NameStartsWith(proc, this._apachename))
                 {
-                    is_apache++;
-                    if (is_apache == 2)
+                    apache_count++;
+                    if (apache_count == 2)
                     {
-                        runned = true;
+                        running = true;
                         break;
                     }
                 }
 
             }
-            return runned;
+            return running;
         }
         /// <summary>
         /// Khởi động Apache.
@@ -293,22 +293,22 @@ namespace ApacheCtrl
             }
 
             string sourcedir = this._apachedir;
-            string desxdir = "";
+            string rootdir = "";
             // ApplicationDir selects the local application data folder instead of Documents for
             // the project path.
             if (_applicationdir)
             {
-                desxdir = System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData).ToString() + "\\Seldaria.Data\\projects\\" + _current_project + "\\output";
+                rootdir = System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData).ToString() + "\\Seldaria.Data\\projects\\" + _current_project + "\\output";
 
             }
             else
             {
-                desxdir = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal).ToString() + "\\Seldaria.Data\\projects\\" + _current_project + "\\output";
+                rootdir = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal).ToString() + "\\Seldaria.Data\\projects\\" + _current_project + "\\output";
 
             }
             // A non-empty ServerPath replaces the project output folder as the site root.
             if(this._serverpath!="")
-                desxdir = this._serverpath;
+                rootdir = this._serverpath;
             // The template is read as ASCII and written in the system ANSI encoding. Any non-ASCII
             // byte in the template comes out as '?'.
             StreamReader sr = new StreamReader(sourcedir + "\\conf\\httpd.conf", System.Text.Encoding.ASCII);
@@ -319,7 +319,7 @@ namespace ApacheCtrl
             content = content.Replace("{{_logs}}", this._apachelogs);
             // For project "demo" with ApplicationDir false, the root is
             // Documents\Seldaria.Data\projects\demo\output.
-            content = content.Replace("{{_rootpath}}", desxdir);
+            content = content.Replace("{{_rootpath}}", rootdir);
             if (File.Exists(this._apacheconf))
                 File.Delete(this._apacheconf);
             // The old file is deleted first because this writer appends. Without the delete, the
@@ -358,16 +358,16 @@ namespace ApacheCtrl
                 }
 
                 string sourcedir = this._apachedir;
-                string desxdir = "";
+                string rootdir = "";
                 // The site root here always comes from the project folder; ServerPath is not used.
                 if (_applicationdir)
                 {
-                    desxdir = System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData).ToString() + "\\Seldaria.Data\\projects\\" + _current_project + "\\output";
+                    rootdir = System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData).ToString() + "\\Seldaria.Data\\projects\\" + _current_project + "\\output";
 
                 }
                 else
                 {
-                    desxdir = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal).ToString() + "\\Seldaria.Data\\projects\\" + _current_project + "\\output";
+                    rootdir = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal).ToString() + "\\Seldaria.Data\\projects\\" + _current_project + "\\output";
 
                 }
                 StreamReader sr2 = new StreamReader(sourcedir + "\\conf\\httpd.conf", System.Text.Encoding.ASCII);
@@ -376,7 +376,7 @@ namespace ApacheCtrl
                 content = content.Replace("{{_port}}", this._serverport);
                 content = content.Replace("{{_sourcepath}}", this._apachedir);
                 content = content.Replace("{{_logs}}", this._apachelogs);
-                content = content.Replace("{{_rootpath}}", desxdir);
+                content = content.Replace("{{_rootpath}}", rootdir);
                 if (File.Exists(this._apacheconf))
                     File.Delete(this._apacheconf);
                 StreamWriter sw = new StreamWriter(this._apacheconf, true, System.Text.Encoding.Default);
