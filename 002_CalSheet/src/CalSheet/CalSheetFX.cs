@@ -160,21 +160,21 @@ namespace CalSheet
             c.Add(year1);
 
             //MONTH
-            CanvasElement day1 = new CanvasElement();
-            day1.Image = monImg;
+            CanvasElement month1 = new CanvasElement();
+            month1.Image = monImg;
             // The month is centred on x = 22 and the day on x = 21, both shifted by dx.
             int hx = 22;
-            day1.X = hx - (monImg.Width / 2) + dx;
-            day1.Y = 3 + dy;
-            c.Add(day1);
+            month1.X = hx - (monImg.Width / 2) + dx;
+            month1.Y = 3 + dy;
+            c.Add(month1);
 
             //DAY
-            CanvasElement mon = new CanvasElement();
-            mon.Image = dayImg;
+            CanvasElement day1 = new CanvasElement();
+            day1.Image = dayImg;
             hx = 21;
-            mon.X = hx - (dayImg.Width / 2) + dx;
-            mon.Y = 20 + dy;
-            c.Add(mon);
+            day1.X = hx - (dayImg.Width / 2) + dx;
+            day1.Y = 20 + dy;
+            c.Add(day1);
 
             mask = c.GetImage();
             return mask;

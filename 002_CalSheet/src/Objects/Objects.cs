@@ -413,7 +413,7 @@ namespace Objects
                                     // The key is "soft", not the property name Softness.
                                     if (sy[0].Trim().ToLower() == "soft") x.Softness = Convert.ToInt16(sy[1].Trim());
                                     if (sy[0].Trim().ToLower() == "angel") x.Angel = Convert.ToInt16(sy[1].Trim());
-                                    if (sy[0].Trim().ToLower() == "color") x.Color = Convert.ToString(sy[1].Trim());
+                                    if (sy[0].Trim().ToLower() == "color") x.Color = sy[1].Trim();
                                 }
 
                                 decos.Add(x);
