@@ -120,8 +120,7 @@ namespace DataObjects
         /// </summary>
         public TextShadowData Clone()
     	{
-    	TextShadowData data = new TextShadowData();
-    	data = (TextShadowData) this.MemberwiseClone();
+    	TextShadowData data = (TextShadowData) this.MemberwiseClone();
     	data.ShadowColor = this.ShadowColor.Clone();
     	return data;
     	}
@@ -242,8 +241,7 @@ namespace DataObjects
         /// </summary>
         public ShadowData Clone()
     	{
-    	ShadowData data = new ShadowData();
-    	data = (ShadowData) this.MemberwiseClone();
+    	ShadowData data = (ShadowData) this.MemberwiseClone();
     	data.ShadowColor = this.ShadowColor.Clone();
     	return data;
     	}
@@ -468,8 +466,7 @@ namespace DataObjects
 		/// </summary>
 		public FontData Clone()
     	{
-    	FontData data = new FontData();
-    	data = (FontData) this.MemberwiseClone();
+    	FontData data = (FontData) this.MemberwiseClone();
     	data.TextShadow = this.TextShadow.Clone();
     	data.FontSize = this.FontSize.Clone();
     	data.LineHeight = this.LineHeight.Clone();
@@ -737,8 +734,7 @@ namespace DataObjects
 		/// </summary>
 		public BackgroundData Clone()
     	{
-    	BackgroundData data = new BackgroundData();
-    	data = (BackgroundData) this.MemberwiseClone();
+    	BackgroundData data = (BackgroundData) this.MemberwiseClone();
     	data.BackColor = this.BackColor.Clone();
     	data.BackDeco = this.BackDeco.Clone();
     	data.BackGroundImage = this.BackGroundImage.Clone();

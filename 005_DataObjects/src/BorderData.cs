@@ -118,11 +118,9 @@ namespace DataObjects
 		/// </summary>
 		public BorderItemData Clone()
 		{
-			// This instance is replaced by the memberwise copy on the next line and is never used.
-			BorderItemData bid = new BorderItemData();
 			// MemberwiseClone copies the references to the color objects, so without the two lines
 			// below the copy and the original would share and change the same ColorData.
-			bid = (BorderItemData)this.MemberwiseClone();
+			BorderItemData bid = (BorderItemData)this.MemberwiseClone();
 			
 			bid.Color		= this.Color.Clone();
 			bid.ColorSave	= this.ColorSave.Clone();
@@ -281,11 +279,11 @@ namespace DataObjects
 		/// <returns>A BorderData class.</returns>
 		public BorderData FillData( Hashtable ht )
 		{
-			BorderData bid = new BorderData();
+			BorderData bd = new BorderData();
 			// Top-level values such as Mode and SpecialWidth come from the table, and each side
 			// table is then rebuilt through BorderItemData.FillData so its colors are deep objects
 			// too.
-			bid = (BorderData)Utils.HashtableToObject(ht, bid);
+			bd = (BorderData)Utils.HashtableToObject(ht, bd);
 			
 			// A side whose key is absent keeps its fresh default BorderItemData, so no side is
 			// ever null after filling.
@@ -296,38 +294,38 @@ namespace DataObjects
 					// The instance created above only serves to call FillData, which returns a new
 					// object; the value under the key must be a Hashtable.
 					bordata = bordata.FillData((Hashtable)ht[key]);
-					bid.All = bordata;
+					bd.All = bordata;
 				}
 				
 				// Left
 				if( key == "Left" ){
 					BorderItemData bordata = new BorderItemData();
 					bordata = bordata.FillData((Hashtable)ht[key]);
-					bid.Left = bordata;
+					bd.Left = bordata;
 				}
 				
 				// Right
 				if( key == "Right" ){
 					BorderItemData bordata = new BorderItemData();
 					bordata = bordata.FillData((Hashtable)ht[key]);
-					bid.Right = bordata;
+					bd.Right = bordata;
 				}
 				
 				// Top
 				if( key == "Top" ){
 					BorderItemData bordata = new BorderItemData();
 					bordata = bordata.FillData((Hashtable)ht[key]);
-					bid.Top = bordata;
+					bd.Top = bordata;
 				}
 				
 				// Bottom
 				if( key == "Bottom" ){
 					BorderItemData bordata = new BorderItemData();
 					bordata = bordata.FillData((Hashtable)ht[key]);
-					bid.Bottom = bordata;
+					bd.Bottom = bordata;
 				}
 			}
-			return bid;
+			return bd;
 		}
 		
 		/// <summary>
@@ -335,10 +333,9 @@ namespace DataObjects
 		/// </summary>
 		public BorderData Clone()
 		{
-			BorderData bd = new BorderData();
 			// The five side objects are shared references after MemberwiseClone, so each is cloned
 			// below to make the copy independent of the original.
-			bd = (BorderData)this.MemberwiseClone();
+			BorderData bd = (BorderData)this.MemberwiseClone();
 			
 			bd.All		= this.All.Clone();
 			bd.Left		= this.Left.Clone();
@@ -497,11 +494,11 @@ namespace DataObjects
 		/// <returns>A PaddingData class.</returns>
 		public PaddingData FillData( Hashtable ht )
 		{
-			PaddingData bid = new PaddingData();
+			PaddingData data = new PaddingData();
 			// Only plain values are read from the table; keys that are absent keep the defaults
 			// declared above, such as "inherit" and "px".
-			bid = (PaddingData)Utils.HashtableToObject(ht, bid);
-			return bid;
+			data = (PaddingData)Utils.HashtableToObject(ht, data);
+			return data;
 		}
 
 		#endregion

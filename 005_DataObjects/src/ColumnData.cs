@@ -63,15 +63,14 @@ namespace DataObjects
         public bool IsEqual(object data)
         {
             ColumnData data1 = (ColumnData)data;
-            string strData1 = PHP_Serializer.Serialize((object)this);
-            string strData2 = PHP_Serializer.Serialize((object)data1);
+            string strData1 = PHP_Serializer.Serialize(this);
+            string strData2 = PHP_Serializer.Serialize(data1);
             return strData1 == strData2;
         }
 
         public ColumnData Clone()
         {
-            ColumnData tmp = new ColumnData();
-            tmp = (ColumnData)this.MemberwiseClone();
+            ColumnData tmp = (ColumnData)this.MemberwiseClone();
             // Each bar is cloned so that the copy and the original never share a ColumnItem.
             tmp.TopicBar = tmp.TopicBar.Clone();
             tmp.ContentBar = tmp.ContentBar.Clone();
@@ -87,9 +86,8 @@ namespace DataObjects
         /// </summary>
         public ColumnData FillData(string File)
         {
-            Hashtable ht = new Hashtable();
             ColumnData data = new ColumnData();
-            ht = Utils.ReadFile(Settings.MyProjectWorkPath + File);
+            Hashtable ht = Utils.ReadFile(Settings.MyProjectWorkPath + File);
             foreach (string k in ht.Keys)
             {
                 if ((k == "SideBar"))

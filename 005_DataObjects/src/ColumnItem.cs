@@ -181,8 +181,7 @@ namespace DataObjects
 		/// </summary>
 		public ColumnItem Clone()
 		{
-			ColumnItem props2 = new ColumnItem();
-			props2 = (ColumnItem) this.MemberwiseClone();
+			ColumnItem props2 = (ColumnItem) this.MemberwiseClone();
 			
 			props2.Background = this.Background.Clone();
 			props2.Radius = this.Radius.Clone();
@@ -216,8 +215,7 @@ namespace DataObjects
 		 /// </summary>
 		 public ColumnItem FillData(string File)
         {
-        	Hashtable ht = new Hashtable();
-        	ht = Utils.ReadFile(File);
+        	Hashtable ht = Utils.ReadFile(File);
         	return FillData(ht);
         }
         

@@ -113,10 +113,9 @@ public class ParagraphContainer
 
 	public ParagraphContainer Clone()
 	{
-		ParagraphContainer pak = new ParagraphContainer();
-		// The new instance above is thrown away; MemberwiseClone copies all fields, which are
-		// strings and bools here, so the copy is independent.
-		pak = (ParagraphContainer)MemberwiseClone();
+		// MemberwiseClone copies all fields, which are strings and bools here, so the copy is
+		// independent.
+		ParagraphContainer pak = (ParagraphContainer)MemberwiseClone();
 		return pak;
 	}
 
@@ -136,8 +135,7 @@ public class ParagraphContainer
 			return ret;		
 		}		
 		
-		Hashtable h = new Hashtable();
-		h = Utils.ReadFile(file);
+		Hashtable h = Utils.ReadFile(file);
 		// Only flat members are restored here; ParagraphContainer has no nested objects, so no
 		// second pass is needed.
 		ret = (ParagraphContainer)Utils.HashtableToObject(h, ret);
@@ -268,10 +266,9 @@ public class TextImage
 	
 	public TextImage Clone()
 	{
-		TextImage pak = new TextImage();
 		// MemberwiseClone shares the nested data objects with the source, so each one is cloned
 		// below; otherwise editing the copy would change the original.
-		pak = (TextImage)MemberwiseClone();
+		TextImage pak = (TextImage)MemberwiseClone();
 		pak.Background = Background.Clone();
 		pak.Border = Border.Clone();
 		pak.Shadow = Shadow.Clone();
@@ -293,8 +290,7 @@ public class TextImage
 			return ret;		
 		}
 		//---cast all members of the readed file
-		Hashtable h = new Hashtable();
-		h = Utils.ReadFile(file);
+		Hashtable h = Utils.ReadFile(file);
 		// The first pass maps flat values; the nested style objects come back as hashtables and
 		// are rebuilt in the loop below.
 		ret = (TextImage)Utils.HashtableToObject(h, ret);
@@ -447,9 +443,8 @@ public class H2
 
 	public H2 Clone()
 	{
-		H2 pak = new H2();
 		// Same as TextImage.Clone: nested objects are shared until each is cloned below.
-		pak = (H2)MemberwiseClone();
+		H2 pak = (H2)MemberwiseClone();
 		pak.Background = Background.Clone();
 		pak.Border = Border.Clone();
 		pak.Shadow = Shadow.Clone();
@@ -527,8 +522,7 @@ public class H2
 
 	public H2 Fill(string file)
 	{
-		Hashtable h = new Hashtable();
-		h = Utils.ReadFile(file);
+		Hashtable h = Utils.ReadFile(file);
 		return Fill(h);
 	}
 
@@ -567,8 +561,8 @@ public static bool InUse(string Name)
 {
 	if (ProjectWebFonts.ContainsKey(Name))
 	{
-		ExtFontData tagt = (ExtFontData)ProjectWebFonts[Name];
-		if(tagt.InUse == 0) return false;
+		ExtFontData font = (ExtFontData)ProjectWebFonts[Name];
+		if(font.InUse == 0) return false;
 		return true;
 	}
 	return false;
@@ -578,11 +572,11 @@ public static void Decrement(string Name)
 {
 	if (ProjectWebFonts.ContainsKey(Name))
 	{
-	ExtFontData tagt = (ExtFontData)ProjectWebFonts[Name];
-	tagt.InUse -= 1;
+	ExtFontData font = (ExtFontData)ProjectWebFonts[Name];
+	font.InUse -= 1;
 	// Counts are clamped at zero, so extra decrements never go negative and InUse then reports
 	// false.
-	if (tagt.InUse < 0) tagt.InUse = 0;
+	if (font.InUse < 0) font.InUse = 0;
 	// Every count change rewrites the whole font file at once, so counts on disk always match
 	// memory after an Increment or Decrement.
 	Save();
@@ -593,9 +587,9 @@ public static void Increment(string Name)
 {
 	if (ProjectWebFonts.ContainsKey(Name))
 	{
-	ExtFontData tagt = (ExtFontData)ProjectWebFonts[Name];
+	ExtFontData font = (ExtFontData)ProjectWebFonts[Name];
 	// Fonts not yet registered through Add are ignored here, and their usage is not counted.
-	tagt.InUse += 1;
+	font.InUse += 1;
 	Save();
 	}	
 }
@@ -614,8 +608,7 @@ public static void Save()
 	Hashtable ht = new Hashtable();	
 	foreach(DictionaryEntry e in ProjectWebFonts)
 	{
-		Hashtable h = new Hashtable();
-		h = Utils.ObjectToHashtable(e.Value);
+		Hashtable h = Utils.ObjectToHashtable(e.Value);
 		ht.Add(e.Key, h);
 	}
 	Utils.SavePhpSerialized(ht, ExtFontFile);
@@ -629,12 +622,10 @@ public static void Load()
 	// stays empty after the Clear above.
 	if(fi.Exists && fi.Length > 20) 
 	{
-		Hashtable ht = new Hashtable();
-		ht = Utils.ReadFile(ExtFontFile);
+		Hashtable ht = Utils.ReadFile(ExtFontFile);
 		foreach(DictionaryEntry e in ht)
 		{
-			ExtFontData fd = new ExtFontData();
-			fd = (ExtFontData)Utils.HashtableToObject((Hashtable)e.Value, new ExtFontData());
+			ExtFontData fd = (ExtFontData)Utils.HashtableToObject((Hashtable)e.Value, new ExtFontData());
 			// Keyed by the Name read from the file rather than the outer key; two entries with the
 			// same Name make Add throw partway through loading.
 			ProjectWebFonts.Add(fd.Name, fd);
@@ -693,10 +684,9 @@ public class WindowSettings
 	public void Read()
 	{
 		WindowSettings ret = new WindowSettings();
-		Hashtable h = new Hashtable();
 		if (File.Exists(VisualTemplateDesigner.Settings.MyDocsFolder + "win.settings.dat"))
 		{
-		h = Utils.ReadFile(VisualTemplateDesigner.Settings.MyDocsFolder + "win.settings.dat");
+		Hashtable h = Utils.ReadFile(VisualTemplateDesigner.Settings.MyDocsFolder + "win.settings.dat");
 		ret = (WindowSettings)Utils.HashtableToObject(h , ret);
 		// The flat mapping above cannot rebuild MyPoint members, so each window position is
 		// converted from its nested hashtable. A key missing from the file passes null to
@@ -929,8 +919,7 @@ public class ProgramSetup
 		ProgramSetup ret = new ProgramSetup();
 		if (File.Exists(file))
 		{
-		Hashtable h = new Hashtable();
-		h = Utils.ReadFile(file);
+		Hashtable h = Utils.ReadFile(file);
 		ret = (ProgramSetup)Utils.HashtableToObject(h , ret);
 		}
 		// A clone is stored so the global Setup does not share a reference with the local object;

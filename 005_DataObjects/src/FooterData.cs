@@ -67,8 +67,8 @@ namespace DataObjects
         public bool IsEqual(object data)
         {
             FooterData data1 = (FooterData)data;
-            string strData1 = PHP_Serializer.Serialize((object)this);
-            string strData2 = PHP_Serializer.Serialize((object)data1);
+            string strData1 = PHP_Serializer.Serialize(this);
+            string strData2 = PHP_Serializer.Serialize(data1);
             return strData1 == strData2;
         }
 
@@ -78,8 +78,7 @@ namespace DataObjects
         /// </summary>
         public FooterData Clone()
         {
-            FooterData tmp = new FooterData();
-            tmp = (FooterData)this.MemberwiseClone();
+            FooterData tmp = (FooterData)this.MemberwiseClone();
 
             tmp.Text = tmp.Text.Clone();
             tmp.Link = tmp.Link.Clone();
@@ -95,9 +94,8 @@ namespace DataObjects
         /// </summary>
         public FooterData FillData(string @file)
         {
-            Hashtable ht = new Hashtable();
             if (!System.IO.File.Exists(@file)) return new FooterData();
-            ht = Utilities.Utils.ReadFile(@file);
+            Hashtable ht = Utilities.Utils.ReadFile(@file);
             return FillData(ht);
         } //end FillData
 
@@ -114,27 +112,27 @@ namespace DataObjects
             {
                 if ((k == "Text"))
                 {
-                    FontData ht1 = new FontData();
-                    ht1 = ht1.FillData((Hashtable)ht[k]);
-                    data.Text = ht1.Clone();
+                    FontData font = new FontData();
+                    font = font.FillData((Hashtable)ht[k]);
+                    data.Text = font.Clone();
                 }
                 if ((k == "Link"))
                 {
-                    FontData ht1 = new FontData();
-                    ht1 = ht1.FillData((Hashtable)ht[k]);
-                    data.Link = ht1.Clone();
+                    FontData font = new FontData();
+                    font = font.FillData((Hashtable)ht[k]);
+                    data.Link = font.Clone();
                 }
                 if ((k == "LinkHover"))
                 {
-                    FontData ht1 = new FontData();
-                    ht1 = ht1.FillData((Hashtable)ht[k]);
-                    data.LinkHover = ht1.Clone();
+                    FontData font = new FontData();
+                    font = font.FillData((Hashtable)ht[k]);
+                    data.LinkHover = font.Clone();
                 }
                 if ((k == "Padding"))
                 {
-                    PaddingData ht1 = new PaddingData();
-                    ht1 = ht1.FillData((Hashtable)ht[k]);
-                    data.Padding = ht1.Clone();
+                    PaddingData padding = new PaddingData();
+                    padding = padding.FillData((Hashtable)ht[k]);
+                    data.Padding = padding.Clone();
                 }
             }
 

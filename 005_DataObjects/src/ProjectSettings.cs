@@ -358,9 +358,8 @@ namespace DataObjects
         /// </summary>
         public ProjectSettings FillData(Stream stream)
         {
-            Hashtable ht = new Hashtable();
             ProjectSettings data = new ProjectSettings();
-            ht = Utils.ReadFile(stream);
+            Hashtable ht = Utils.ReadFile(stream);
             // The mapped result is cast back to ProjectSettings; any other type throws
             // InvalidCastException.
             data = (ProjectSettings)Utils.HashtableToObject(ht, data);
@@ -389,9 +388,8 @@ namespace DataObjects
         /// </summary>
         public ProjectSettings FillData(string File)
         {
-            Hashtable ht = new Hashtable();
             ProjectSettings data = new ProjectSettings();
-            ht = Utils.ReadFile(File);
+            Hashtable ht = Utils.ReadFile(File);
             data = (ProjectSettings)Utils.HashtableToObject(ht, data);
             foreach (string k in ht.Keys)
             {
@@ -439,8 +437,7 @@ namespace DataObjects
         /// </summary>
         public Appearance Clone()
         {
-            Appearance tmp = new Appearance();
-            tmp = (Appearance)this.MemberwiseClone();
+            Appearance tmp = (Appearance)this.MemberwiseClone();
 
             return tmp;
         }
@@ -502,8 +499,7 @@ namespace DataObjects
         /// </summary>
         public SupportedBrowser Clone()
         {
-            SupportedBrowser tmp = new SupportedBrowser();
-            tmp = (SupportedBrowser)this.MemberwiseClone();
+            SupportedBrowser tmp = (SupportedBrowser)this.MemberwiseClone();
 
             return tmp;
         }
@@ -640,8 +636,8 @@ namespace DataObjects
             // Equality is decided on the PHP-serialized text of both objects, not on references.
             // An argument that is not HtmlData throws InvalidCastException.
             HtmlData data1 = (HtmlData)data;
-            string strData1 = PHP_Serializer.Serialize((object)this);
-            string strData2 = PHP_Serializer.Serialize((object)data1);
+            string strData1 = PHP_Serializer.Serialize(this);
+            string strData2 = PHP_Serializer.Serialize(data1);
             return strData1 == strData2;
         }
 
@@ -651,8 +647,7 @@ namespace DataObjects
         /// <returns>Copy of objet</returns>
         public HtmlData Clone()
         {
-            HtmlData tmp = new HtmlData();
-            tmp = (HtmlData)this.MemberwiseClone();
+            HtmlData tmp = (HtmlData)this.MemberwiseClone();
             // BackgroundData is a reference type. Without its own clone, the copy and the original
             // would share one Background, and edits to one would show in the other.
             tmp.Background = tmp.Background.Clone();
@@ -666,9 +661,8 @@ namespace DataObjects
         /// </summary>
         public HtmlData FillData(string File)
         {
-            Hashtable ht = new Hashtable();
             HtmlData data = new HtmlData();
-            ht = Utilities.Utils.ReadFile(Settings.MyProjectWorkPath + File);
+            Hashtable ht = Utilities.Utils.ReadFile(Settings.MyProjectWorkPath + File);
             foreach (string k in ht.Keys)
             {
                 if ((k == "Background"))

@@ -113,9 +113,9 @@ namespace DataObjects
 		/// <returns>A RadiusData class.</returns>
 		public RadiusData FillData( Hashtable ht )
 		{
-			RadiusData bid = new RadiusData();
-			bid = (RadiusData)Utils.HashtableToObject(ht, bid);
-			return bid;
+			RadiusData data = new RadiusData();
+			data = (RadiusData)Utils.HashtableToObject(ht, data);
+			return data;
 		}
 
 		#endregion

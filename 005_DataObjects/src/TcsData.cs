@@ -104,8 +104,8 @@ namespace DataObjects
         public bool IsEqual(object data)
         {
             TcsData data1 = (TcsData)data;
-            string strData1 = PHP_Serializer.Serialize((object)this);
-            string strData2 = PHP_Serializer.Serialize((object)data1);
+            string strData1 = PHP_Serializer.Serialize(this);
+            string strData2 = PHP_Serializer.Serialize(data1);
             return strData1 == strData2;
         } // end IsEqual
 
@@ -114,8 +114,7 @@ namespace DataObjects
         /// </summary>
         public TcsData Clone()
         {
-            TcsData tmp = new TcsData();
-            tmp = (TcsData)this.MemberwiseClone();
+            TcsData tmp = (TcsData)this.MemberwiseClone();
 
             return tmp;
         } // end Clone
@@ -127,8 +126,7 @@ namespace DataObjects
         public TcsData FillData(string @file)
         {
             TcsData data = new TcsData();
-            Hashtable ht = new Hashtable();
-            ht = Utilities.Utils.ReadFile(Settings.MyProjectWorkPath + @file);
+            Hashtable ht = Utilities.Utils.ReadFile(Settings.MyProjectWorkPath + @file);
             data = (TcsData)Utilities.Utils.HashtableToObject(ht, data);
 
             return data;
