@@ -355,9 +355,7 @@ namespace AwesomeSelector
 
         private void GlyphButton_Load(object sender, EventArgs e)
         {
-            string data = "";
-
-            data = Properties.Resources.glyph_array ;
+            string data = Properties.Resources.glyph_array ;
             // The lists and the label have to exist before Init is cleared and DrawIcon runs,
             // because DrawIcon uses both.
             InitButtons (data);
