@@ -351,11 +351,11 @@ namespace ObroRa
         {
             // The text goes to whichever subitem the list has selected. With none selected, only
             // the TextBox holds the change.
-            LidorSystems.IntegralUI.Lists.ListViewSubItem li = listView1.SelectedSubItem;
+            LidorSystems.IntegralUI.Lists.ListViewSubItem si = listView1.SelectedSubItem;
             TextBox tb = (TextBox)sender;
-            if (li != null)
+            if (si != null)
             {
-                li.Text = tb.Text;
+                si.Text = tb.Text;
             }
             UpdateTextbox(listView1.Columns[1].Width);
             tb.Focus();
@@ -385,9 +385,9 @@ namespace ObroRa
             lc1.FooterText = " ";
             lc1.StyleFromParent = false;
             listView1.Columns.Add(lc1);
-            listView1.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Bottom) 
+            listView1.Anchor = (((AnchorStyles.Top | AnchorStyles.Bottom) 
             | AnchorStyles.Left) 
-            | AnchorStyles.Right));
+            | AnchorStyles.Right);
             contextMenuStrip1.Opening += new System.ComponentModel.CancelEventHandler(contextMenuStrip1_Opening);
             ListWidth = listView1.Width;
             LeftWidth = listView1.Columns[0].Width;

@@ -353,7 +353,7 @@ namespace ObroRa
             {
                 foreach (string pa in key_value)
                 {
-                    paraid = (string)pa;
+                    paraid = pa;
                     one = key_value[paraid];
                     // The content group leaves out ModulID "100", "101" and "102". The other
                     // groups leave out only "100" and "101".
@@ -396,7 +396,7 @@ namespace ObroRa
                 {
                     foreach (string pa in key_value)
                     {
-                        paraid = (string)pa;
+                        paraid = pa;
                         one = key_value[paraid];
                         if (Paragraphs[one].ModulID == "100" || Paragraphs[one].ModulID == "101") continue;
                         {
@@ -430,7 +430,7 @@ namespace ObroRa
                 {
                     foreach (string pa in key_value)
                     {
-                        paraid = (string)pa;
+                        paraid = pa;
                         one = key_value[paraid];
                         if (Paragraphs[one].ModulID == "100" || Paragraphs[one].ModulID == "101") continue;
                         {
@@ -464,7 +464,7 @@ namespace ObroRa
                 {
                     foreach (string pa in key_value)
                     {
-                        paraid = (string)pa;
+                        paraid = pa;
                         one = key_value[paraid];
                         if (Paragraphs[one].ModulID == "100" || Paragraphs[one].ModulID == "101") continue;
                         {
@@ -497,7 +497,7 @@ namespace ObroRa
                 {
                     foreach (string pa in key_value)
                     {
-                        paraid = (string)pa;
+                        paraid = pa;
                         one = key_value[paraid];
                         if (Paragraphs[one].ModulID == "100" || Paragraphs[one].ModulID == "101") continue;
                         {

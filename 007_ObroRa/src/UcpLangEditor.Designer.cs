@@ -393,25 +393,23 @@ namespace ObroRa
                 this.LanguageCode = Code;
 				foreach (string file in files)
 				{
-                    string number = file;
-                    lgtemp.LangFile = number;
+                    lgtemp.LangFile = file;
                     names.Add(lgtemp.GetMessages("Language-Caption"));
-                    FileInfo fi = new FileInfo(number);
-                    MyLangKeys.Add(lgtemp.GetMessages("Language-Caption"), number);
+                    FileInfo fi = new FileInfo(file);
+                    MyLangKeys.Add(lgtemp.GetMessages("Language-Caption"), file);
                     if(Code == fi.Name.Replace(".ini", ""))
                         toolStripLabel1.Text = lgtemp.GetMessages("Language-Caption");
 				}
                 names.Sort();
                 toolStripComboBox1.Visible = true;
                 toolStripComboBox1.Items.Clear();
-                this.toolStripComboBox1.Items.Add((object)Lg.GetMessages("_please_select"));
+                this.toolStripComboBox1.Items.Add(Lg.GetMessages("_please_select"));
                 foreach (string name in names)
                 {
-                    string number = name;
                     ComboboxItem item = new ComboboxItem();
-                    item.Text = number;
+                    item.Text = name;
                     item.Value = "de";
-                    this.toolStripComboBox1.Items.Add((object)item);
+                    this.toolStripComboBox1.Items.Add(item);
                     
                 }
                 toolStripLabel1.Visible = true;
@@ -574,7 +572,7 @@ namespace ObroRa
 				tb.Text = orgdata[key].ToString();
                 tb.Width = listView1.Columns[1].Width - 3;;
 				subitem.Text = orgdata[key].ToString();
-				tb.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+				tb.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
 				tb.TextChanged -= new EventHandler(tb_TextChanged);
 				tb.TextChanged += new EventHandler(tb_TextChanged);
 				subitem.Control = tb;
@@ -594,8 +592,7 @@ namespace ObroRa
 			if (item != null)
 			{
 				item.SubItems[1].Text = item.SubItems[0].Text;
-				Control control = item.SubItems[1].Control;
-				TextBox tb = (TextBox)control;
+				TextBox tb = (TextBox)item.SubItems[1].Control;
 				tb.Text = item.SubItems[0].Text;
 			}
 		}
@@ -637,9 +634,9 @@ namespace ObroRa
 			columnname2.FooterText = " ";
 			columnname2.StyleFromParent = false;
 			this.listView1.Columns.Add(columnname2);
-			this.listView1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+			this.listView1.Anchor = (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
 				| System.Windows.Forms.AnchorStyles.Left) 
-				| System.Windows.Forms.AnchorStyles.Right)));
+				| System.Windows.Forms.AnchorStyles.Right);
 			this.contextMenuStrip1.Opening += new System.ComponentModel.CancelEventHandler(this.contextMenuStrip1_Opening);
 			ListWidth = this.listView1.Width;
 			LeftWidth = listView1.Columns[0].Width;
@@ -740,7 +737,7 @@ namespace ObroRa
 				transdata.OrgData = enc.Serialize(ht);
 				transdata.LangTag = LanguageCode;
 				PluginIF.WritePreset2Ini writer = new PluginIF.WritePreset2Ini(_presetfile, f.Selected.ToString());
-                writer.StartWrite((object)transdata, Data);
+                writer.StartWrite(transdata, Data);
 			}	
 			
 		}
@@ -759,7 +756,7 @@ namespace ObroRa
 			{
 				DataClass transdata = new DataClass();
 				PluginIF.ReadPreset2Data reader = new PluginIF.ReadPreset2Data(this._presetfile,f.Selected.ToString());
-				reader.StartRead((object)transdata);
+				reader.StartRead(transdata);
                 LanguageCode = transdata.LangTag;
 				PHPserializer enc = new PHPserializer();
 				System.Collections.Hashtable ht = (System.Collections.Hashtable)enc.Deserialize(transdata.OrgData);
@@ -807,7 +804,7 @@ namespace ObroRa
                 FileInfo delFileInfo = new FileInfo(thisFile);
                 transdata.MyLangID = delFileInfo.Name;
                 PluginIF.WriteData2Ini writer = new PluginIF.WriteData2Ini(thisFile);
-                writer.StartWrite((object)transdata, Data);
+                writer.StartWrite(transdata, Data);
 				ComponentAce.Compression.ZipForge.ZipForge myZip = new ComponentAce.Compression.ZipForge.ZipForge();  		
                 myZip.Password = Passw;
                 myZip.FileName = saveFileDialog1.FileName; 
@@ -852,7 +849,7 @@ namespace ObroRa
 		        myZip.Dispose();
                 DataClass transdata = new DataClass();
                 PluginIF.ReadIni2Data reader = new PluginIF.ReadIni2Data(thisFile);
-				reader.StartRead((object)transdata);
+				reader.StartRead(transdata);
 				LanguageCode = transdata.LangTag;
 				PHPserializer enc = new PHPserializer();
 				System.Collections.Hashtable ht = (System.Collections.Hashtable)enc.Deserialize(transdata.OrgData);
