@@ -72,16 +72,13 @@ namespace Utilities
             tr.Dispose();
 
             PHPserializer serializer = new PHPserializer();
-            Hashtable myHashTable = new Hashtable();
-            myHashTable = (Hashtable)serializer.Deserialize(readFile);
+            Hashtable myHashTable = (Hashtable)serializer.Deserialize(readFile);
             pal = (ColorPalette)Utils.HashtableToObject(myHashTable, pal);
 
-            Hashtable colors = new Hashtable();
-            colors = (Hashtable)myHashTable["Colors"];
+            Hashtable colors = (Hashtable)myHashTable["Colors"];
             pal.Colors = colors;
 
-            Hashtable captions = new Hashtable();
-            captions = (Hashtable)myHashTable["Captions"];
+            Hashtable captions = (Hashtable)myHashTable["Captions"];
             pal.Captions = captions;
 
 
@@ -98,8 +95,7 @@ namespace Utilities
             tr.Dispose();
 
             PHPserializer serializer = new PHPserializer();
-            Hashtable myHashTable = new Hashtable();
-            myHashTable = (Hashtable)serializer.Deserialize(readFile);
+            Hashtable myHashTable = (Hashtable)serializer.Deserialize(readFile);
            return (string)myHashTable["PreviewImage"];
 
 
@@ -107,7 +103,6 @@ namespace Utilities
 
         public System.Drawing.Color[] ReadColors(string file)
         { 
-               ColorPalette pal = new ColorPalette();
             string readFile="";
             System.IO.TextReader tr = new System.IO.StreamReader(file);
             readFile = tr.ReadToEnd();
@@ -115,13 +110,11 @@ namespace Utilities
             tr.Dispose();
 
             PHPserializer serializer = new PHPserializer();
-            Hashtable myHashTable = new Hashtable();
-            myHashTable = (Hashtable)serializer.Deserialize(readFile);
+            Hashtable myHashTable = (Hashtable)serializer.Deserialize(readFile);
 
-            Hashtable colors = new Hashtable();
-            colors = (Hashtable)myHashTable["Colors"];
+            Hashtable colors = (Hashtable)myHashTable["Colors"];
             System.Drawing.Color[] _mycolors = new System.Drawing.Color[10];
-            for (int k = 0; k < 10; k++)
+            for (int k = 0; k < _mycolors.Length; k++)
             {
                 _mycolors[k] = System.Drawing.ColorTranslator.FromHtml(colors[k].ToString());
             }

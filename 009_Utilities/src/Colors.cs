@@ -19,7 +19,7 @@ namespace Utilities
 
         public static void LastTenInit()
         {
-            for(int n=0;n<10;n++)
+            for(int n=0;n<LastTen.Length;n++)
             { LastTen[n] = System.Drawing.Color.White; }
         }
 
@@ -27,7 +27,7 @@ namespace Utilities
         public static void LastTenSave(string file)
         {
             Hashtable save = new Hashtable();
-            for (int n = 0; n < 10; n++)
+            for (int n = 0; n < LastTen.Length; n++)
             {
                 save.Add(n, ColorToHexString(LastTen[n]));
             }
@@ -59,7 +59,7 @@ namespace Utilities
                
                 save = (Hashtable)serializer.Deserialize(readFile);
 
-                for (int n = 0; n < 10; n++)
+                for (int n = 0; n < LastTen.Length; n++)
                 {
                     LastTen[n] = System.Drawing.ColorTranslator.FromHtml(save[n].ToString());
                 }

@@ -71,9 +71,6 @@ namespace Utilities
 
         public static string ReadFileAsString(string File)
         {
-            PHPserializer serializer = new PHPserializer();
-
-
             TextReader tr = new StreamReader(File);
             string ret = tr.ReadToEnd();
             tr.Close();
@@ -84,8 +81,6 @@ namespace Utilities
 
         public static void WriteFileFromString(string File, string Data)
         {
-            PHPserializer serializer = new PHPserializer();
-
             TextWriter tw = new StreamWriter(File);
             tw.Write(Data);
             tw.Close();
@@ -104,7 +99,6 @@ namespace Utilities
             tr.Close();
             tr.Dispose();
 
-            Hashtable myHashTable = new Hashtable();
             return (Hashtable)serializer.Deserialize(readFile);
 
         }
@@ -120,7 +114,6 @@ namespace Utilities
             tr.Close();
             tr.Dispose();
 
-            Hashtable myHashTable = new Hashtable();
             return (Hashtable)serializer.Deserialize(readFile);
          
         }
