@@ -91,7 +91,7 @@ namespace LangCtrl
 	
 	public class LangCtrl : IDisposable
 	{
-		Hashtable myHT = new Hashtable();
+		Hashtable _entries = new Hashtable();
 		string Prefix = "I?";
 
 		public LangCtrl()
@@ -139,7 +139,7 @@ namespace LangCtrl
             {
                 if (blnDisposing)
                 {
-                    myHT.Clear();
+                    _entries.Clear();
                 }//if (blnDisposing)
             }//if (!m_blnIsDisposed)
 
@@ -181,10 +181,10 @@ namespace LangCtrl
 			
 			Prefix = "";
 			
-			myHT.Clear();
+			_entries.Clear();
 			
-			string L1 = null;
-			string[] L2 = null;
+			string line = null;
+			string[] parts = null;
 			FileStream objStream = null;
 			StreamReader objReader = null;
 			
@@ -192,17 +192,17 @@ namespace LangCtrl
 			objReader = new StreamReader(objStream);
 			while(objReader.EndOfStream==false)
 			{
-				L1 = objReader.ReadLine();
+				line = objReader.ReadLine();
 				// Lines without '=' will be excluded
-				if (L1.Contains("=")==true)
+				if (line.Contains("=")==true)
 				{
 					// Only the text between the first and second '=' becomes the value, so a
 					// literal '=' inside a text must be written as {{eq}}. Keys and values are not
 					// trimmed.
-					L2 = L1.Split('=');
+					parts = line.Split('=');
 					// Dupe entries will be ignored
-					if (myHT.ContainsKey(L2[0])==false)
-						myHT.Add(L2[0], L2[1]);
+					if (_entries.ContainsKey(parts[0])==false)
+						_entries.Add(parts[0], parts[1]);
 				}
 			}
 			objReader.Close();
@@ -212,14 +212,14 @@ namespace LangCtrl
 		
 		public Hashtable GetAll()
 		{
-			return myHT;
+			return _entries;
 		}
 
 		public string GetMessage(string key)
 		{
-			if (myHT.ContainsKey(key)==true)
+			if (_entries.ContainsKey(key)==true)
 			{
-				string tmptxt = (string)myHT[key];
+				string tmptxt = (string)_entries[key];
 				tmptxt = tmptxt.Replace("{{br}}", Environment.NewLine);
 				tmptxt = tmptxt.Replace("{{eq}}", "=");
 				return tmptxt;
