@@ -233,8 +233,7 @@ namespace Gradient16
 		{
 			string _phpserialres = "";
 
-			Hashtable ht = new Hashtable();
-			ht = Utils.ObjectToHashtable(this);
+			Hashtable ht = Utils.ObjectToHashtable(this);
 
 			PHPserializer f = new PHPserializer();
 			_phpserialres = f.Serialize(ht);

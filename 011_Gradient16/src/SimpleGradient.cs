@@ -900,7 +900,7 @@ namespace Gradient16
             set { _userpreset = value; }
         }
 
-        bool IgnoreHistoty = false;
+        bool IgnoreHistory = false;
         bool IgnoreSelect = false;
         Panel panel99 = new Panel();
         Color Background = Color.White;
@@ -987,24 +987,24 @@ namespace Gradient16
             DrawGradient();
             IgnoreSelect = false;
             // Re-runs the preset and three-colour handlers to sync sliders and arrow icons.
-            // IgnoreHistoty is set before each call so neither adds an undo step.
-            IgnoreHistoty = true;
+            // IgnoreHistory is set before each call so neither adds an undo step.
+            IgnoreHistory = true;
             comboBox1_SelectedIndexChanged(this, null);
-            IgnoreHistoty = true;
+            IgnoreHistory = true;
             checkBox3_CheckedChanged(this, null);
             IgnoreSelect = false;
         }
         /// <summary>
-        /// Records the state before a change. IgnoreHistoty is a one-shot flag: it suppresses
+        /// Records the state before a change. IgnoreHistory is a one-shot flag: it suppresses
         /// exactly the next call and is then cleared. Any new entry clears the redo stack, so redo
         /// only replays a chain of undos.
         /// </summary>
         private void SetHistory()
         {
             
-            if (IgnoreHistoty)
+            if (IgnoreHistory)
             {
-                IgnoreHistoty = false;
+                IgnoreHistory = false;
             }
             else
             {
@@ -1049,20 +1049,20 @@ namespace Gradient16
             // Thickness in pixels of the strip used when checkBox2 is set. A 2-pixel strip keeps
             // the full colour run along its length.
             int side = 2;
-            Graphics with_1;
+            Graphics gfx;
             if (!checkBox3.Checked)
             {
                 if (checkBox2.Checked)
                 {
                     if (checkBox1.Checked )
-                        newGraphic = new Bitmap(panel1.Width, (int)side);
+                        newGraphic = new Bitmap(panel1.Width, side);
                     else
-                        newGraphic = new Bitmap((int)side, panel1.Height);
+                        newGraphic = new Bitmap(side, panel1.Height);
                 }
                else
                     newGraphic = new Bitmap(panel1.Width, panel1.Height);
-                with_1 = Graphics.FromImage(newGraphic);
-                DrawGradient(with_1);
+                gfx = Graphics.FromImage(newGraphic);
+                DrawGradient(gfx);
 
                 // Reads the colours back from the rendered pixels, not from the colour controls.
                 // The Blend factors decide what colour really lands at the ends, so a first factor
@@ -1075,43 +1075,43 @@ namespace Gradient16
                     workData.RealEndColor = Colors.ColorToHexString(newGraphic.GetPixel(0, newGraphic.Height - 1));
                 else
                     workData.RealEndColor = Colors.ColorToHexString(newGraphic.GetPixel(newGraphic.Width - 1, 0));
-                with_1.Dispose();
+                gfx.Dispose();
                 _graphic = newGraphic;
             }
             else
             {
-                Graphics with_2, with_3;
+                Graphics firstGfx, secondGfx;
                 if (!checkBox1.Checked)
                 {
                     if (checkBox2.Checked)
                     {
                         newGraphic = new Bitmap(side, panel1.Height);
-                        with_2 = Graphics.FromImage(newGraphic);
+                        firstGfx = Graphics.FromImage(newGraphic);
                         newBitmap = new Bitmap(side, panel1.Height - panel1.Height / 2);
-                        with_3 = Graphics.FromImage(newBitmap);
-                        DrawGradient(with_2, with_3);
+                        secondGfx = Graphics.FromImage(newBitmap);
+                        DrawGradient(firstGfx, secondGfx);
                         // The second half goes below the first, starting at Height / 2. With an
                         // odd height such as 81, the halves are 81 and 41 rows tall and the second
                         // is drawn from row 40.
-                        with_2.DrawImage(newBitmap, (int)0, (int)(panel1.Height / 2));
+                        firstGfx.DrawImage(newBitmap, 0, panel1.Height / 2);
                         _graphic = newGraphic;
                     }
                     else
                     {
                         newGraphic = new Bitmap(panel1.Width, panel1.Height);
-                        with_2 = Graphics.FromImage(newGraphic);
+                        firstGfx = Graphics.FromImage(newGraphic);
                         newBitmap = new Bitmap(panel1.Width, panel1.Height - panel1.Height / 2);
-                        with_3 = Graphics.FromImage(newBitmap);
-                        DrawGradient(with_2, with_3);
-                        with_2.DrawImage(newBitmap, (int)0, (int)(panel1.Height / 2));
+                        secondGfx = Graphics.FromImage(newBitmap);
+                        DrawGradient(firstGfx, secondGfx);
+                        firstGfx.DrawImage(newBitmap, 0, panel1.Height / 2);
                         _graphic = newGraphic;
                     }
-                    workData.RealStartColor = Colors.ColorToHexString(((Bitmap)newGraphic).GetPixel(0, 0));
+                    workData.RealStartColor = Colors.ColorToHexString(newGraphic.GetPixel(0, 0));
                     // In three-colour mode the end colour comes from the last pixel of the
                     // second-half bitmap, because the second half is what reaches the end colour.
-                    workData.RealEndColor = Colors.ColorToHexString(((Bitmap)newBitmap).GetPixel(0, newBitmap.Height - 1));
-                    with_2.Dispose();
-                    with_3.Dispose();
+                    workData.RealEndColor = Colors.ColorToHexString(newBitmap.GetPixel(0, newBitmap.Height - 1));
+                    firstGfx.Dispose();
+                    secondGfx.Dispose();
                     newBitmap.Dispose();
 
                 }
@@ -1120,31 +1120,31 @@ namespace Gradient16
                     if (checkBox2.Checked)
                     {
                         newGraphic = new Bitmap(panel1.Width, side);
-                        with_2 = Graphics.FromImage(newGraphic);
+                        firstGfx = Graphics.FromImage(newGraphic);
                         newBitmap = new Bitmap(panel1.Width - panel1.Width / 2, side);
-                        with_3 = Graphics.FromImage(newBitmap);
-                        DrawGradient(with_2, with_3);
-                        with_2.DrawImage(newBitmap, (int)(panel1.Width / 2), (int)0);
+                        secondGfx = Graphics.FromImage(newBitmap);
+                        DrawGradient(firstGfx, secondGfx);
+                        firstGfx.DrawImage(newBitmap, panel1.Width / 2, 0);
                         _graphic = newGraphic;
                     }
                     else
                     {
                         newGraphic = new Bitmap(panel1.Width, panel1.Height);
-                        with_2 = Graphics.FromImage(newGraphic);
+                        firstGfx = Graphics.FromImage(newGraphic);
                         newBitmap = new Bitmap(panel1.Width - panel1.Width / 2, panel1.Height);
-                        with_3 = Graphics.FromImage(newBitmap);
-                        DrawGradient(with_2, with_3);
-                        with_2.DrawImage(newBitmap, (int)(panel1.Width / 2), (int)0);
+                        secondGfx = Graphics.FromImage(newBitmap);
+                        DrawGradient(firstGfx, secondGfx);
+                        firstGfx.DrawImage(newBitmap, panel1.Width / 2, 0);
                         _graphic = newGraphic;
                     }
-                    workData.RealStartColor = Colors.ColorToHexString(((Bitmap)newGraphic).GetPixel(0, 0));
-                    workData.RealEndColor = Colors.ColorToHexString(((Bitmap)newBitmap).GetPixel(((Bitmap)newBitmap).Width - 1, 0));
-                    with_2.Dispose();
-                    with_3.Dispose();
+                    workData.RealStartColor = Colors.ColorToHexString(newGraphic.GetPixel(0, 0));
+                    workData.RealEndColor = Colors.ColorToHexString(newBitmap.GetPixel(newBitmap.Width - 1, 0));
+                    firstGfx.Dispose();
+                    secondGfx.Dispose();
                     newBitmap.Dispose();
                 }
-                Imaging.SDK.Actions.Resize local_newResize = new Imaging.SDK.Actions.Resize();
-                local_newResize.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+                Imaging.SDK.Actions.Resize newResize = new Imaging.SDK.Actions.Resize();
+                newResize.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                 // Transparency is stripped before the resize so the bicubic resampling cannot
                 // blend transparent pixels into the edges.
                 _graphic = Imaging.SDK.Actions.LL._RemoveTransparent.RemoveTransparent((Bitmap)this._graphic, Imaging.SDK.RemoveTypes.All);
@@ -1152,23 +1152,23 @@ namespace Gradient16
                 // the axis the gradient does not run along.
                 if (!checkBox2.Checked)
                 {
-                    local_newResize.Height = (int)workData.Height;
-                    local_newResize.Width = (int)workData.Width;
+                    newResize.Height = (int)workData.Height;
+                    newResize.Width = (int)workData.Width;
                 }
                 else
                 {
                     if (!checkBox1.Checked)
                     {
-                        local_newResize.Height = (int)workData.Height;
-                        local_newResize.Width = Convert.ToInt32(side);
+                        newResize.Height = (int)workData.Height;
+                        newResize.Width = side;
                     }
                     else
                     {
-                        local_newResize.Height = Convert.ToInt32(side);
-                        local_newResize.Width = (int)workData.Width;
+                        newResize.Height = side;
+                        newResize.Width = (int)workData.Width;
                     }
                 }
-                _graphic = local_newResize.DoAction((Bitmap)this._graphic);
+                _graphic = newResize.DoAction((Bitmap)this._graphic);
             }
             return _graphic;
         }
@@ -1198,24 +1198,24 @@ namespace Gradient16
                 button2.Visible = false;
                 button1.Text = Language.GetComText("_close");
             }
-            LangCtrl.LangCtrl local_LangCtrl = new LangCtrl.LangCtrl(Language.LanguagePath + "gradient16.ini");
-            label1.Text = local_LangCtrl.GetMessage("_width");
-            label2.Text = local_LangCtrl.GetMessage("_height");
-            Text = local_LangCtrl.GetMessage("_gradient16");
-            checkBox1.Text = local_LangCtrl.GetMessage("_orientation");
-            checkBox3.Text = local_LangCtrl.GetMessage("_3_color_mode");
+            LangCtrl.LangCtrl langCtrl = new LangCtrl.LangCtrl(Language.LanguagePath + "gradient16.ini");
+            label1.Text = langCtrl.GetMessage("_width");
+            label2.Text = langCtrl.GetMessage("_height");
+            Text = langCtrl.GetMessage("_gradient16");
+            checkBox1.Text = langCtrl.GetMessage("_orientation");
+            checkBox3.Text = langCtrl.GetMessage("_3_color_mode");
             // Replaces the designer list with localized entries. The order must match the case
             // numbers in comboBox1_SelectedIndexChanged.
             comboBox1.Items.Clear();
-            comboBox1.Items.Add(local_LangCtrl.GetMessage("_user_settings"));
-            comboBox1.Items.Add(local_LangCtrl.GetMessage("_standard"));
-            comboBox1.Items.Add(local_LangCtrl.GetMessage("_standard_reverse"));
-            comboBox1.Items.Add(local_LangCtrl.GetMessage("_linear"));
-            comboBox1.Items.Add(local_LangCtrl.GetMessage("_triangle"));
-            comboBox1.Items.Add(local_LangCtrl.GetMessage("_bell_thin"));
-            comboBox1.Items.Add(local_LangCtrl.GetMessage("_bell_thick"));
-            comboBox1.Items.Add(local_LangCtrl.GetMessage("_sinus_half"));
-            comboBox1.Items.Add(local_LangCtrl.GetMessage("_sinus_full"));
+            comboBox1.Items.Add(langCtrl.GetMessage("_user_settings"));
+            comboBox1.Items.Add(langCtrl.GetMessage("_standard"));
+            comboBox1.Items.Add(langCtrl.GetMessage("_standard_reverse"));
+            comboBox1.Items.Add(langCtrl.GetMessage("_linear"));
+            comboBox1.Items.Add(langCtrl.GetMessage("_triangle"));
+            comboBox1.Items.Add(langCtrl.GetMessage("_bell_thin"));
+            comboBox1.Items.Add(langCtrl.GetMessage("_bell_thick"));
+            comboBox1.Items.Add(langCtrl.GetMessage("_sinus_half"));
+            comboBox1.Items.Add(langCtrl.GetMessage("_sinus_full"));
 
             SetupEditor(workData);
 
@@ -1267,14 +1267,14 @@ namespace Gradient16
             this.toolStrip1.KeyDown += new KeyEventHandler(toolStrip1_KeyDown);
             // Applies the stored style once without adding an undo step, so the history starts
             // empty.
-            IgnoreHistoty = true;
+            IgnoreHistory = true;
             comboBox1_SelectedIndexChanged(this, null);
             SetUnDoButtons();
         }//-----------------Form Load End-------------------------------------------
 
         private void toolStrip1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 button2.PerformClick();
             }
@@ -1289,7 +1289,7 @@ namespace Gradient16
         {
             if ((this.ActiveControl.Name == "strNumericSlider1"))
             {
-                if (e.KeyValue == 13)
+                if (e.KeyValue == (int)Keys.Enter)
                 {
                     strNumericSlider1.UpdateSlider();
                     e.SuppressKeyPress = true;
@@ -1299,7 +1299,7 @@ namespace Gradient16
             }
             else if ((this.ActiveControl.Name == "strNumericSlider2"))
             {
-                if (e.KeyValue == 13)
+                if (e.KeyValue == (int)Keys.Enter)
                 {
                     strNumericSlider2.UpdateSlider();
                     e.SuppressKeyPress = true;
@@ -1308,11 +1308,11 @@ namespace Gradient16
             }
             else
             {
-                if (e.KeyValue == 27) 
+                if (e.KeyValue == (int)Keys.Escape) 
                 {
                     button2.PerformClick();
                 }
-                if (e.KeyValue == 13)
+                if (e.KeyValue == (int)Keys.Enter)
                 {
                     button1.PerformClick();
                 }
@@ -1388,15 +1388,15 @@ namespace Gradient16
 
             //Switch to UserMode
             IgnoreSelect = true;
-            IgnoreHistoty = true;
+            IgnoreHistory = true;
             comboBox1.SelectedIndex = 0;
             workData.Style = 0;
-            IgnoreHistoty = true;
+            IgnoreHistory = true;
             comboBox1_SelectedIndexChanged(this, null);
 
-            IgnoreHistoty = true;
+            IgnoreHistory = true;
             DrawGradient();
-            IgnoreHistoty = false;
+            IgnoreHistory = false;
             IgnoreSelect = false;
         }
 
@@ -1631,14 +1631,14 @@ namespace Gradient16
             // the middle colour. A slider at 0 gives factor 1, the end colour. The Triangle curve
             // (0 up to 100 at slider 9 and back to 0 at slider 17) therefore runs start, middle,
             // end: the factors go 1 - 0.875 = 0.125 at slider 10 up to 1 at slider 17.
-            blend2.Factors[0] = (float)(1 - (float)strVert100Slider10.Value / 100);
-            blend2.Factors[1] = (float)(1 - (float)strVert100Slider11.Value / 100);
-            blend2.Factors[2] = (float)(1 - (float)strVert100Slider12.Value / 100);
-            blend2.Factors[3] = (float)(1 - (float)strVert100Slider13.Value / 100);
-            blend2.Factors[4] = (float)(1 - (float)strVert100Slider14.Value / 100);
-            blend2.Factors[5] = (float)(1 - (float)strVert100Slider15.Value / 100);
-            blend2.Factors[6] = (float)(1 - (float)strVert100Slider16.Value / 100);
-            blend2.Factors[7] = (float)(1 - (float)strVert100Slider17.Value / 100);
+            blend2.Factors[0] = 1 - (float)strVert100Slider10.Value / 100;
+            blend2.Factors[1] = 1 - (float)strVert100Slider11.Value / 100;
+            blend2.Factors[2] = 1 - (float)strVert100Slider12.Value / 100;
+            blend2.Factors[3] = 1 - (float)strVert100Slider13.Value / 100;
+            blend2.Factors[4] = 1 - (float)strVert100Slider14.Value / 100;
+            blend2.Factors[5] = 1 - (float)strVert100Slider15.Value / 100;
+            blend2.Factors[6] = 1 - (float)strVert100Slider16.Value / 100;
+            blend2.Factors[7] = 1 - (float)strVert100Slider17.Value / 100;
 
             ((System.Drawing.Drawing2D.LinearGradientBrush)brush).Blend = blend;
             ((System.Drawing.Drawing2D.LinearGradientBrush)brush).GammaCorrection = true;
@@ -1858,15 +1858,15 @@ namespace Gradient16
             else if (e.ColorPickerState == StrColorPicker.ColorPickerStates.Selected)
             {
                 workData.MedColor = e.CssColor;
-                IgnoreHistoty = true;
+                IgnoreHistory = true;
                 DrawGradient();
-                IgnoreHistoty = false;
+                IgnoreHistory = false;
             }
             else
                 if (e.ColorPickerState == StrColorPicker.ColorPickerStates.Canceled) 
             {
                     RemoveUndo();
-                    IgnoreHistoty = false;
+                    IgnoreHistory = false;
             }
         }
 
@@ -1880,15 +1880,15 @@ namespace Gradient16
                 if (e.ColorPickerState == StrColorPicker.ColorPickerStates.Selected)
             {
                 workData.EndColor = e.CssColor;
-                IgnoreHistoty = true;
+                IgnoreHistory = true;
                 DrawGradient();
-                IgnoreHistoty = false;
+                IgnoreHistory = false;
             }
             else
                     if (e.ColorPickerState == StrColorPicker.ColorPickerStates.Canceled)
                     {
             RemoveUndo();
-            IgnoreHistoty = false;
+            IgnoreHistory = false;
             }
         }
 
@@ -1902,15 +1902,15 @@ namespace Gradient16
                 if (e.ColorPickerState == StrColorPicker.ColorPickerStates.Selected)
             {
                 workData.StartColor = e.CssColor;
-                IgnoreHistoty = true;
+                IgnoreHistory = true;
                 DrawGradient();
-                IgnoreHistoty = false;
+                IgnoreHistory = false;
             }
             else
                 if (e.ColorPickerState == StrColorPicker.ColorPickerStates.Canceled)
                 {
                     RemoveUndo();
-                    IgnoreHistoty = false;
+                    IgnoreHistory = false;
                 }
         }
         private void col_ColorChange(object sender, StrColorPicker.ColorChangedArgs e)
@@ -2036,7 +2036,7 @@ namespace Gradient16
         {
             SetHistory();
             string tmp = workData.EndColor;
-            workData.EndColor = (string)workData.StartColor;
+            workData.EndColor = workData.StartColor;
             workData.StartColor = tmp;
             strColorCtrl1.Color = ColorTranslator.FromHtml(workData.StartColor);
             strColorCtrl2.Color = ColorTranslator.FromHtml(workData.EndColor);
@@ -2055,7 +2055,7 @@ namespace Gradient16
         {
             SetHistory();
             string tmp = workData.MedColor;
-            workData.MedColor = (string)workData.StartColor;
+            workData.MedColor = workData.StartColor;
             workData.StartColor = tmp;
             strColorCtrl1.Color = ColorTranslator.FromHtml(workData.StartColor);
             strColorCtrl3.Color = ColorTranslator.FromHtml(workData.MedColor);
@@ -2074,7 +2074,7 @@ namespace Gradient16
         {
             SetHistory();
             string tmp = workData.EndColor;
-            workData.EndColor = (string)workData.MedColor;
+            workData.EndColor = workData.MedColor;
             workData.MedColor = tmp;
             strColorCtrl2.Color = ColorTranslator.FromHtml(workData.EndColor);
             strColorCtrl3.Color = ColorTranslator.FromHtml(workData.MedColor);
@@ -2094,10 +2094,10 @@ namespace Gradient16
         {
             ThumbData td = new ThumbData(workData);
             td.Base64 = Utilities.Graphic.GetStringFromImage(_graphic);
-            ThumbSave pf = new ThumbSave();
-            pf.Gradient = td;
-            pf.UserPreset = _userpreset;
-            pf.ShowDialog();
+            ThumbSave saveForm = new ThumbSave();
+            saveForm.Gradient = td;
+            saveForm.UserPreset = _userpreset;
+            saveForm.ShowDialog();
         }
         /// <summary>
         /// History is recorded only when a preset is actually chosen. Loading then replaces
@@ -2105,17 +2105,17 @@ namespace Gradient16
         /// </summary>
         private void ladenToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ThumbLoad rs = new ThumbLoad();
-            rs.UserPreset = _userpreset;
-            rs.SystemPreset = _systempreset;
-            rs.ShowDialog();
-            if (rs.DialogResult == System.Windows.Forms.DialogResult.OK)
+            ThumbLoad loadForm = new ThumbLoad();
+            loadForm.UserPreset = _userpreset;
+            loadForm.SystemPreset = _systempreset;
+            loadForm.ShowDialog();
+            if (loadForm.DialogResult == System.Windows.Forms.DialogResult.OK)
             {
                 SetHistory();
-                workData = rs.Gradient;
+                workData = loadForm.Gradient;
                 SetupEditor(workData);
                 DrawGradient();
-                rs.Dispose();
+                loadForm.Dispose();
             }
         }
 
