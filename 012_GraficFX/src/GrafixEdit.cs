@@ -918,16 +918,15 @@ namespace GraficFX
         /// </summary>
         public string[] GetFiles(string imageFolder, string filter)
         {
-            List<String> portal = new List<string>();
-            string filters = filter;
-            string[] filterarray = filters.Split(new char[] { ';' });
+            List<String> results = new List<string>();
+            string[] filterarray = filter.Split(new char[] { ';' });
             foreach (string extension in filterarray)
             {
-                portal.AddRange(Directory.GetFiles(imageFolder, extension));
+                results.AddRange(Directory.GetFiles(imageFolder, extension));
             }
             // convert list to array
-            string[] Files = new string[portal.Count];
-            portal.CopyTo(Files);
+            string[] Files = new string[results.Count];
+            results.CopyTo(Files);
             Array.Sort(Files);
             return Files;
         }
@@ -1461,12 +1460,12 @@ namespace GraficFX
 
         private void farbsättigungToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            FX_Dialogs.Saturation tint = new Saturation();
-            tint.SatChange += new Saturation.ChangingHandler(br_SatChange);
-            tint.LangFile = _langfile;
+            FX_Dialogs.Saturation saturation = new Saturation();
+            saturation.SatChange += new Saturation.ChangingHandler(br_SatChange);
+            saturation.LangFile = _langfile;
             PictureTmp = Picture;
-            tint.ShowDialog();
-            if (tint.Ret == "ok")
+            saturation.ShowDialog();
+            if (saturation.Ret == "ok")
             {
                 Picture = PictureTmp;
                 MakeHistory(Picture);
@@ -1477,7 +1476,7 @@ namespace GraficFX
                 pictureBox1.Image = Picture;
             }
 
-            tint.SatChange -= new Saturation.ChangingHandler(br_SatChange);
+            saturation.SatChange -= new Saturation.ChangingHandler(br_SatChange);
         }
 
         private void graustufenToolStripMenuItem1_Click(object sender, EventArgs e)
@@ -2336,7 +2335,7 @@ namespace GraficFX
         {
             int padLeft = 0;
             int padTop = 0;
-            int padBottom = 0;
+            int side = 0;
 
             ImageElement img = new ImageElement();
             img.Source = ImageSource.ImageObject;
@@ -2347,24 +2346,23 @@ namespace GraficFX
             {
                 padLeft = (Picture.Width - Picture.Height) / 2;
                 padTop = 0;
-                // Despite its name, padBottom holds the side length of the square.
-                padBottom = Picture.Width - (padLeft * 2);
+                side = Picture.Width - (padLeft * 2);
 
                 cr.X = padLeft;
                 cr.Y = padTop;
-                cr.Width = (int)Convert.ToInt16(padBottom);
-                cr.Height = (int)Convert.ToInt16(padBottom);
+                cr.Width = (int)Convert.ToInt16(side);
+                cr.Height = (int)Convert.ToInt16(side);
             }
             else
             {
                 padLeft = 0;
                 padTop = (Picture.Height - Picture.Width) / 2;
-                padBottom = Picture.Height - (padTop * 2);
+                side = Picture.Height - (padTop * 2);
 
                 cr.X = padLeft;
                 cr.Y = padTop;
-                cr.Width = (int)Convert.ToInt16(padBottom);
-                cr.Height = (int)Convert.ToInt16(padBottom);
+                cr.Width = (int)Convert.ToInt16(side);
+                cr.Height = (int)Convert.ToInt16(side);
             }
             img.Actions.Add(cr);
 
@@ -2803,7 +2801,7 @@ namespace GraficFX
 
             int padLeft = 0;
             int padTop = 0;
-            int padBottom = 0;
+            int side = 0;
 
             ImageElement img2 = new ImageElement();
             img2.Source = ImageSource.ImageObject;
@@ -2814,23 +2812,23 @@ namespace GraficFX
             {
                 padLeft = (img.Width - img.Height) / 2;
                 padTop = 0;
-                padBottom = img.Width - (padLeft * 2);
+                side = img.Width - (padLeft * 2);
 
                 cr.X = padLeft;
                 cr.Y = padTop;
-                cr.Width = (int)Convert.ToInt16(padBottom);
-                cr.Height = (int)Convert.ToInt16(padBottom);
+                cr.Width = (int)Convert.ToInt16(side);
+                cr.Height = (int)Convert.ToInt16(side);
             }
             else
             {
                 padLeft = 0;
                 padTop = (img.Height - img.Width) / 2;
-                padBottom = img.Height - (padTop * 2);
+                side = img.Height - (padTop * 2);
 
                 cr.X = padLeft;
                 cr.Y = padTop;
-                cr.Width = (int)Convert.ToInt16(padBottom);
-                cr.Height = (int)Convert.ToInt16(padBottom);
+                cr.Width = (int)Convert.ToInt16(side);
+                cr.Height = (int)Convert.ToInt16(side);
             }
             img2.Actions.Add(cr);
 
@@ -2945,15 +2943,15 @@ namespace GraficFX
             ntext.ShowDialog();
             txt.Text = ntext.Message;
             ntext.Dispose();
-            int tmpval = 0;
+            int padding = 0;
             if (ntext.xPadding == true)
             {
-                tmpval = 10;
+                padding = 10;
             }
-            act.ImagePadding.Left = tmpval;
-            act.ImagePadding.Top = tmpval;
-            act.ImagePadding.Right = tmpval;
-            act.ImagePadding.Bottom = tmpval;
+            act.ImagePadding.Left = padding;
+            act.ImagePadding.Top = padding;
+            act.ImagePadding.Right = padding;
+            act.ImagePadding.Bottom = padding;
             act.Width = 180;
             act.Height = 180;
             img.Actions.Add(act);

@@ -47,9 +47,9 @@ namespace FX_Dialogs
         public int RectHeight { get { return _rectheight; } }
         public int Zoom { get { return _zoom; } }
 
-        void crop_ValueChange(object sender, ValueChangeArgs col)
+        void crop_ValueChange(object sender, ValueChangeArgs e)
         {
-            string[] v = col.Parameter().Split('|');
+            string[] v = e.Parameter().Split('|');
             _rectx = Convert.ToInt32(v[0]);
             _recty = Convert.ToInt32(v[1]);
             _rectwidth = Convert.ToInt32(v[2]);
