@@ -10,7 +10,7 @@ namespace Imaging.SDK.Actions
         //Fields
         private int _opacity = 50;
         private int _offsetY = 0;
-        private int _percetage = 50;
+        private int _percentage = 50;
         //Properties
         public int Opacity
         {
@@ -41,19 +41,19 @@ namespace Imaging.SDK.Actions
         {
             get
             {
-                return _percetage;
+                return _percentage;
             }
             set
             {
-                _percetage = value;
-                if (_percetage < 0) _percetage = 0;
-                if (_percetage > 100) _percetage = 100;
+                _percentage = value;
+                if (_percentage < 0) _percentage = 0;
+                if (_percentage > 100) _percentage = 100;
             }
         }
         //Functions
         public Bitmap DoAction(Bitmap Image)
         {
-            int percentage = _percetage;
+            int percentage = _percentage;
             int opacity = _opacity;
             // Opacity 0..100 is mapped to 0..255 for the fade mask. 50 gives 127.5, which becomes
             // 127 when cast.

@@ -96,7 +96,7 @@ namespace Imaging.SDK.Actions
         //Functions
         private double ConvertToRadians(int angle)
         {
-            return ((double)System.Math.PI / (double)180) * angle;
+            return (System.Math.PI / (double)180) * angle;
         }
         public Bitmap DoAction(Bitmap Image)
         {

@@ -41,7 +41,7 @@ namespace Imaging.SDK.Actions
         //Functions
         private double ConvertToRadians(int angle)
         {
-            return ((double)System.Math.PI / (double)180) * angle;
+            return (System.Math.PI / (double)180) * angle;
         }
         public Bitmap DoAction(Bitmap Image)
         {
@@ -84,7 +84,7 @@ namespace Imaging.SDK.Actions
                     PostlerStack[i] = Actions.LL._Crop.Crop(Image, new Rectangle(offsetx, 0, PostlerSlize, Image.Height));
                     // offsetx advances in source pixels, while offsety places strips on the canvas
                     // by their scaled size.
-                    offsetx += (int)PostlerSlize;                    
+                    offsetx += PostlerSlize;                    
                     PostlerStack[i] = Actions.LL._Scale.Scale(PostlerStack[i], resizes[i], 100,System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic);
                     Elements.CanvasElement ce = new Elements.CanvasElement();
                     ce.Image = PostlerStack[i];

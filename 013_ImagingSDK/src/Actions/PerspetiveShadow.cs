@@ -281,13 +281,7 @@ namespace Imaging.SDK.Actions
 
 
 
-            Bitmap TMP = (Bitmap)Image.Clone();
-
-
-
-
-
-            TMP = Imaging.SDK.Actions.LL._Shilhuette.Shilhuette(Image, _Color, Color.Transparent);
+            Bitmap TMP = Imaging.SDK.Actions.LL._Shilhuette.Shilhuette(Image, _Color, Color.Transparent);
             // The border pad of softness / 4 is matched later when the original image is shifted
             // right by the same amount.
             TMP = Imaging.SDK.Actions.LL._Border.Border(TMP, 0, softness / 4, Color.Transparent, true, RectangleEdgeFilter.All);

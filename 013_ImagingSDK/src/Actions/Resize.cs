@@ -115,8 +115,7 @@ namespace Imaging.SDK.Actions
         {
             if (_AspectRatio != AspectRatio.None)
             {
-                Size newSize = new Size();
-                newSize = _Resize.DoAspectRation(image.Size, new Size(_width, _height), _AspectRatio);
+                Size newSize = _Resize.DoAspectRation(image.Size, new Size(_width, _height), _AspectRatio);
                 // The derived size replaces the stored width and height, so after a call Width and
                 // Height report it. For example, Width 100 on a 400x300 image with WidthBased
                 // leaves Height at 75.

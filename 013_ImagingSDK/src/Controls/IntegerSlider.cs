@@ -54,7 +54,7 @@ namespace Imaging.SDK.Controls
         }
 
         private System.ComponentModel.IContainer components = null;
-        bool xActive = false;
+        bool dragging = false;
         int CurrentMouse = 0;
         int _value = 0;
         int _min = -100;
@@ -81,7 +81,7 @@ namespace Imaging.SDK.Controls
         void IntegerSlider_MouseUp(object sender, MouseEventArgs e)
         {
             // Releasing the button ends a drag started on the thumb.
-            xActive = false;
+            dragging = false;
         }
 
         void IntegerSlider_MouseDown(object sender, MouseEventArgs e)
@@ -93,7 +93,7 @@ namespace Imaging.SDK.Controls
             Rectangle r = new Rectangle(ax, 0, 12, 12);
             if (r.Contains(e.Location))
             {
-                xActive = true;
+                dragging = true;
             }
             else
             {
@@ -177,7 +177,7 @@ namespace Imaging.SDK.Controls
 
         void IntegerSlider_MouseMove(object sender, MouseEventArgs e)
         {
-            if (xActive)
+            if (dragging)
             {
                 this.Cursor = Cursors.Hand;
 

@@ -92,14 +92,14 @@ namespace Imaging.SDK.Actions.LL
             if (Radius > 30) Radius = 30;
             // Radius is clamped to 1..30 and divided by ten, so the helper receives 0.1..3.0.
             // Radius 20 becomes 2.0. Radius 1 to 9 all fall below 1.0 and give a one-tap kernel.
-            double version = Radius / 10.0;
+            double scaledRadius = Radius / 10.0;
             Imaging.SDK.Elements.ImageElement imgE = new Imaging.SDK.Elements.ImageElement(Image);
             // create the source image data and a destination image buffer
             byte[] src = imgE.ByteArray;
             // The blur sums all taps per pixel and then writes each dst byte once; a freshly
             // allocated array serves as the target.
             byte[] dst = new byte[src.Length];
-            SdkIntern.GaussianBlur(imgE.Width, imgE.Height, version, ref src, ref dst);
+            SdkIntern.GaussianBlur(imgE.Width, imgE.Height, scaledRadius, ref src, ref dst);
             imgE.ByteArray = dst;
             SdkIntern.FreeImageMemory();
             return imgE.Image;
@@ -117,12 +117,12 @@ namespace Imaging.SDK.Actions.LL
         /// <returns></returns>
         public static unsafe Bitmap SoftEdge(Bitmap b)
         {
-            Bitmap o2 = new Bitmap(b.Width, b.Height, PixelFormat.Format32bppArgb);
+            Bitmap result = new Bitmap(b.Width, b.Height, PixelFormat.Format32bppArgb);
             Rectangle rect = new Rectangle(0, 0, b.Width, b.Height);
             BitmapData baseD = b.LockBits(rect, ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
             // The source is read and the new bitmap written through separate locks, so the
             // caller's bitmap is not changed.
-            BitmapData targetD = o2.LockBits(rect, ImageLockMode.WriteOnly, PixelFormat.Format32bppArgb);
+            BitmapData targetD = result.LockBits(rect, ImageLockMode.WriteOnly, PixelFormat.Format32bppArgb);
             int alpha = 0;
             for (int y = 0; y < b.Height; y++)
             {
@@ -168,9 +168,9 @@ namespace Imaging.SDK.Actions.LL
 
             b.UnlockBits(baseD);
 
-            o2.UnlockBits(targetD);
+            result.UnlockBits(targetD);
             SdkIntern.FreeImageMemory();
-            return o2;
+            return result;
         }
     }
 }
@@ -684,8 +684,7 @@ namespace Imaging.SDK.Actions
         /// <returns></returns>
         public Polaroid Clone()
         {
-            Polaroid p = new Polaroid();
-            p = (Polaroid)this.MemberwiseClone();
+            Polaroid p = (Polaroid)this.MemberwiseClone();
             // MemberwiseClone shares reference members, so Font and Background are copied here.
             // ImagePadding is not copied, so the clone and the original share one padding object.
             p.Font = (Font)this.Font.Clone();
@@ -862,8 +861,6 @@ namespace Imaging.SDK.Actions
 
         public Spotlight Clone()
         {
-            Spotlight s = new Spotlight();
-            s = (Spotlight)this.MemberwiseClone();
             return (Spotlight)this.MemberwiseClone();
         }
 

@@ -148,7 +148,7 @@ namespace Imaging.SDK.Elements
             // The bitmap is the measured size plus the stroke width. For example, 80x15 text with
             // stroke 4 gives 84x19. The pen is centred on the path, so about w/2 of outline sits
             // on each side.
-            Bitmap Image = new Bitmap((int)s.Width+w, (int)s.Height+w);
+            Bitmap Image = new Bitmap(s.Width+w, s.Height+w);
 
             Graphics gra = Graphics.FromImage(Image);
             StringFormat format = new StringFormat();
@@ -165,7 +165,7 @@ namespace Imaging.SDK.Elements
             {
                 solidb = new LinearGradientBrush(r, _fontGradientcolor1, _fontGradientcolor2, 90f); 
             }
-            Rectangle layout = new Rectangle(0, 0, (int)Image.Width, (int)Image.Height);
+            Rectangle layout = new Rectangle(0, 0, Image.Width, Image.Height);
             GraphicsPath path = new GraphicsPath();
             // AddString takes the em size in pixels, not points. At 96 DPI a 9.25 pt font gives
             // 96*9.25/72 ≈ 12.33 px.

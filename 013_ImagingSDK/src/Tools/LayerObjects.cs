@@ -46,7 +46,6 @@ namespace Imaging.SDK.Tools
             int a = 0;
             for (int i = 0; i < _layerdata.Count; i++)
             {
-                a = 0;
                 a = _layerdata[i].Image.Width + _layerdata[i].Position.X;
 
                 if (a > s.Width) s.Width = a;

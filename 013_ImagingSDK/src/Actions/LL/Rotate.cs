@@ -67,14 +67,13 @@ namespace Imaging.SDK.Actions.LL
                 double wr = (double)image.Width;
                 double hr = (double)image.Height;
 
-                // Holds degrees despite its name. Only the magnitude is used because the bounding
-                // box is the same for +a and -a.
-                double aRad = System.Math.Abs(angle);
+                // Only the magnitude is used because the bounding box is the same for +a and -a.
+                double absAngle = System.Math.Abs(angle);
 
-                if (aRad <= 90.0) //0-90 degrees
+                if (absAngle <= 90.0) //0-90 degrees
                 {
                     // 0.0174532925 is pi/180, converting degrees to radians.
-                    double rFactor = 0.0174532925 * aRad;
+                    double rFactor = 0.0174532925 * absAngle;
                     double sinr = System.Math.Sin(rFactor);
                     double cosr = System.Math.Cos(rFactor);
 
@@ -91,9 +90,9 @@ namespace Imaging.SDK.Actions.LL
                 {
                     // Past 90 degrees, the remainder is measured from 90, so sine and cosine swap
                     // roles in the size formula.
-                    aRad -= 90;
+                    absAngle -= 90;
 
-                    double rFactor = 0.0174532925 * aRad;
+                    double rFactor = 0.0174532925 * absAngle;
                     double sinr = System.Math.Sin(rFactor);
                     double cosr = System.Math.Cos(rFactor);
                     if (cosr == -1)
@@ -124,9 +123,9 @@ namespace Imaging.SDK.Actions.LL
             graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
             // Translate, rotate, translate back turns the drawing about the pivot shifted by the
             // clip offsets, which is where the image is placed next.
-            graphics.TranslateTransform((float)rotateAtX + xClip, (float)rotateAtY + yClip);
+            graphics.TranslateTransform(rotateAtX + xClip, rotateAtY + yClip);
             graphics.RotateTransform(angle);
-            graphics.TranslateTransform(-(float)rotateAtX - xClip, -(float)rotateAtY - yClip);
+            graphics.TranslateTransform(-rotateAtX - xClip, -rotateAtY - yClip);
             graphics.DrawImage(image, new PointF((float)xClip, (float)yClip));
             graphics.Dispose();
             // This is the padded copy made above, not the caller's bitmap, which stays untouched.

@@ -48,7 +48,7 @@ namespace Imaging.SDK.Actions.LL
                     if (p[3] > 1)
                     {
                         // blue
-                        nVal = (int)(p[0] + Brightness);
+                        nVal = p[0] + Brightness;
 
                         // Clamp to a byte. Example: 200 + 100 = 300 becomes 255; 30 - 100 = -70
                         // becomes 0.
@@ -58,14 +58,14 @@ namespace Imaging.SDK.Actions.LL
                         p2[0] = (byte)nVal; 
 
                         // green
-                        nVal = (int)(p[1] + Brightness);
+                        nVal = p[1] + Brightness;
                         if (nVal < 0) nVal = 0;
                         if (nVal > 255) nVal = 255;
 
                         p2[1] = (byte)nVal; 
 
                         // red
-                        nVal = (int)(p[2] + Brightness);
+                        nVal = p[2] + Brightness;
 
                         if (nVal < 0) nVal = 0;
                         if (nVal > 255) nVal = 255;

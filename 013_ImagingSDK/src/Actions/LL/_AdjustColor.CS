@@ -34,17 +34,17 @@ namespace Imaging.SDK.Actions.LL
                 {
                     for (int x = 0; x < Image.Width; ++x)
                     {
-                        nPixel = *((Byte*)p + 2) + Red;
+                        nPixel = *(p + 2) + Red;
                         nPixel = Math.Max(nPixel, 0);
-                        *((Byte*)p2 + 2) = (byte)Math.Min(255, nPixel);
+                        *(p2 + 2) = (byte)Math.Min(255, nPixel);
                         
-                        nPixel = *((Byte*)p + 1) + Green;
+                        nPixel = *(p + 1) + Green;
                         nPixel = Math.Max(nPixel, 0);
-                        *((Byte*)p2 + 1) = (byte)Math.Min(255, nPixel);
+                        *(p2 + 1) = (byte)Math.Min(255, nPixel);
                         
-                        nPixel = *((Byte*)p + 0) + Blue;
+                        nPixel = *(p + 0) + Blue;
                         nPixel = Math.Max(nPixel, 0);
-                        *((Byte*)p2 + 0) = (byte)Math.Min(255, nPixel);
+                        *(p2 + 0) = (byte)Math.Min(255, nPixel);
 
                         p += 4;
                         p2 += 4;

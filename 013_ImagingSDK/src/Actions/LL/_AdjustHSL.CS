@@ -33,15 +33,15 @@ namespace Imaging.SDK.Actions.LL
             {
                 for (int x = 0; x < width; ++x)
                 {
-                    ColorTools.HSL hsl = ColorTools.HSL.FromRGB(*((Byte*)src + 2), *((Byte*)src + 1), *((Byte*)src));
+                    ColorTools.HSL hsl = ColorTools.HSL.FromRGB(*(src + 2), *(src + 1), *src);
                     hsl.Hue += Degrees;
                 hsl.Luminance += Lumi;
                 hsl.Saturation += Sat;
           Color rgb = hsl.RGB;
-                    *((Byte*)dst + 0) = rgb.B;
-                    *((Byte*)dst + 1) = rgb.G;
-                    *((Byte*)dst + 2) = rgb.R;
-                    *((Byte*)dst + 3) = *((Byte*)src + 3);
+                    *(dst + 0) = rgb.B;
+                    *(dst + 1) = rgb.G;
+                    *(dst + 2) = rgb.R;
+                    *(dst + 3) = *(src + 3);
 
                     src += 4;
                     dst += 4;

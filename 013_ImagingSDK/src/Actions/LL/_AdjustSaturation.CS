@@ -21,13 +21,13 @@ namespace Imaging.SDK.Actions.LL
             int ImageOffset = ImageStride - Image.Width * 4;
             for (int y = 0; y < Image.Height; ++y){
                 for (int x = 0; x < Image.Width; ++x){
-                    if (*((Byte*)Pdata + 3) > 1){
-                        ColorTools.HSL HLS = ColorTools.HSL.FromRGB(*((Byte*)Pdata + 2), *((Byte*)Pdata + 1), *((Byte*)Pdata));
+                    if (*(Pdata + 3) > 1){
+                        ColorTools.HSL HLS = ColorTools.HSL.FromRGB(*(Pdata + 2), *(Pdata + 1), *Pdata);
                         HLS.Saturation *= Multi;
                         Color RGB = HLS.RGB;
-                        *((Byte*)Pdata + 0) = RGB.B;
-                        *((Byte*)Pdata + 1) = RGB.G;
-                        *((Byte*)Pdata + 2) = RGB.R;
+                        *(Pdata + 0) = RGB.B;
+                        *(Pdata + 1) = RGB.G;
+                        *(Pdata + 2) = RGB.R;
                     }
                     Pdata += 4;
                 }

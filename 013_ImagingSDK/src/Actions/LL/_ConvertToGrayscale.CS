@@ -30,14 +30,14 @@ namespace Imaging.SDK.Actions.LL
             {
                 for (int x = 0; x < Image.Width; ++x)
                 {
-                    alpha = *((Byte*)p + 3);
-                    blue = *((Byte*)p + 0);
-                    green = *((Byte*)p + 1);
-                    red = *((Byte*)p + 2);
-                    *((Byte*)p2 + 3) = *((Byte*)p + 3);
+                    alpha = *(p + 3);
+                    blue = *(p + 0);
+                    green = *(p + 1);
+                    red = *(p + 2);
+                    *(p2 + 3) = *(p + 3);
                     if (alpha > 1)
                     {
-                        *((Byte*)p2 + 2) = *((Byte*)p2 + 1) = *(byte*)p2 = (byte)(.299 * red + .587 * green + .114 * blue);
+                        *(p2 + 2) = *(p2 + 1) = *p2 = (byte)(.299 * red + .587 * green + .114 * blue);
                     }
 
                     p += 4;

@@ -57,11 +57,11 @@ namespace Imaging.SDK.Actions.LL
 
         public static Bitmap Crop(Bitmap Image, Rectangle CropArea)
         {
-            Bitmap assd = new Bitmap(Image);
+            Bitmap copy = new Bitmap(Image);
             // Bitmap.Clone throws OutOfMemoryException when CropArea is not inside the image.
-            Bitmap sss = assd.Clone(CropArea, assd.PixelFormat);
+            Bitmap result = copy.Clone(CropArea, copy.PixelFormat);
             SdkIntern.FreeImageMemory();
-            return sss;
+            return result;
         }
     }
 }

@@ -48,11 +48,11 @@ namespace Imaging.SDK.Actions.LL
 					// Each tile takes the color of its centre, pulled inward when it lies past the
 					// image edge.
 					int RealTilex = Size / 2;
-					int RealTilex_ = Size / 2;
+					int RealTiley = Size / 2;
 					while (!(x + RealTilex < Image.Width)) RealTilex--;
-					while (!(y + RealTilex_ < Image.Height)) RealTilex_--;
+					while (!(y + RealTiley < Image.Height)) RealTiley--;
 
-					System.Drawing.Color col = offimage.GetPixel(x + RealTilex, y + RealTilex_);
+					System.Drawing.Color col = offimage.GetPixel(x + RealTilex, y + RealTiley);
 					// Edge tiles are cut at the image bounds.
 					for (int x2 = x; x2 < x + Size && x2 < Image.Width; x2++)
 					{

@@ -13,9 +13,8 @@ namespace Imaging.SDK.Actions.LL
 		/// </summary>
 		public static unsafe Bitmap RemovePixel(Bitmap Image, Color RemoveColor, int Tolerance, RemoveTypes RemoveType)
 		{
-			Color REmoveColor = RemoveColor;
 			Bitmap copy = (Bitmap)Image.Clone();
-			int _top = 0, _width = Image.Width, _left = 0, _height = Image.Height;
+			int endY = 0, minX = Image.Width, endX = 0, minY = Image.Height;
 			float _procentualDevi = 0;
 			BitmapData srcData = copy.LockBits(new Rectangle(0, 0,
 				Image.Width, Image.Height),
@@ -35,13 +34,13 @@ namespace Imaging.SDK.Actions.LL
 					r = *(pixel + 2);
 					a = *(pixel + 3);
 					// Alpha is ignored; each pixel is compared as fully opaque.
-					sim = Imaging.SDK.Tools.ColorTools.AreColorsSimilar(REmoveColor, Color.FromArgb(255, r, g, b), Tolerance);
+					sim = Imaging.SDK.Tools.ColorTools.AreColorsSimilar(RemoveColor, Color.FromArgb(255, r, g, b), Tolerance);
 					if (!sim)
 					{
-						if (x < _width) _width = x;
-						if (x >= _left) _left = x + 1;
-						if (y < _height) _height = y;
-						if (y >= _top) _top = y + 1;
+						if (x < minX) minX = x;
+						if (x >= endX) endX = x + 1;
+						if (y < minY) minY = y;
+						if (y >= endY) endY = y + 1;
 					}
 
 				}
@@ -54,17 +53,17 @@ namespace Imaging.SDK.Actions.LL
 			offset = (byte)(~offset & 0x0F);
 			Console.WriteLine(offset.ToString());
 			if ((RemoveTypes.Left & (RemoveTypes)offset) == RemoveTypes.Left)
-				_width = 0;
+				minX = 0;
 			if ((RemoveTypes.Top & (RemoveTypes)offset) == RemoveTypes.Top)
-				_height = 0;
+				minY = 0;
 			if ((RemoveTypes.Right & (RemoveTypes)offset) == RemoveTypes.Right)
-				_left = Image.Width;
+				endX = Image.Width;
 			if ((RemoveTypes.Bottom & (RemoveTypes)offset) == RemoveTypes.Bottom)
-				_top = Image.Height;
+				endY = Image.Height;
 
 			// Bounds stay inverted when every pixel matched, and then the full copy is returned.
-			if (_width < _left && _height < _top)
-				return Image.Clone(new Rectangle(_width, _height, _left - _width, _top - _height), Image.PixelFormat);
+			if (minX < endX && minY < endY)
+				return Image.Clone(new Rectangle(minX, minY, endX - minX, endY - minY), Image.PixelFormat);
 			else
 			{
 				SdkIntern.FreeImageMemory();

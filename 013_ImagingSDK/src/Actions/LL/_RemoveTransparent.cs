@@ -13,9 +13,8 @@ namespace Imaging.SDK.Actions.LL
 		{
 			Color REmoveColor = Color.Transparent;
 			Bitmap copy = (Bitmap)Image.Clone();
-			// _width/_height hold the min x/y of opaque pixels and _left/_top the exclusive max,
-			// despite their names.
-			int _top = 0, _width = Image.Width, _left = 0, _height = Image.Height;
+			// minX/minY hold the min x/y of opaque pixels and endX/endY the exclusive max.
+			int endY = 0, minX = Image.Width, endX = 0, minY = Image.Height;
 			BitmapData srcData = copy.LockBits(new Rectangle(0, 0,
 				Image.Width, Image.Height),
 					ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
@@ -33,10 +32,10 @@ namespace Imaging.SDK.Actions.LL
 					alpha = *(pixel + 3);
 					if (alpha != 0)
 					{
-						if (x < _width) _width = x;
-						if (x >= _left) _left = x + 1;
-						if (y < _height) _height = y;
-						if (y >= _top) _top = y + 1;
+						if (x < minX) minX = x;
+						if (x >= endX) endX = x + 1;
+						if (y < minY) minY = y;
+						if (y >= endY) endY = y + 1;
 					}
 				}
 				p += srcData.Stride;
@@ -49,17 +48,17 @@ namespace Imaging.SDK.Actions.LL
 			offset = (byte)(~offset & 0x0F);
 
 			if ((RemoveTypes.Left & (RemoveTypes)offset) == RemoveTypes.Left)
-				_width = 0;
+				minX = 0;
 			if ((RemoveTypes.Top & (RemoveTypes)offset) == RemoveTypes.Top)
-				_height = 0;
+				minY = 0;
 			if ((RemoveTypes.Right & (RemoveTypes)offset) == RemoveTypes.Right)
-				_left = copy.Width;
+				endX = copy.Width;
 			if ((RemoveTypes.Bottom & (RemoveTypes)offset) == RemoveTypes.Bottom)
-				_top = copy.Height;
+				endY = copy.Height;
 
 			// False when no opaque pixel was found, since the bounds stayed inverted.
-			if (_width < _left && _height < _top)
-				return copy.Clone(new Rectangle(_width, _height, _left - _width, _top - _height), Image.PixelFormat);
+			if (minX < endX && minY < endY)
+				return copy.Clone(new Rectangle(minX, minY, endX - minX, endY - minY), Image.PixelFormat);
 			else
 			{
 				SdkIntern.FreeImageMemory();
