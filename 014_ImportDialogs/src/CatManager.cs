@@ -415,13 +415,13 @@ namespace ImportDialogs
         /// </summary>
         private void fileView1_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            int a = 0;
-            foreach (LogicNP.FileViewControl.ListItem item1 in this.fileView1.Items)
+            int selectedCount = 0;
+            foreach (LogicNP.FileViewControl.ListItem item in this.fileView1.Items)
             {
-                if (item1.Selected)
-                    a++;
+                if (item.Selected)
+                    selectedCount++;
             }
-            if (a > 0)
+            if (selectedCount > 0)
             {
                 if (e.Button == MouseButtons.Right)
                 {
@@ -471,14 +471,14 @@ namespace ImportDialogs
             // This key derivation must stay identical to the one in
             // toolStripComboBox1_SelectedIndexChanged and to whatever wrote the index file, or
             // lookups miss.
-            string tt100 = this.EncodePassword1(fi.Name);
+            string key = this.EncodePassword1(fi.Name);
             if (this._dlmode)
-                tt100 = tt100.Replace("img_", "dl_");
+                key = key.Replace("img_", "dl_");
             if(e.Item.DisplayName.EndsWith(".xxmll"))
             {
                 e.Item.Delete();
             }
-            else if (CatManager.ImagePool.ContainsKey(tt100))
+            else if (CatManager.ImagePool.ContainsKey(key))
             {
                 // An empty filter means "all categories", so every indexed file stays.
                 if (this.cat_filter == "") return;
@@ -486,12 +486,12 @@ namespace ImportDialogs
                 // stay.
                 if(this.cat_filter == "0")
                 {
-                    if (CatManager.ImagePool[tt100].Category != "0")
+                    if (CatManager.ImagePool[key].Category != "0")
                         e.Item.Delete();
                 }
                 else
                 {
-                if (this.cat_filter != CatManager.ImagePool[tt100].Category)
+                if (this.cat_filter != CatManager.ImagePool[key].Category)
                     e.Item.Delete();
                 }
             }
@@ -543,13 +543,13 @@ namespace ImportDialogs
             {
                 catid = this.catitems[this.toolStripComboBox1.SelectedIndex];
             }
-            foreach (ListItem i1 in this.fileView1.SelectedItems)
+            foreach (ListItem item in this.fileView1.SelectedItems)
             {
-                FileInfo fi = new FileInfo(i1.Path);
-                string tt100 = this.EncodePassword1(fi.Name);
+                FileInfo fi = new FileInfo(item.Path);
+                string key = this.EncodePassword1(fi.Name);
                 if (this._dlmode)
-                    tt100 = tt100.Replace("img_", "dl_");
-                CatManager.ImagePool[tt100].Category = catid;
+                    key = key.Replace("img_", "dl_");
+                CatManager.ImagePool[key].Category = catid;
             }
             this.fileView1.RefreshView();
             // Resetting to 0 raises this handler again, and that call returns at the index-0
@@ -682,100 +682,100 @@ namespace ImportDialogs
             X.WriteString("\n");
             // Goes through ImagePoolId, which must refer to the current ImagePool keys. A key
             // missing from the pool would throw here.
-            foreach (string keys in this.ImagePoolId)
+            foreach (string key in this.ImagePoolId)
             {
                 X.WriteString("\n");
-                X.WriteStartElement(keys);
+                X.WriteStartElement(key);
                 X.WriteString("\n");
                 X.WriteString("\t");
                 X.WriteStartElement("FileName");
-                X.WriteString(CatManager.ImagePool[keys].FileName);
+                X.WriteString(CatManager.ImagePool[key].FileName);
                 X.WriteEndElement();
                 X.WriteString("\n");
                 X.WriteString("\t");
                 X.WriteStartElement("Caption");
-                X.WriteCData(CatManager.ImagePool[keys].Caption);
+                X.WriteCData(CatManager.ImagePool[key].Caption);
                 X.WriteEndElement();
                 X.WriteString("\n");
                 X.WriteString("\t");
                 X.WriteStartElement("Description");
-                X.WriteCData(CatManager.ImagePool[keys].Description);
+                X.WriteCData(CatManager.ImagePool[key].Description);
                 X.WriteEndElement();
                 X.WriteString("\n");
                 X.WriteString("\t");
                 X.WriteStartElement("Extension");
-                X.WriteString(CatManager.ImagePool[keys].Extension);
+                X.WriteString(CatManager.ImagePool[key].Extension);
                 X.WriteEndElement();
                 X.WriteString("\n");
                 X.WriteString("\t");
                 X.WriteStartElement("ImportMode");
-                X.WriteString(CatManager.ImagePool[keys].ImportMode);
+                X.WriteString(CatManager.ImagePool[key].ImportMode);
                 X.WriteEndElement();
                 X.WriteString("\n");
                 X.WriteString("\t");
                 X.WriteStartElement("Source");
-                X.WriteString(CatManager.ImagePool[keys].Source);
+                X.WriteString(CatManager.ImagePool[key].Source);
                 X.WriteEndElement();
                 X.WriteString("\n");
                 X.WriteString("\t");
                 X.WriteStartElement("Width");
-                X.WriteString(CatManager.ImagePool[keys].Width.ToString());
+                X.WriteString(CatManager.ImagePool[key].Width.ToString());
                 X.WriteEndElement();
                 X.WriteString("\n");
                 X.WriteString("\t");
                 X.WriteStartElement("NewUsed");
-                X.WriteString(CatManager.ImagePool[keys].NewUsed.ToString());
+                X.WriteString(CatManager.ImagePool[key].NewUsed.ToString());
                 X.WriteEndElement();
                 X.WriteString("\n");
                 X.WriteString("\t");
                 X.WriteStartElement("Height");
-                X.WriteString(CatManager.ImagePool[keys].Height.ToString());
+                X.WriteString(CatManager.ImagePool[key].Height.ToString());
                 X.WriteEndElement();
                 X.WriteString("\n");
                 X.WriteString("\t");
                 X.WriteStartElement("HasChilds");
-                X.WriteString(CatManager.ImagePool[keys].HasChilds.ToString());
+                X.WriteString(CatManager.ImagePool[key].HasChilds.ToString());
                 X.WriteEndElement();
                 X.WriteString("\n");
                 X.WriteString("\t");
                 X.WriteStartElement("Editable");
-                X.WriteString(CatManager.ImagePool[keys].Editable.ToString());
+                X.WriteString(CatManager.ImagePool[key].Editable.ToString());
                 X.WriteEndElement();
                 X.WriteString("\n");
                 X.WriteString("\t");
                 X.WriteStartElement("AutoRelease");
-                X.WriteString(CatManager.ImagePool[keys].AutoRelease.ToString());
+                X.WriteString(CatManager.ImagePool[key].AutoRelease.ToString());
                 X.WriteEndElement();
                 X.WriteString("\n");
                 X.WriteString("\t");
                 X.WriteStartElement("EncryptFileName");
-                X.WriteString(CatManager.ImagePool[keys].EncryptFileName.ToString());
+                X.WriteString(CatManager.ImagePool[key].EncryptFileName.ToString());
                 X.WriteEndElement();
                 X.WriteString("\n");
                 X.WriteString("\t");
                 X.WriteStartElement("IsOriginal");
-                X.WriteString(CatManager.ImagePool[keys].IsOriginal.ToString());
+                X.WriteString(CatManager.ImagePool[key].IsOriginal.ToString());
                 X.WriteEndElement();
                 X.WriteString("\n");
                 X.WriteString("\t");
                 X.WriteStartElement("Parent");
-                X.WriteString(CatManager.ImagePool[keys].Parent);
+                X.WriteString(CatManager.ImagePool[key].Parent);
                 X.WriteEndElement();
                 X.WriteString("\n");
                 X.WriteString("\t");
                 X.WriteStartElement("Category");
-                X.WriteString(CatManager.ImagePool[keys].Category);
+                X.WriteString(CatManager.ImagePool[key].Category);
                 X.WriteEndElement();
                 X.WriteString("\n");
                 X.WriteString("\t");
                 X.WriteStartElement("InUse");
-                X.WriteString(CatManager.ImagePool[keys].InUse.ToString());
+                X.WriteString(CatManager.ImagePool[key].InUse.ToString());
                 X.WriteEndElement();
                 X.WriteString("\n");
                 // Validdate
                 X.WriteString("\t");
                 X.WriteStartElement("ValidDate");
-                X.WriteString(CatManager.ImagePool[keys].ValidDate);
+                X.WriteString(CatManager.ImagePool[key].ValidDate);
                 X.WriteEndElement();
                 X.WriteString("\n");
                 X.WriteEndElement();

@@ -374,25 +374,25 @@ namespace ImportDialogs {
             for (int i = 0; i < 5; i++)
             {
 
-                ToolStripMenuItem tia = new ToolStripMenuItem();
-                tia.Tag = i;
-                tia.Text = StyleModes[i];
+                ToolStripMenuItem item = new ToolStripMenuItem();
+                item.Tag = i;
+                item.Text = StyleModes[i];
 
                 if (i == select)
                 {
-                    tia.Checked = true;
+                    item.Checked = true;
                     // The Indeterminate state marks the current view.
-                    tia.CheckState = CheckState.Indeterminate;
+                    item.CheckState = CheckState.Indeterminate;
                 }
 
 
 
-                if (i == 0) tia.ShortcutKeys = Keys.X | Keys.Alt;
-                if (i == 4) tia.ShortcutKeys = Keys.Y | Keys.Alt;
+                if (i == 0) item.ShortcutKeys = Keys.X | Keys.Alt;
+                if (i == 4) item.ShortcutKeys = Keys.Y | Keys.Alt;
 
 
 
-                toolStripSplitButton1.DropDownItems.Add(tia);
+                toolStripSplitButton1.DropDownItems.Add(item);
                if (Selected != null) Selected.EnsureVisible();
 
 
@@ -1109,22 +1109,22 @@ namespace ImportDialogs {
                 XmlDocument xDoc = new XmlDocument();
                 xDoc.XmlResolver = null;
                 xDoc.Load(filename);
-                XmlNode Knoten = xDoc.DocumentElement;
+                XmlNode root = xDoc.DocumentElement;
 
-                foreach (XmlNode sk in Knoten)
+                foreach (XmlNode entry in root)
                 {
-                    NodeName = sk.Name;
-                    XmlNodeList sku = sk.ChildNodes;
-                    NodeNextName = sk.Name;
-                    foreach (XmlNode skd in sku)
+                    NodeName = entry.Name;
+                    XmlNodeList fields = entry.ChildNodes;
+                    NodeNextName = entry.Name;
+                    foreach (XmlNode field in fields)
                     {
-                        switch (skd.Name)
+                        switch (field.Name)
                         {
                             case "Name":
                                 // The display name is stored as the key and the element name (the
                                 // id) as the value. Sort swaps them back to id → name.
-                                newcats.Add(skd.InnerText, NodeNextName);
-                                Console.WriteLine(skd.InnerText);
+                                newcats.Add(field.InnerText, NodeNextName);
+                                Console.WriteLine(field.InnerText);
                                 break;
                         }
                     }
@@ -1218,94 +1218,94 @@ namespace ImportDialogs {
                 XmlDocument xDoc = new XmlDocument();
                 xDoc.XmlResolver = null;
                 xDoc.Load(filename);
-                XmlNode Knoten = xDoc.DocumentElement;
+                XmlNode root = xDoc.DocumentElement;
 
-                foreach (XmlNode sk in Knoten)
+                foreach (XmlNode entry in root)
                 {
-                    NodeName = sk.Name;
+                    NodeName = entry.Name;
                     // Element names are the pool keys. A duplicate element name makes Add throw
                     // ArgumentException.
                     ImagePool.Add(NodeName, new ImportImages());
-                    XmlNodeList sku = sk.ChildNodes;
-                    NodeNextName = sk.Name;
-                    foreach (XmlNode skd in sku)
+                    XmlNodeList fields = entry.ChildNodes;
+                    NodeNextName = entry.Name;
+                    foreach (XmlNode field in fields)
                     {
-                        switch (skd.Name)
+                        switch (field.Name)
                         {
                            case "ID":
-                                ImagePool[NodeName].ID = skd.InnerXml;
+                                ImagePool[NodeName].ID = field.InnerXml;
                                 break;
 
 
                             case "FileName":
-                                ImagePool[NodeName].FileName = skd.InnerText;
+                                ImagePool[NodeName].FileName = field.InnerText;
                                 break;
                             case "Extension":
-                                ImagePool[NodeName].Extension = skd.InnerXml;
+                                ImagePool[NodeName].Extension = field.InnerXml;
                                 break;
                             case "Caption":
-                                ImagePool[NodeName].Caption = skd.InnerText;
+                                ImagePool[NodeName].Caption = field.InnerText;
                                 break;
                             case "Description":
-                                ImagePool[NodeName].Description = skd.InnerText;
+                                ImagePool[NodeName].Description = field.InnerText;
                                 break;
                             case "ImportStamp":
-                                ImagePool[NodeName].ImportStamp = skd.InnerText;
+                                ImagePool[NodeName].ImportStamp = field.InnerText;
                                 break;
                             case "ExifStamp":
-                                ImagePool[NodeName].ExifStamp = skd.InnerText;
+                                ImagePool[NodeName].ExifStamp = field.InnerText;
                                 break;
                             case "Source":
-                                ImagePool[NodeName].Source = skd.InnerText;
+                                ImagePool[NodeName].Source = field.InnerText;
                                 break;
                             case "ImportMode":
-                                ImagePool[NodeName].ImportMode = skd.InnerXml;
+                                ImagePool[NodeName].ImportMode = field.InnerXml;
                                 break;
                             case "Parent":
-                                ImagePool[NodeName].Parent = skd.InnerXml;
+                                ImagePool[NodeName].Parent = field.InnerXml;
                                 break;
 
                             case "Category":
-                                ImagePool[NodeName].Category = skd.InnerXml;
+                                ImagePool[NodeName].Category = field.InnerXml;
                                 break;
 
                             case "ValidDate":
-                                ImagePool[NodeName].ValidDate = skd.InnerXml;
+                                ImagePool[NodeName].ValidDate = field.InnerXml;
                                 break;
 
                             case "Height":
                                 // Convert.ToInt16 limits Height, Width, InUse, NewUsed and
                                 // HasChilds to 32767. Larger or non-numeric text throws.
-                                ImagePool[NodeName].Height = Convert.ToInt16( skd.InnerXml);
+                                ImagePool[NodeName].Height = Convert.ToInt16( field.InnerXml);
                                 break;
 
                             case "Width":
-                                ImagePool[NodeName].Width = Convert.ToInt16(skd.InnerXml);
+                                ImagePool[NodeName].Width = Convert.ToInt16(field.InnerXml);
                                 break;
 
                             case "InUse":
-                                ImagePool[NodeName].InUse = Convert.ToInt16(skd.InnerXml);
+                                ImagePool[NodeName].InUse = Convert.ToInt16(field.InnerXml);
                                 break;
                             case "NewUsed":
-                                ImagePool[NodeName].NewUsed = Convert.ToInt16(skd.InnerXml);
+                                ImagePool[NodeName].NewUsed = Convert.ToInt16(field.InnerXml);
                                 break;
 
                             case "Editable":
-                                ImagePool[NodeName].Editable =Convert.ToBoolean( skd.InnerXml);
+                                ImagePool[NodeName].Editable =Convert.ToBoolean( field.InnerXml);
                                 break;
 
                             case "AutoRelease":
-                                ImagePool[NodeName].AutoRelease = Convert.ToBoolean (skd.InnerXml);
+                                ImagePool[NodeName].AutoRelease = Convert.ToBoolean (field.InnerXml);
                                 break;
 
                             case "EncryptFileName":
-                                ImagePool[NodeName].EncryptFileName = Convert.ToBoolean(skd.InnerXml);
+                                ImagePool[NodeName].EncryptFileName = Convert.ToBoolean(field.InnerXml);
                                 break;
                             case "IsOriginal":
-                                ImagePool[NodeName].IsOriginal = Convert.ToBoolean(skd.InnerXml);
+                                ImagePool[NodeName].IsOriginal = Convert.ToBoolean(field.InnerXml);
                                 break;
                             case "HasChilds":
-                                ImagePool[NodeName].HasChilds = Convert.ToInt16(skd.InnerXml);
+                                ImagePool[NodeName].HasChilds = Convert.ToInt16(field.InnerXml);
                                 break;
                         }
                     }
@@ -1471,8 +1471,8 @@ namespace ImportDialogs {
             // that cache is rebuilt from the new index.
             if (p.Extension == ".xml")
             {
-                string imgDir = p.DirectoryName + "\\..\\render.cache\\images.xml.dat";
-                if (File.Exists(imgDir)) File.Delete(imgDir);
+                string cacheFile = p.DirectoryName + "\\..\\render.cache\\images.xml.dat";
+                if (File.Exists(cacheFile)) File.Delete(cacheFile);
             }
 
         }
