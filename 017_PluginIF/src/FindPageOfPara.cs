@@ -89,7 +89,6 @@ namespace PluginIF {
 			
 		}
 		public string ParaExists(string para) {
-			string ret = para;
 			string result = "";
 			// Pages are searched in dictionary order, and the first page in state "0" or "1" whose
 			// paragraph has state "0" wins.
@@ -101,10 +100,10 @@ namespace PluginIF {
 				// loaded, then skipped.
 				ReadParagraphData(_pdata.Path2Paragraphs + "\\" + _pdata.PageStructure[pageid].ID + ".xml");
 				if (_pdata.PageStructure[pageid].State == "0" || _pdata.PageStructure[pageid].State == "1") {
-					if (Paragraphs.ContainsKey(ret)) {
-						if (Paragraphs[ret].State == "0") {
+					if (Paragraphs.ContainsKey(para)) {
+						if (Paragraphs[para].State == "0") {
 							result = _pdata.PageStructure[pageid].ID;
-							this._paracaption = Paragraphs[ret].Caption;
+							this._paracaption = Paragraphs[para].Caption;
 							break;
 						}
 					}
@@ -117,21 +116,20 @@ namespace PluginIF {
 		/// fills all the detail properties.
 		/// </summary>
 		public string ParaExists4Trash(string para) {
-			string ret = para;
 			string result = "";
 			Dictionary<string, Pages.Page>.KeyCollection pageids = _pdata.PageStructure.Keys;
 			foreach (string pageid in pageids) {
 				result = "";
 				ReadParagraphData(_pdata.Path2Paragraphs + "\\" + _pdata.PageStructure[pageid].ID + ".xml");
 				if (_pdata.PageStructure[pageid].State == "0" || _pdata.PageStructure[pageid].State == "1"|| _pdata.PageStructure[pageid].State == "2") {
-					if (Paragraphs.ContainsKey(ret)) {
+					if (Paragraphs.ContainsKey(para)) {
 						result = _pdata.PageStructure[pageid].ID;
-						this._paracaption = Paragraphs[ret].Caption;
-						this._parastate = Paragraphs[ret].State;
+						this._paracaption = Paragraphs[para].Caption;
+						this._parastate = Paragraphs[para].State;
 						this._pagestate = _pdata.PageStructure[pageid].State;
 						this._pagecaption = _pdata.PageStructure[pageid].Caption;
-						this._contentmode = Paragraphs[ret].ContentMode;
-						this._datatrash = Paragraphs[ret].DataTrash;
+						this._contentmode = Paragraphs[para].ContentMode;
+						this._datatrash = Paragraphs[para].DataTrash;
 						break;
 					}
 				}
@@ -142,35 +140,35 @@ namespace PluginIF {
 			// Cleared first, so a missing page file leaves an empty table and cannot match.
 			Paragraphs.Clear();
 			if (File.Exists(file)) {
-				XmlDocument xn = new XmlDocument();
-				xn.Load(file);
-				XmlNode xm = xn.DocumentElement;
+				XmlDocument doc = new XmlDocument();
+				doc.Load(file);
+				XmlNode root = doc.DocumentElement;
 				string id = "";
-				XmlNodeList xnl;
+				XmlNodeList fields;
 				// Each child element's name is the paragraph key; a repeated name makes Add throw.
-				foreach (XmlNode xnf in xm) {
-					id = xnf.Name;
-					xnl = xnf.ChildNodes;
+				foreach (XmlNode paraNode in root) {
+					id = paraNode.Name;
+					fields = paraNode.ChildNodes;
 					Paragraphs.Add(id, new Paragraph());
-					foreach (XmlNode xnd in xnl) {
-						switch (xnd.Name) {
+					foreach (XmlNode field in fields) {
+						switch (field.Name) {
 							case "id":
-								Paragraphs[id].ID = xnd.InnerXml;
+								Paragraphs[id].ID = field.InnerXml;
 								break;
 							case "caption":
-								Paragraphs[id].Caption = xnd.InnerXml;
+								Paragraphs[id].Caption = field.InnerXml;
 								break;
 							case "state":
-								Paragraphs[id].State = xnd.InnerXml;
+								Paragraphs[id].State = field.InnerXml;
 								break;
 							case "contentmode":
-								Paragraphs[id].ContentMode = xnd.InnerXml;
+								Paragraphs[id].ContentMode = field.InnerXml;
 								break;
 							case "parent":
-								Paragraphs[id].Parent = xnd.InnerXml;
+								Paragraphs[id].Parent = field.InnerXml;
 								break;
 							case "datatrash":
-								Paragraphs[id].DataTrash = xnd.InnerXml;
+								Paragraphs[id].DataTrash = field.InnerXml;
 								break;
 						}
 					}

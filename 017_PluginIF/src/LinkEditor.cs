@@ -36,32 +36,32 @@ namespace PluginIF {
 		/// Returns OK only when the dialog reports "ok"; LinkData is updated only in that case.
 		/// </summary>
 		public DialogResult ShowDialog() {
-			Linkedit xx = new Linkedit();
-			DialogResult ret = OpenDialog(xx);
+			Linkedit dialog = new Linkedit();
+			DialogResult ret = OpenDialog(dialog);
 			return ret;
 		}
 
 
-		private DialogResult OpenDialog(Linkedit xx) {
-			xx.LangFile = _pdata.EditorLang;
+		private DialogResult OpenDialog(Linkedit dialog) {
+			dialog.LangFile = _pdata.EditorLang;
 			// The image setup entries are given the download setup files, the same values as the
 			// two lines below.
-			xx.ImageBrowserSetupFile = _pdata.DlBrowserSetupFile;
-			xx.ImageImportSetupFile = _pdata.DlImportSetupFile;
-			xx.DlBrowserSetupFile = _pdata.DlBrowserSetupFile;
-			xx.DlImportSetupFile = _pdata.DlImportSetupFile;
-			xx.Path2Downloads = _pdata.Path2Downloads;
-			xx.Path2Images = _pdata.Path2Images;
-			xx.Path2Paragraphs = _pdata.Path2Paragraphs;
-			xx.PageStructure = _pdata.PageStructure;
-			xx.LinkText = _linkdata;
+			dialog.ImageBrowserSetupFile = _pdata.DlBrowserSetupFile;
+			dialog.ImageImportSetupFile = _pdata.DlImportSetupFile;
+			dialog.DlBrowserSetupFile = _pdata.DlBrowserSetupFile;
+			dialog.DlImportSetupFile = _pdata.DlImportSetupFile;
+			dialog.Path2Downloads = _pdata.Path2Downloads;
+			dialog.Path2Images = _pdata.Path2Images;
+			dialog.Path2Paragraphs = _pdata.Path2Paragraphs;
+			dialog.PageStructure = _pdata.PageStructure;
+			dialog.LinkText = _linkdata;
 			// An empty link text is replaced by an empty record so that the dialog always gets its
 			// field separators.
-			if (xx.LinkText == "") xx.LinkText = "|||||||||||||||||||";
+			if (dialog.LinkText == "") dialog.LinkText = "|||||||||||||||||||";
 			DialogResult dr = DialogResult.Cancel;
-			((Form) xx).ShowDialog();
-			if (xx.Ret == "ok") {
-				_linkdata = xx.LinkText;
+			dialog.ShowDialog();
+			if (dialog.Ret == "ok") {
+				_linkdata = dialog.LinkText;
 				dr = DialogResult.OK;
 			}
 			return dr;

@@ -76,39 +76,39 @@ namespace PluginIF {
 		/// Öffnet das Downloadbrowserfenster
 		/// </summary>
 		public DialogResult ShowDialog() {
-			DlBrowser xx = new DlBrowser();
-			xx.MultipleSelect = false;
-			DialogResult ret = OpenDialog(xx);
+			DlBrowser browser = new DlBrowser();
+			browser.MultipleSelect = false;
+			DialogResult ret = OpenDialog(browser);
 			return ret;
 		}
 		/// <summary>
 		/// Öffnet das Downloadbrowserfenster
 		/// </summary>
 		public DialogResult ShowDialog(bool AllowMultipleSelect) {
-			DlBrowser xx = new DlBrowser();
-			xx.MultipleSelect = AllowMultipleSelect;
-			DialogResult ret = OpenDialog(xx);
+			DlBrowser browser = new DlBrowser();
+			browser.MultipleSelect = AllowMultipleSelect;
+			DialogResult ret = OpenDialog(browser);
 			return ret;
 		}
 		/// <summary>
 		/// Einstellungen sichern und öffnen
 		/// </summary>
-		/// <param name="xx">Klasse mit dem Downloadbrowser</param>
-		private DialogResult OpenDialog(DlBrowser xx) {
-			xx.Importpath = _pdata.Path2Downloads;
-			xx.LanguageFile = _pdata.EditorLang;
-			xx.ImageBrowserSetupFile = _pdata.DlBrowserSetupFile;	// Import-/Bearbeiten-/Browser-Einstellungen
-			xx.ImageImportSetupFile = _pdata.DlImportSetupFile;	// Import-/Bearbeiten-Einstellungen
+		/// <param name="browser">Klasse mit dem Downloadbrowser</param>
+		private DialogResult OpenDialog(DlBrowser browser) {
+			browser.Importpath = _pdata.Path2Downloads;
+			browser.LanguageFile = _pdata.EditorLang;
+			browser.ImageBrowserSetupFile = _pdata.DlBrowserSetupFile;	// Import-/Bearbeiten-/Browser-Einstellungen
+			browser.ImageImportSetupFile = _pdata.DlImportSetupFile;	// Import-/Bearbeiten-Einstellungen
 			// Cleared before showing, so an empty FileName after a cancel means nothing was
 			// chosen.
 			_filename = "";
-			DialogResult dr = ((Form) xx).ShowDialog();
-			if (xx.Ret == "ok") {
+			DialogResult dr = browser.ShowDialog();
+			if (browser.Ret == "ok") {
 				// Reads element 0, so an "ok" with an empty list would throw.
-				_filename = xx.FileNameOrg[0];
-				_encfilename = xx.FileNameEncrypt[0];
-				_filenames = (List<string>) xx.FileNameOrg;
-				_encfilenames = (List<string>) xx.FileNameEncrypt;
+				_filename = browser.FileNameOrg[0];
+				_encfilename = browser.FileNameEncrypt[0];
+				_filenames = browser.FileNameOrg;
+				_encfilenames = browser.FileNameEncrypt;
 			}
 			return dr;
 		}

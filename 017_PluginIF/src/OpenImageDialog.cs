@@ -82,43 +82,43 @@ namespace PluginIF {
 		/// Öffnet das Bildbrowserfenster
 		/// </summary>
 		public DialogResult ShowDialog() {
-			ImageBrowser xx = new ImageBrowser();
+			ImageBrowser browser = new ImageBrowser();
 			// Single selection, so FileName and EncFileName hold the only choice.
-			xx.MultipleSelect = false;
-			DialogResult ret = OpenDialog(xx);
+			browser.MultipleSelect = false;
+			DialogResult ret = OpenDialog(browser);
 			return ret;
 		}
 		/// <summary>
 		/// Öffnet das Bilderbrowserfenster
 		/// </summary>
 		public DialogResult ShowDialog(bool AllowMultipleSelect) {
-			ImageBrowser xx = new ImageBrowser();
-			xx.MultipleSelect = AllowMultipleSelect;
-			DialogResult ret = OpenDialog(xx);
+			ImageBrowser browser = new ImageBrowser();
+			browser.MultipleSelect = AllowMultipleSelect;
+			DialogResult ret = OpenDialog(browser);
 			return ret;
 		}
 		/// <summary>
 		/// Einstellungen sichern und öffnen
 		/// </summary>
-		/// <param name="xx">Klasse mit dem Bildbrowser</param>
-		private DialogResult OpenDialog(ImageBrowser xx) {
-			xx.Importpath = _pdata.Path2Images;
-			xx.LanguageFile = _pdata.EditorLang;
-			xx.ImageBrowserSetupFile = _pdata.ImageBrowserSetupFile;	// Import-/Bearbeiten-/Bilderbrowser-Einstellungen
-			xx.ImageImportSetupFile = _pdata.ImageImportSetupFile;	// Import-/Bearbeiten-Einstellungen
+		/// <param name="browser">Klasse mit dem Bildbrowser</param>
+		private DialogResult OpenDialog(ImageBrowser browser) {
+			browser.Importpath = _pdata.Path2Images;
+			browser.LanguageFile = _pdata.EditorLang;
+			browser.ImageBrowserSetupFile = _pdata.ImageBrowserSetupFile;	// Import-/Bearbeiten-/Bilderbrowser-Einstellungen
+			browser.ImageImportSetupFile = _pdata.ImageImportSetupFile;	// Import-/Bearbeiten-Einstellungen
 			// Cleared before showing, so an empty FileName after a cancel means nothing was
 			// chosen.
 			_filename = "";
 			// The form's own result is returned, while the fields are filled only when Ret is
 			// "ok".
-			DialogResult dr = ((Form) xx).ShowDialog();
-			if (xx.Ret == "ok") {
+			DialogResult dr = browser.ShowDialog();
+			if (browser.Ret == "ok") {
 				// Reads element 0, so an "ok" with an empty list would throw.
-				_filename = xx.FileNameOrg[0];
-				_encfilename = xx.FileNameEncrypt[0];
+				_filename = browser.FileNameOrg[0];
+				_encfilename = browser.FileNameEncrypt[0];
 				// The lists are stored as the browser returns them and are not copied.
-				_filenames = (List<string>) xx.FileNameOrg;
-				_encfilenames = (List<string>) xx.FileNameEncrypt;
+				_filenames = browser.FileNameOrg;
+				_encfilenames = browser.FileNameEncrypt;
 			}
 			return dr;
 		}

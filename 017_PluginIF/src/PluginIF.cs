@@ -495,13 +495,11 @@ namespace PluginIF {
 			set { _general = value;}
 		}
 		/// <summary>
-		/// Holds the HideShodow flag
+		/// Holds the HideShadow flag
 		/// </summary>
 		public bool HideShadow {
-			// The property name HideShadow maps to the field _hideshodow; renaming one does not
-			// rename the other.
-			get { return _hideshodow; }
-			set { _hideshodow = value; }
+			get { return _hideshadow; }
+			set { _hideshadow = value; }
 		}
 		/// <summary>
 		/// Holds the Editable Flag
@@ -680,7 +678,7 @@ namespace PluginIF {
 		private bool _hideifmobile = false;
 		private bool _headeradv = false;
 		private bool _general = false;
-		private bool _hideshodow = false;
+		private bool _hideshadow = false;
 		private bool _editable = false;
 		private bool _canfullwidth = false;
 		private bool _exitcode = false;

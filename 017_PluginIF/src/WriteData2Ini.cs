@@ -44,11 +44,11 @@ namespace PluginIF {
 				{
 					if (vType == typeof(string[])) {
 						vals = "";
-						string[] zzz = (string[]) p.GetValue(DataClass, null);
-						for (int g = 0; g < zzz.Length; g++) {
+						string[] items = (string[]) p.GetValue(DataClass, null);
+						for (int g = 0; g < items.Length; g++) {
 							// Joins the elements with '#', and any '#' inside an element becomes
 							// {{VAL}}; for example {"a#b","c"} gives "a{{VAL}}b#c".
-							vals = vals + zzz[g].Replace("#", "{{VAL}}") + "#";
+							vals = vals + items[g].Replace("#", "{{VAL}}") + "#";
 						}
 						// An empty array leaves vals empty, so there is no trailing '#' to
 						// remove.

@@ -1470,14 +1470,10 @@ namespace Pages
             set { _general = value; }
         }
 
-        /// <summary>
-        /// This is backed by _hideshodow, so search for that spelling when tracing where the value
-        /// is set.
-        /// </summary>
         public bool HideShadow
         {
-            get { return _hideshodow; }
-            set { _hideshodow = value; }
+            get { return _hideshadow; }
+            set { _hideshadow = value; }
         }
 
         public bool Footer
@@ -1577,7 +1573,7 @@ namespace Pages
         private bool    _csvdattrash    = false;
         private bool    _serverscript   = false;
         private bool    _general        = false;
-        private bool    _hideshodow     = false;
+        private bool    _hideshadow     = false;
         private bool    _footer         = false;
         /// <summary>
         /// Header, Footer, JustHeader and JustFooter are independent flags, and nothing here stops
