@@ -12,18 +12,18 @@ namespace PopUps
     public class numPopUp : Form
     {
         public delegate void NumericSliderChangedHandler(object sender, TelveTia.IntChangedArgs e);
-        private NumericSliderChangedHandler nsc;
+        private NumericSliderChangedHandler numericSliderChanged;
         public event NumericSliderChangedHandler NumericSliderChanged
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                nsc += value;
+                numericSliderChanged += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                nsc -= value;
+                numericSliderChanged -= value;
             }
         }
         public numPopUp()
@@ -57,7 +57,7 @@ namespace PopUps
         /// reported immediately.
         /// </summary>
         private bool _dontsend = false;
-        private MouseDetector m = new MouseDetector();
+        private MouseDetector mouseDetector = new MouseDetector();
                 
         
 
@@ -68,7 +68,7 @@ namespace PopUps
         public bool Reset { get { return _reset; } set { _reset = value; } }
         public bool DontSend { get { return _dontsend; } set { _dontsend = value; } }
 
-        int inComming;
+        int incoming;
 
 
         private System.Windows.Forms.Panel panel1;
@@ -179,12 +179,12 @@ namespace PopUps
         {
             // The incoming value is remembered so that cancel can restore it and closing can tell
             // whether anything changed.
-            inComming = _value;
+            incoming = _value;
             // Centres the popup horizontally on the cursor and places it 50 pixels above the
             // cursor.
             this.Left = Control.MousePosition.X - this.Width / 2;
             this.Top = Control.MousePosition.Y - 50;
-            m.MouseMove += new MouseDetector.MouseMoveDLG(m_MouseMove);
+            mouseDetector.MouseMove += new MouseDetector.MouseMoveDLG(mouseDetector_MouseMove);
             this.KeyDown += new KeyEventHandler(PopUp_KeyDown);
             pictureBox1.Visible = _reset;
             pictureBox1.Image = imageList1.Images[0];
@@ -234,13 +234,13 @@ namespace PopUps
             Application.DoEvents();
             // In deferred mode, only a value that differs from the incoming one is reported, and
             // only once, on close.
-            if (nsc != null && _dontsend)
+            if (numericSliderChanged != null && _dontsend)
             {
-                if (inComming != strNumericSlider1.Value)
+                if (incoming != strNumericSlider1.Value)
                 {
                     TelveTia.IntChangedArgs s = new TelveTia.IntChangedArgs();
                     s.Value = strNumericSlider1.Value;
-                    nsc(this, s);
+                    numericSliderChanged(this, s);
                 }
             }
         }
@@ -252,14 +252,14 @@ namespace PopUps
 
         private void strNumericSlider1_NumericSliderChanged(object sender, TelveTia.IntChangedArgs e)
         {
-            if (nsc != null && !_dontsend)
+            if (numericSliderChanged != null && !_dontsend)
             {
                 
                 TelveTia.IntChangedArgs s =new TelveTia.IntChangedArgs();
                 s.Value = e.Value;
                 this.Opacity = 0.5;
                 Application.DoEvents();                
-                nsc(this, s);
+                numericSliderChanged(this, s);
                 this.Opacity = 1;
             }
         }
@@ -268,13 +268,13 @@ namespace PopUps
         {
             if (e.KeyCode == Keys.Escape)
             {
-                m.MouseMove -= new MouseDetector.MouseMoveDLG(m_MouseMove);
+                mouseDetector.MouseMove -= new MouseDetector.MouseMoveDLG(mouseDetector_MouseMove);
                 this.Close();                
             }
         }
 
         bool alreadyClosed = false;
-        void m_MouseMove(object sender, System.Drawing.Point p)
+        void mouseDetector_MouseMove(object sender, System.Drawing.Point p)
         {
             Point pl = this.PointToClient(p);
             // Any pointer position outside the client area, including on its left or top edge,
@@ -283,7 +283,7 @@ namespace PopUps
             if (this.ClientSize.Width < pl.X || this.ClientSize.Height < pl.Y ||
                 pl.X <= 0 || pl.Y <= 0)
             {
-                m.MouseMove -= new MouseDetector.MouseMoveDLG(m_MouseMove);
+                mouseDetector.MouseMove -= new MouseDetector.MouseMoveDLG(mouseDetector_MouseMove);
                 if (!alreadyClosed)
                     this.Close();
                 return;
@@ -312,12 +312,12 @@ namespace PopUps
             if (_default > _max)
                 _default = _max;
             strNumericSlider1.Value = _default;
-            if (nsc != null && !_dontsend)
+            if (numericSliderChanged != null && !_dontsend)
             {
                 TelveTia.IntChangedArgs s = new TelveTia.IntChangedArgs();
                 // The reset report carries the default value.
                 s.Value = _default;
-                nsc(this, s);
+                numericSliderChanged(this, s);
             }
         }
 
@@ -325,7 +325,7 @@ namespace PopUps
         {
             // Cancel restores the incoming value. alreadyClosed keeps a later mouse-leave from
             // calling Close a second time.
-            strNumericSlider1.Value = inComming;
+            strNumericSlider1.Value = incoming;
             strNumericSlider1.CancelRequest();
 
             alreadyClosed = true;

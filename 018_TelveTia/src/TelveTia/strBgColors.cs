@@ -24,12 +24,12 @@ namespace TelveTia
     string _usercolor = "#ff0000";
     public string UserColor { get { return _usercolor; } set { _usercolor = value; } }
 
-    bool _enableopactiy = true;
+    bool _enableopacity = true;
 
     public bool EnableOpactiy
     { 
-      get {return _enableopactiy;} 
-      set {_enableopactiy=value;}
+      get {return _enableopacity;} 
+      set {_enableopacity=value;}
     }
 
     
@@ -50,7 +50,7 @@ namespace TelveTia
                   // selects index 0.
                   if (value <= -1 || value >= 4)
                   {
-                      temp = (int)0;
+                      temp = 0;
                   }
                   if (_selectedindex > 3 || _selectedindex < 0)
                   {
@@ -72,7 +72,7 @@ namespace TelveTia
 
     PictureBox col = null;
     PictureBox[] Switches = new PictureBox[10];
-    StrColorPicker.frmColorPicker cola = null;
+    StrColorPicker.frmColorPicker picker = null;
     private System.ComponentModel.IContainer components = null;
 
     #endregion Fields
@@ -83,7 +83,7 @@ namespace TelveTia
 
     private void DrawSwitches()
     {
-      int Postion = 0;
+      int position = 0;
       for (int i = 0; i < 4; i++)
       {
         Switches[i] = new PictureBox();
@@ -97,19 +97,19 @@ namespace TelveTia
         Switches[i].Paint -= new PaintEventHandler(pictureBox_Paint);
         Switches[i].Paint += new PaintEventHandler(pictureBox_Paint);
         this.Controls.Add(Switches[i]);
-        Postion = i;
+        position = i;
       }
       // col sits right after the last switch, at 4*22 = 88.
-      Postion++;
+      position++;
       col = new PictureBox();
       // Tag 99 is outside 0..3, so col must never be passed to strSwitches_Click.
       col.Tag = 99;
       col.Top = 0;
-      col.Left = Postion * 22;
+      col.Left = position * 22;
       col.Size = new Size(20, 20);
       col.Image = global::TelveTia.Properties.Resources.ColorHS;
       col.Cursor=Cursors.Hand;
-      col.Click += new EventHandler(strSwitches_Click1);
+      col.Click += new EventHandler(col_Click);
       col.Paint+=new PaintEventHandler(col_Paint);
       this.Controls.Add(col);
     }
@@ -174,7 +174,7 @@ namespace TelveTia
         }
         if (_selectedindex == 2)
         {
-            if (_enableopactiy)
+            if (_enableopacity)
             {
                 i.SelImage = global::TelveTia.Properties.Resources._43;
             }
@@ -252,28 +252,28 @@ namespace TelveTia
     
     // color switch
 
-    private void strSwitches_Click1(object sender, EventArgs e)
+    private void col_Click(object sender, EventArgs e)
     {
         // The picker is created from the current colour only when none is open; it is cleared
         // after each dialog so the next opening starts from _usercolor.
-        if (cola == null) cola = new StrColorPicker.frmColorPicker(ColorTranslator.FromHtml(_usercolor));
-        cola.MousePos = true;
+        if (picker == null) picker = new StrColorPicker.frmColorPicker(ColorTranslator.FromHtml(_usercolor));
+        picker.MousePos = true;
         string oldc = _usercolor;
-        cola.ColorChange += new StrColorPicker.frmColorPicker.ColorChangeHandler(cola_ColorChange);
-        cola.ShowDialog();
+        picker.ColorChange += new StrColorPicker.frmColorPicker.ColorChangeHandler(picker_ColorChange);
+        picker.ShowDialog();
         // Cancel restores the colour held before the dialog and raises the event again, undoing
-        // any live previews sent by cola_ColorChange.
-        if (cola.DialogResult == DialogResult.Cancel)
+        // any live previews sent by picker_ColorChange.
+        if (picker.DialogResult == DialogResult.Cancel)
         {
             _usercolor = oldc;
             Switches[3].Invalidate();
-            cola = null;
+            picker = null;
             strSwitches_Click(Switches[3], new EventArgs());
         }
-        else cola = null;
+        else picker = null;
       }
 
-    void cola_ColorChange(object sender, StrColorPicker.ColorChangedArgs e)
+    void picker_ColorChange(object sender, StrColorPicker.ColorChangedArgs e)
     {
       // Each colour change while the dialog is open is applied at once, so listeners see a live
       // preview.

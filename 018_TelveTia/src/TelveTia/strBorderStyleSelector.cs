@@ -36,7 +36,7 @@ namespace TelveTia
             }
             set
             {
-                // An empty value selects the first entry. getActive is not set here, so listeners
+                // An empty value selects the first entry. suppressEvents is not set here, so listeners
                 // are notified if the index actually changes.
                 if (value == "")
                 {
@@ -48,17 +48,17 @@ namespace TelveTia
                     {
                         if (_fontfamily != value)
                         {
-                            // getActive stays true while SelectedItem is set, so setting the value
+                            // suppressEvents stays true while SelectedItem is set, so setting the value
                             // in code never raises FontFamilyChanged.
-                            getActive = true;
+                            suppressEvents = true;
                             _fontfamily = value;
                         }
                         else
                         {
-                            getActive = true;
+                            suppressEvents = true;
                         }
                         comboBox1.SelectedItem = _fontfamily;
-                        getActive = false;
+                        suppressEvents = false;
                     }
                     else
                     {
@@ -66,9 +66,9 @@ namespace TelveTia
                         // resets the colour and removes the tooltip, so the reverse order would
                         // wipe the warning at once.
                         comboBox1.SelectedIndex = 0;
-                        getActive = true;
+                        suppressEvents = true;
                         SetErrorColor(value);
-                        getActive = false;
+                        suppressEvents = false;
                     }
                 }
             }
@@ -76,10 +76,10 @@ namespace TelveTia
 
         #endregion
 
-        bool init = false;
+        bool errorTipShown = false;
         #region METHODEN
 
-        bool getActive = false;
+        bool suppressEvents = false;
 
         public strBorderStyleSelector()
         {
@@ -102,7 +102,7 @@ namespace TelveTia
             // refuses any item that starts with "-----".
             if (!comboBox1.Items.Contains("------------")) comboBox1.Items.Add("------------");
             if (!comboBox1.Items.Contains(name)) comboBox1.Items.Add(name);
-            getActive = false;
+            suppressEvents = false;
         }
 
         private ToolTip Tip = null;
@@ -113,7 +113,7 @@ namespace TelveTia
             Tip.ToolTipTitle = fntName;
             Tip.IsBalloon = true;
             // This marks that a tooltip exists, so the next real selection disposes it.
-            init = true;
+            errorTipShown = true;
             Tip.SetToolTip(comboBox1, "Dieser Font wird nicht gefunden" + Environment.NewLine +
                                          "Bitte wähle einen anderen.");
         }
@@ -229,30 +229,30 @@ namespace TelveTia
         private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The cast holds because only strings are ever added to the list.
-            string isSeparator = (string)comboBox1.SelectedItem;
-            if (isSeparator.StartsWith("-----"))
+            string currentItem = (string)comboBox1.SelectedItem;
+            if (currentItem.StartsWith("-----"))
             {
-                getActive = true;
+                suppressEvents = true;
                 // Selecting a separator row is undone by jumping back to the last real entry.
-                // getActive keeps the re-entrant call from notifying listeners.
+                // suppressEvents keeps the re-entrant call from notifying listeners.
                 comboBox1.SelectedIndex = currentIndex;
-                getActive = false;
+                suppressEvents = false;
                 return;
             }
 
             comboBox1.BackColor = Color.White;
-            if (init)
+            if (errorTipShown)
             {
                 Tip.Dispose();
                 Tip = null;
             }
-            init = false;
+            errorTipShown = false;
             _fontfamily = comboBox1.SelectedItem.ToString();
             // The first entry always reports "none".
             if (comboBox1.SelectedIndex == 0) _fontfamily = "none";
             // This remembers the last real selection, so a separator pick can be reverted.
             currentIndex = comboBox1.SelectedIndex;
-            if(getActive) return;
+            if(suppressEvents) return;
             if (FontFamilyChanged != null)
             {
                 FontChangedArgs args = new FontChangedArgs();

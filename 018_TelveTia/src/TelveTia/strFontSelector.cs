@@ -26,37 +26,37 @@ namespace TelveTia {
 				if (value == "") {comboBox1.SelectedIndex = 0;
 				}else{
 					//Property-Change verhindern
-					getActive = true;
+					suppressEvents = true;
 					string fntFamily = value;
 					if (value == "-"){comboBox1.SelectedIndex = 0;
 						_fontfamily = value;
-						getActive = false;
+						suppressEvents = false;
 					}else{ 
 						if (value == "inherit"){comboBox1.SelectedIndex = 1;
 							_fontfamily = value;
-							getActive = false;
+							suppressEvents = false;
 						}else{
 							// Matches on item text. "-" and "inherit" are handled above because
 							// entries 0 and 1 carry localized labels.
 							if (comboBox1.Items.Contains(fntFamily)) {
 								if (_fontfamily != fntFamily) {
-									getActive = true;
+									suppressEvents = true;
 									_fontfamily = value;
-								}else{ getActive = true;}
-								// getActive is true here, so the selection handler updates state
+								}else{ suppressEvents = true;}
+								// suppressEvents is true here, so the selection handler updates state
 								// but raises no FontFamilyChanged.
 								comboBox1.SelectedItem = _fontfamily;
-								getActive = false;
+								suppressEvents = false;
 								return;
 							}else{ 
 								// Fehler im HTB-Dokument
-								getActive = true;
+								suppressEvents = true;
 								// Must run before SetErrorColor: if the index changes, the
 								// selection handler resets the back colour and drops the tooltip.
 								comboBox1.SelectedIndex=0;
 								SetErrorColor(fntFamily);
 
-								getActive = false;
+								suppressEvents = false;
 							}
 						}
 					}
@@ -94,9 +94,9 @@ namespace TelveTia {
 		/* Dies wird übersetzt */
 		private LangCtrl.LangCtrl Lg = new LangCtrl.LangCtrl();
 		private string _fontfamily = "";
-		private bool init = false;	// Variable zum Errorhandeling
+		private bool errorTipShown = false;	// Variable zum Errorhandeling
 		// Diese Variable gibt Aufschluss darüber will der Programmierer die Routinen der Funktion nicht haben
-		private bool getActive = false;
+		private bool suppressEvents = false;
 		private ToolTip Tip = null;
 		private int currentIndex = 0;
 		#region	Windows Form Designer generated code
@@ -106,7 +106,7 @@ namespace TelveTia {
 			InitializeComponent();
 
 			/* Schalte alle Funktionen ab bis alle Elemente initialisiert sind. */
-			getActive = true;
+			suppressEvents = true;
 
 			comboBox1.DrawItem += new DrawItemEventHandler(this.comboBox1_DrawItemEvent);
 
@@ -125,7 +125,7 @@ namespace TelveTia {
 			comboBox1.SelectedIndex = 0;
 			comboBox1.Invalidate();
 
-			getActive = false;
+			suppressEvents = false;
 			// Replaces the 35 set by the designer.
 			comboBox1.MaxDropDownItems = 30; 
 		}
@@ -139,7 +139,7 @@ namespace TelveTia {
 			if (!comboBox1.Items.Contains("------------ WebFonts")){comboBox1.Items.Add("------------ WebFonts");}			if (!comboBox1.Items.Contains(name)) {
 				comboBox1.Items.Add(name);
 			}
-			getActive = false;
+			suppressEvents = false;
 		}
 
 		public void FontGoogleFamilyAdd(string name) {
@@ -147,7 +147,7 @@ namespace TelveTia {
 			if (!comboBox1.Items.Contains(name)) {
 				comboBox1.Items.Add(name);
 			}
-			getActive = false;
+			suppressEvents = false;
 		}
 
 		private void SetErrorColor(string fntName){
@@ -155,7 +155,7 @@ namespace TelveTia {
 			comboBox1.BackColor = System.Drawing.Color.MistyRose;
 			Tip.ToolTipTitle = fntName;
 			Tip.IsBalloon = true;
-			init = true;
+			errorTipShown = true;
 			
 			Tip.SetToolTip(comboBox1, "Dieser Font wird nicht gefunden" + System.Environment.NewLine +
 				"Bitte wähle einen anderen.");
@@ -174,7 +174,7 @@ namespace TelveTia {
 			if (e.Index == 12)y = -1;
 			if (e.Index == 13)y = 1;
 			if (e.Index == 14)y = 1;
-			ComboBox x = sender as ComboBox;
+			ComboBox combo = sender as ComboBox;
 			System.Drawing.Font fnt;
 			// Above 96 the text is drawn smaller and two pixels higher.
 			if (this.AutoScaleDimensions.Height > 96) {
@@ -184,13 +184,13 @@ namespace TelveTia {
 
 			if ((e.State & DrawItemState.Selected)==DrawItemState.Selected) {
 				e.Graphics.FillRectangle(new SolidBrush(System.Drawing.Color.RoyalBlue), e.Bounds);
-				e.Graphics.DrawString(x.Items[e.Index].ToString(), fnt,
+				e.Graphics.DrawString(combo.Items[e.Index].ToString(), fnt,
 					new SolidBrush(System.Drawing.Color.White),
 					new Point(e.Bounds.X, e.Bounds.Y+y));
 			}else{
-				e.Graphics.FillRectangle(new SolidBrush(x.BackColor), e.Bounds);
-				e.Graphics.DrawString(x.Items[e.Index].ToString(), fnt,
-					new SolidBrush(x.ForeColor),
+				e.Graphics.FillRectangle(new SolidBrush(combo.BackColor), e.Bounds);
+				e.Graphics.DrawString(combo.Items[e.Index].ToString(), fnt,
+					new SolidBrush(combo.ForeColor),
 					new Point(e.Bounds.X, e.Bounds.Y+y));
 			}
 			e.DrawFocusRectangle();
@@ -199,17 +199,17 @@ namespace TelveTia {
 		private void comboBox1_SelectedIndexChanged(object sender, System.EventArgs e) {
 
 			string currentItem = (string)comboBox1.SelectedItem;
-			// Separators revert to the last real choice. getActive keeps that revert from raising
+			// Separators revert to the last real choice. suppressEvents keeps that revert from raising
 			// the event.
 			if (currentItem.StartsWith("-----")) {
-				getActive = true;
+				suppressEvents = true;
 				comboBox1.SelectedIndex = currentIndex;
-				getActive = false;
+				suppressEvents = false;
 			}else{
 				comboBox1.BackColor = System.Drawing.Color.White;
-				// init marks that SetErrorColor created the tooltip, so a valid choice removes it.
-				if(init){Tip.Dispose();Tip=null;}
-				init = false;
+				// errorTipShown marks that SetErrorColor created the tooltip, so a valid choice removes it.
+				if(errorTipShown){Tip.Dispose();Tip=null;}
+				errorTipShown = false;
 				_fontfamily = comboBox1.SelectedItem.ToString();
 				// so kann der leere Eintrag mit einem Bindestrich ausgefüllt werden
 				if (comboBox1.SelectedIndex == 0)_fontfamily = "-";
@@ -218,7 +218,7 @@ namespace TelveTia {
 				currentIndex = comboBox1.SelectedIndex;
 
 				// soll eine Änderung statt finden dann wird diese Variable gesetzt
-				if (getActive)return;
+				if (suppressEvents)return;
 				if (this.FontFamilyChanged != null){
 					FontChangedArgs m = new FontChangedArgs();
 					m.FontFamily = _fontfamily;

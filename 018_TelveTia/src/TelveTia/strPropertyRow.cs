@@ -98,17 +98,17 @@ namespace TelveTia
         /// </summary>
         protected void PickColor(string color, Action<string> apply)
         {
-            StrColorPicker.frmColorPicker cola = new StrColorPicker.frmColorPicker(ColorTranslator.FromHtml(color));
-            cola.MousePos = true;
-            cola.ColorChange += delegate(object sender, StrColorPicker.ColorChangedArgs e)
+            StrColorPicker.frmColorPicker picker = new StrColorPicker.frmColorPicker(ColorTranslator.FromHtml(color));
+            picker.MousePos = true;
+            picker.ColorChange += delegate(object sender, StrColorPicker.ColorChangedArgs e)
             {
                 if (e.ColorPickerState == StrColorPicker.ColorPickerStates.Started || e.CssColor == color) return;
                 color = e.CssColor;
                 apply(color);
                 Send();
             };
-            cola.ShowDialog(this);
-            cola.Dispose();
+            picker.ShowDialog(this);
+            picker.Dispose();
         }
 
         private void checkBox1_CheckedChanged(object sender, EventArgs e)

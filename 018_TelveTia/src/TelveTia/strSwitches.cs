@@ -173,14 +173,14 @@ namespace TelveTia
         {
             DrawSwitches();
         }
-        private bool sendImidiate = true;
+        private bool sendImmediate = true;
         /// <summary>
         /// Drops any pending delayed notification and re-arms the immediate one, so the next click
         /// reports at once.
         /// </summary>
         public void CancelEvents()
         {
-            sendImidiate = true;
+            sendImmediate = true;
             if (changeDelayTimer != null)
             {
                 changeDelayTimer.Dispose();
@@ -206,11 +206,11 @@ namespace TelveTia
                 int wait = 200;
                 // First click of a burst: it reports at once and returns, and no timer is started.
                 // Only clicks that follow it inside the pause arm the timer.
-                if (changeDelayTimer == null && sendImidiate)
+                if (changeDelayTimer == null && sendImmediate)
                 {
-                    sendImidiate = false;
+                    sendImmediate = false;
                     // With no subscriber, the code falls through and starts the timer anyway, so
-                    // sendImidiate stays false until the tick.
+                    // sendImmediate stays false until the tick.
                     if (selectIndexChanged != null)
                     {
                         IntChangedArgs i = new IntChangedArgs();
@@ -239,9 +239,9 @@ namespace TelveTia
             changeDelayTimer = null;
             // The tick resets the burst state and sends the final index; after it, the next click
             // reports immediately again.
-            if (!sendImidiate)
+            if (!sendImmediate)
             {
-                sendImidiate = true;
+                sendImmediate = true;
                 if (selectIndexChanged != null)
                 {
                     IntChangedArgs i = new IntChangedArgs();
