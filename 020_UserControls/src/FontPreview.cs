@@ -25,13 +25,13 @@ namespace UserControls
         /// Last committed state; a cancelled edit restores myWork from it.
         /// </summary>
         private FontData mySave = new FontData();
-        private bool ToolEnabaled = true;
+        private bool ToolEnabled = true;
         private LangCtrl.LangCtrl Lg = new LangCtrl.LangCtrl();
         /// <summary>
         /// Starts true, so no event is raised before Load or a Data assignment has finished.
         /// </summary>
         private bool HideSend = true;
-        Hashtable ht1 = new Hashtable();
+        Hashtable webFonts = new Hashtable();
         #endregion
 
         #region "New"
@@ -54,7 +54,7 @@ namespace UserControls
                 myWork = _data.Clone();
                 mySave = _data.Clone();
                 LoadControls();
-                if (ToolEnabaled == true)
+                if (ToolEnabled == true)
                 {
                     CreateToolTitle();
                     toolTip1.ToolTipTitle = ToolTipData.Caption;
@@ -73,7 +73,7 @@ namespace UserControls
             set
             {
                 _caption = value;
-                if (ToolEnabaled == true)
+                if (ToolEnabled == true)
                 {
                     CreateToolTitle();
                     toolTip1.ToolTipTitle = ToolTipData.Caption;
@@ -128,7 +128,7 @@ namespace UserControls
             pasteToolStripMenuItem.Text = LangCtrl.Language.GetComText("_paste");
             // Hashtable.Add throws if the key already exists, so this must run only once per
             // control.
-            ht1.Add("Amaranth-Webfont",0);
+            webFonts.Add("Amaranth-Webfont",0);
             if (_fonticon == FontIcons.Text) pictureBox1.Image = imageList1.Images[0];
             if (_fonticon == FontIcons.Link)
             {
@@ -140,7 +140,7 @@ namespace UserControls
                 pictureBox1.Image = imageList1.Images[2];
                 ImageIndex = 2;
             }
-            if (ToolEnabaled == true)
+            if (ToolEnabled == true)
             {
                 CreateToolTitle();
                 toolTip1.ToolTipTitle = ToolTipData.Caption;
@@ -203,7 +203,7 @@ namespace UserControls
         {
             FontEditor ed = new FontEditor();
             ed.Data = mySave;
-            ed.WebFonts = this.ht1;
+            ed.WebFonts = this.webFonts;
             ed.Caption = _caption;
             ed.FontDataChanged -= new FontEditor.FontChangedHandler(ed_FontDataChanged);
             ed.FontDataChanged += new FontEditor.FontChangedHandler(ed_FontDataChanged);
@@ -224,7 +224,7 @@ namespace UserControls
                 myWork = mySave.Clone();
                 SendEvent();
             }
-            if (ToolEnabaled == true)
+            if (ToolEnabled == true)
             {
                 CreateToolTitle();
                 toolTip1.ToolTipTitle = ToolTipData.Caption;
@@ -247,7 +247,7 @@ namespace UserControls
                 myWork = mySave.Clone();
                 SendEvent();
             }
-            if (ToolEnabaled == true)
+            if (ToolEnabled == true)
             {
                 CreateToolTitle();
                 toolTip1.ToolTipTitle = ToolTipData.Caption;
@@ -347,7 +347,7 @@ namespace UserControls
             label1.Invalidate();
             // Only the working copy takes the new state; mySave keeps the last committed one.
             myWork.Active = checkBox1.Checked;
-            if (ToolEnabaled == true)
+            if (ToolEnabled == true)
             {
                 CreateToolTitle();
                 toolTip1.ToolTipTitle = ToolTipData.Caption;
@@ -363,14 +363,13 @@ namespace UserControls
 
         private void pasteToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FontData fd = new FontData();
             // Replaces both the working and the saved copy, so a later cancel in the editor
             // returns to the pasted values.
-            fd = (FontData)Clipboard.GetData("FontData");
+            FontData fd = (FontData)Clipboard.GetData("FontData");
             myWork = fd.Clone();
             mySave = fd.Clone();
             checkBox1.Checked = myWork.Active;
-            if (ToolEnabaled == true)
+            if (ToolEnabled == true)
             {
                 CreateToolTitle();
                 toolTip1.ToolTipTitle = ToolTipData.Caption;
