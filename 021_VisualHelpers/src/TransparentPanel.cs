@@ -5,7 +5,7 @@ namespace VisualHelpers
 
     public class TransparentPanel : Panel
     {
-        private bool sel = false;
+        private bool repainting = false;
         private Timer Wriggler = new Timer();
 
         public TransparentPanel()
@@ -14,12 +14,12 @@ namespace VisualHelpers
         }
         
         /// <summary>
-        /// When sel is already set, this clears it instead of repainting.
+        /// When repainting is already set, this clears it instead of repainting.
         /// </summary>
         public void RefreshEx()
         {
-            if (sel)
-            { sel = false; }
+            if (repainting)
+            { repainting = false; }
             else
                 InvalidateEx();
         }
@@ -46,7 +46,7 @@ namespace VisualHelpers
             Rectangle rc; if (Parent == null) return;
             // Repaints the parent area under the panel, then every sibling whose exact type is not
             // Panel. Panel subclasses are still included.
-            if (!sel) { rc = new Rectangle(this.Location, this.Size); Parent.Invalidate(rc, true); sel = true; for (int k = 0; k < Parent.Controls.Count; k++) if (Parent.Controls[k].GetType() != typeof(Panel)) { Parent.Controls[k].Invalidate(); Parent.Controls[k].Refresh(); } sel = false; }
+            if (!repainting) { rc = new Rectangle(this.Location, this.Size); Parent.Invalidate(rc, true); repainting = true; for (int k = 0; k < Parent.Controls.Count; k++) if (Parent.Controls[k].GetType() != typeof(Panel)) { Parent.Controls[k].Invalidate(); Parent.Controls[k].Refresh(); } repainting = false; }
         }
 
         /// <summary>
