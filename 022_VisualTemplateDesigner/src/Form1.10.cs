@@ -32,15 +32,14 @@ namespace VisualTemplateDesigner
             var w = new ZXing.QrCode.QRCodeWriter();
             ZXing.Common.BitMatrix bm;
 
-            int m_iImageHeight = 200;
-            int m_iImageWidth = 200;
+            int imageHeight = 200;
+            int imageWidth = 200;
 
             // The QR code carries the address shown in the ip menu item. Width and height are both
             // 200, so their order in the call does not matter.
-            bm = w.encode(ipToolStripMenuItem.Text, ZXing.BarcodeFormat.QR_CODE, m_iImageHeight, m_iImageWidth);
+            bm = w.encode(ipToolStripMenuItem.Text, ZXing.BarcodeFormat.QR_CODE, imageHeight, imageWidth);
 
-            Bitmap bt = new Bitmap(m_iImageHeight, m_iImageWidth);
-            bt = new ZXing.Rendering.BitmapRenderer().Render(bm, ZXing.BarcodeFormat.QR_CODE, ipToolStripMenuItem.Text);
+            Bitmap bt = new ZXing.Rendering.BitmapRenderer().Render(bm, ZXing.BarcodeFormat.QR_CODE, ipToolStripMenuItem.Text);
 
             GlobalDialogs.QrCode f = new GlobalDialogs.QrCode();
             f.QrCodeImage = bt;
@@ -110,10 +109,9 @@ namespace VisualTemplateDesigner
             for (int i = 0; i < mpl.Length; i++)
             {
                 FileInfo fi = new FileInfo(mpl[i]);
-                Hashtable ht = new Hashtable();
                 // ReadFile's table is keyed by line index as a string ("0", "1", ...), hence
                 // x.ToString() below.
-                ht = Utilities.Utils.ReadFile(fi.FullName);
+                Hashtable ht = Utilities.Utils.ReadFile(fi.FullName);
                 // The prefix is the second dot-separated part, e.g. "modullist.header.dat" gives
                 // "header". A name without a dot makes nw[1] throw.
                 string[] nw = fi.Name.Split('.');
@@ -181,13 +179,11 @@ namespace VisualTemplateDesigner
         }
 
         /// <summary>
-        /// After the reload ProjectName is Settings.CurrentDesign, not its earlier value, because t
-        /// is overwritten before use.
+        /// After the reload ProjectName is Settings.CurrentDesign, not its earlier value.
         /// </summary>
         private void ReloadTemplate()
         {
-            string t = ProjectName;
-            t = Settings.CurrentDesign;
+            string t = Settings.CurrentDesign;
             fileLoading = false;
             // isReload is set only for the duration of StartLoading.
             InternClasses.Instances.isReload = true;

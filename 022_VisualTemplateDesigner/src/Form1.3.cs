@@ -278,32 +278,32 @@ namespace VisualTemplateDesigner
             //Start Apache...
      
 			
-			ApacheCtrl.Apache ap2 = new ApacheCtrl.Apache();
+			ApacheCtrl.Apache apache = new ApacheCtrl.Apache();
 			
-			ap2.ApacheConf = Settings.ApacheControlPath + "\\httpd.conf";
-			ap2.ApacheRun = Settings.ApacheControlPath + "\\apache.prj";
-			ap2.ApacheLogs = Settings.ApacheControlPath;
+			apache.ApacheConf = Settings.ApacheControlPath + "\\httpd.conf";
+			apache.ApacheRun = Settings.ApacheControlPath + "\\apache.prj";
+			apache.ApacheLogs = Settings.ApacheControlPath;
 			
-			ap2.ApplicationDir = true;
-			ap2.Apachename = "Apache-Designer";
+			apache.ApplicationDir = true;
+			apache.Apachename = "Apache-Designer";
 			// The server is stopped and its logs are deleted before each start. It is only
 			// initialised again when not running.
-			ap2.Stop();
-			ap2.LogDel("error.log");
-			ap2.LogDel("access.log");
+			apache.Stop();
+			apache.LogDel("error.log");
+			apache.LogDel("access.log");
 			
-			if (!ap2.CheckRunning())
+			if (!apache.CheckRunning())
 			{
-			ap2.Stop();
-			ap2.ApacheDir = Settings.MyExePath + "\\apache";
+			apache.Stop();
+			apache.ApacheDir = Settings.MyExePath + "\\apache";
 			// This port must match the address navigated to after startup.
-			ap2.ServerPort =  "9002";
-			ap2.ServerPath = Settings.MyHtmlPath;
-			ap2.CurrentProject = Settings.MyHtmlPath;
-			ap2.Init1();
+			apache.ServerPort =  "9002";
+			apache.ServerPath = Settings.MyHtmlPath;
+			apache.CurrentProject = Settings.MyHtmlPath;
+			apache.Init1();
 			}
 			
-			ap2.Dispose();
+			apache.Dispose();
 	
 			//Remove old document name
 			geckoWebBrowser1.Navigate("about:blank");
@@ -399,15 +399,15 @@ namespace VisualTemplateDesigner
 			{	
 				for (int i = 0; i < InternClasses.DetectBrowser.BrowserList.Count; i ++)
 				{
-				    ToolStripItem item1 = new ToolStripMenuItem();
+				    ToolStripItem browserItem = new ToolStripMenuItem();
 				
 					// Tag holds the index into BrowserList. BrowserSelect_ItemClicked casts it
 					// back to int.
-					item1.Tag = i;
-					item1.Text = InternClasses.DetectBrowser.BrowserList[i].Name;
-					item1.Image = InternClasses.DetectBrowser.BrowserList[i].Icon;
+					browserItem.Tag = i;
+					browserItem.Text = InternClasses.DetectBrowser.BrowserList[i].Name;
+					browserItem.Image = InternClasses.DetectBrowser.BrowserList[i].Icon;
 						
-					this.BrowserSelect.Items.Add(item1);
+					this.BrowserSelect.Items.Add(browserItem);
 				}
 			
 			   	this.toolStripButton14.Image = InternClasses.DetectBrowser.BrowserList[0].Icon;
@@ -560,9 +560,9 @@ namespace VisualTemplateDesigner
 			DataObjects.ProgramSettings.Setup.Save(DataObjects.ProgramSettings.Setup);
 			
 			//Close SubProject properly...
-			InternClasses.IniReader r2 = new InternClasses.IniReader(Settings.MySeldariaDesigns + "\\vtd.ini");
-			r2.AddSetting("ROOT","Mode","down");
-			r2.SaveSettings();
+			InternClasses.IniReader vtdIni = new InternClasses.IniReader(Settings.MySeldariaDesigns + "\\vtd.ini");
+			vtdIni.AddSetting("ROOT","Mode","down");
+			vtdIni.SaveSettings();
 		}
 
 		void Form1_Activated(object sender, EventArgs e)
@@ -837,7 +837,7 @@ namespace VisualTemplateDesigner
 		/// Every node whose ModultreeStruct.Text equals "_" + search is selected in turn. The last match
 		/// in depth-first order stays selected. Every Tag must be a ModultreeStruct.
 		/// </summary>
-		private void PrintRecursive(TreeNode treeNode, string search)
+		private void SelectRecursive(TreeNode treeNode, string search)
     	{
     		
     		VisualTemplateDesigner.InternClasses.ModultreeStruct ts = (VisualTemplateDesigner.InternClasses.ModultreeStruct) treeNode.Tag;
@@ -846,10 +846,10 @@ namespace VisualTemplateDesigner
         			treeView1.SelectedNode = treeNode;
         			treeNode.EnsureVisible();
     		}
-    		// Print each node recursively.
+    		// Search each child node recursively.
     		foreach (TreeNode tn in treeNode.Nodes)
     		{
-    			PrintRecursive(tn,search);
+    			SelectRecursive(tn,search);
     		}
     	}
 		
@@ -867,7 +867,7 @@ namespace VisualTemplateDesigner
     		}
     		else 
     		{
-    			// Print each node recursively.
+    			// Search each child node recursively.
     			foreach (TreeNode tn in treeNode.Nodes)
     			{
     				treeNode=FindRecursive(tn,search);
@@ -890,7 +890,7 @@ namespace VisualTemplateDesigner
         			FoundedNode2 = treeNode;
     		}
     		else
-    		{// Print each node recursively.
+    		{// Search each child node recursively.
     			foreach (TreeNode tn in treeNode.Nodes)
     			{
     				treeNode = FindHashRecursive(tn,search);

@@ -127,15 +127,15 @@ namespace VisualTemplateDesigner
 					// memory.ini holds "A-B". A is compared with the limit, and the label shows "B
 					// - A". Without a '-' the index throws, and a non-number makes Convert.ToInt64
 					// throw.
-					string[] memError = _data.Split(new Char [] {'-'});
-					long php=Convert.ToInt64(memError[0].Trim());
+					string[] memValues = _data.Split(new Char [] {'-'});
+					long php=Convert.ToInt64(memValues[0].Trim());
 
 					// The limit is decimal bytes, so 80000000 means 80 MB.
 					if (php > 80000000)    PHP_Procedure.Reset=true; 
 
 					// A comma right before the decimal point divides by 1000 and rounds, so
 					// 80000000 shows as "80000".
-					toolStripLabel1.Text=string.Format("{0:0,.}",Convert.ToInt64(memError[1].Trim())) + " - " + string.Format("{0:0,.}",php); 
+					toolStripLabel1.Text=string.Format("{0:0,.}",Convert.ToInt64(memValues[1].Trim())) + " - " + string.Format("{0:0,.}",php); 
 				}
 				timer2.Enabled=true;
 			}
@@ -159,17 +159,17 @@ namespace VisualTemplateDesigner
                     return true;
                 }
 
-                TriState NewProject = new TriState();
-                NewProject.ConfirmIcon = ConfirmIcons.Question;
-                NewProject.Message = Language.GetComText("_save_current_design");
-                NewProject.ShowDialog();
+                TriState saveQuestion = new TriState();
+                saveQuestion.ConfirmIcon = ConfirmIcons.Question;
+                saveQuestion.Message = Language.GetComText("_save_current_design");
+                saveQuestion.ShowDialog();
 
-                if (NewProject.DialogResult == DialogResult.Cancel)
+                if (saveQuestion.DialogResult == DialogResult.Cancel)
                 {
                     return false;
                 }
                 else
-                if (NewProject.DialogResult == DialogResult.Yes)
+                if (saveQuestion.DialogResult == DialogResult.Yes)
                 {
                     //save singles data
                     if (InitLanguage.DesignForm.toolStripMenuItem1.Enabled)
@@ -450,7 +450,7 @@ namespace VisualTemplateDesigner
                 // project.dat is written first, and then an encrypted copy goes to project.idat.
                 Utils.SavePhpSerialized(ps, Settings.MyProjectWorkPath + @"\project.dat");
                 Utils.EncryptFile(Settings.MyProjectWorkPath + @"\project.dat", Settings.MyProjectWorkPath + @"\project.idat", "KEY_PLACEHOLDER_");
-                Utils.SavePhpSerialized((object)ps, Settings.MyProjectWorkPath + "project.dat");
+                Utils.SavePhpSerialized(ps, Settings.MyProjectWorkPath + "project.dat");
 
                 setting.DesignName = ps.DesignName;
                 setting.DesignSubName = ps.DesignSubName;

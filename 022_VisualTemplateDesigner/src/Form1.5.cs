@@ -676,7 +676,7 @@ namespace VisualTemplateDesigner
                     // pixel width, so the page appears at roughly true size. Example: 1920 / 320 =
                     // 6.0, and 6.0 / 9.88 ≈ 0.607, which is 194 screen pixels for 320 device
                     // pixels.
-                    scaleFactor = (float)factor2 / (float)factor;
+                    scaleFactor = factor2 / factor;
                 }
                 // Example: "?w=320&h=480&s=37&o=True&a=top". The same anchor also goes after the
                 // "#".

@@ -172,8 +172,7 @@ namespace VisualTemplateDesigner
 			
 			if (treeView2.SelectedNode != null)
 			{
-				TreeNode node = new TreeNode();
-				node = treeView1.GetNodeAt(e.Location);
+				TreeNode node = treeView1.GetNodeAt(e.Location);
 				if (node != null)
 				{
 					InternClasses.Instances.isModulEdit = false;
@@ -324,18 +323,15 @@ namespace VisualTemplateDesigner
 			}
 			if(treeView2.SelectedNode.Parent != null)
 			{
-				InternClasses.ModultreeStruct M = new InternClasses.ModultreeStruct();
-				M = (InternClasses.ModultreeStruct)e.Node.Tag;
+				InternClasses.ModultreeStruct M = (InternClasses.ModultreeStruct)e.Node.Tag;
 				// Only modules whose Disable flag is true may be toggled.
 				if (!M.Disable)
 				{
 					e.Cancel = true;
 					return;
 				}
-				InternClasses.ModultreeStruct P = new InternClasses.ModultreeStruct();
-				P = (InternClasses.ModultreeStruct)e.Node.Parent.Tag;
-				InternClasses.ModultreeStruct T = new InternClasses.ModultreeStruct();
-				T = (InternClasses.ModultreeStruct)ModulInfos[P.Container];
+				InternClasses.ModultreeStruct P = (InternClasses.ModultreeStruct)e.Node.Parent.Tag;
+				InternClasses.ModultreeStruct T = (InternClasses.ModultreeStruct)ModulInfos[P.Container];
 				// e.Node.Checked still holds the state before the toggle, so the new Enabled is
 				// its inverse. The node index is used as the ModulList index, so the child node
 				// order must match the list order of the parent's container.
@@ -405,18 +401,16 @@ namespace VisualTemplateDesigner
 			}
 			else
 			{
-				InternClasses.ModultreeStruct M = new InternClasses.ModultreeStruct();
-				M = (InternClasses.ModultreeStruct)e.Node.Tag;
+				InternClasses.ModultreeStruct M = (InternClasses.ModultreeStruct)e.Node.Tag;
 				if (!M.Disable)
 				{
 					e.Cancel = true;
 					return;
 				}
 				M.Enabled = !e.Node.Checked;
-				InternClasses.ModultreeStruct T = new InternClasses.ModultreeStruct();
 				// Top-level modules are saved through the module list of the structure node
 				// selected in treeView1.
-				T = (InternClasses.ModultreeStruct)treeView1.SelectedNode.Tag;
+				InternClasses.ModultreeStruct T = (InternClasses.ModultreeStruct)treeView1.SelectedNode.Tag;
 				InternClasses.Functions.ModulsToFile(T.ModulList, T.Container + ".ini");
 			    InternClasses.CommandData Cd = new InternClasses.CommandData();
 				Cd.Mode = InternClasses.CommandMode.simple;
@@ -595,8 +589,7 @@ namespace VisualTemplateDesigner
 	            string Name = Inf.Text.Replace("_", "");
 				treeView2.SelectedNode = null;
 				treeView2.Nodes.Clear();
-				InternClasses.ModultreeStruct InfMT = new InternClasses.ModultreeStruct();
-				InfMT = (InternClasses.ModultreeStruct)node.Tag;
+				InternClasses.ModultreeStruct InfMT = (InternClasses.ModultreeStruct)node.Tag;
 				if(InfMT.ModulList.Count > 0) {
 					for(int i = 0; i < InfMT.ModulList.Count; i++)
 					{

@@ -271,8 +271,8 @@ namespace VisualTemplateDesigner {
           try {
             // The finders may throw. The empty catch below swallows that and lets the selection go
             // on to the save check.
-            var o2 = Structures.StructureSelector.FindTopContent(treeView1);
-            if (o2.FullPath == e.Node.FullPath) {
+            var barNode = Structures.StructureSelector.FindTopContent(treeView1);
+            if (barNode.FullPath == e.Node.FullPath) {
               // A hidden top bar cannot be selected. The info box is shown and the selection is
               // cancelled before any save prompt.
               if (setting.ToHidden) {
@@ -284,8 +284,8 @@ namespace VisualTemplateDesigner {
               }
             }
 
-            o2 = Structures.StructureSelector.FindBottomContent(treeView1);
-            if (o2.FullPath == e.Node.FullPath) {
+            barNode = Structures.StructureSelector.FindBottomContent(treeView1);
+            if (barNode.FullPath == e.Node.FullPath) {
               // The same rule applies to a hidden bottom bar.
               if (setting.BoHidden) {
                 var frm = new MyDialogs.InfoForm();
@@ -296,12 +296,12 @@ namespace VisualTemplateDesigner {
               }
             }
 
-            o2 = Structures.StructureSelector.FindFooterContent(treeView1);
-            if (o2.FullPath == e.Node.FullPath) {
+            barNode = Structures.StructureSelector.FindFooterContent(treeView1);
+            if (barNode.FullPath == e.Node.FullPath) {
             }
 
-            o2 = Structures.StructureSelector.FindMainContent(treeView1);
-            if (o2.FullPath == e.Node.FullPath) {
+            barNode = Structures.StructureSelector.FindMainContent(treeView1);
+            if (barNode.FullPath == e.Node.FullPath) {
             }
 
           } catch { }
@@ -475,41 +475,41 @@ namespace VisualTemplateDesigner {
 
         //  Projekt wird gerade geladen
         if (System.IO.File.Exists(Settings.MyProjectTempPath + "xLoad.dat")) {
-          var MsFrm2 = new GlobalDialogs.ModulSelector();
-          MsFrm2.InitModul(Name, x.Hash);
-          MsFrm2.Dispose();
+          var selectorForm = new GlobalDialogs.ModulSelector();
+          selectorForm.InitModul(Name, x.Hash);
+          selectorForm.Dispose();
         }
       }
       if (Cat == "cat.container" && Name == "logodiv") {
         if (!Instances.ProjectData.ContainsKey(x.Hash)) Instances.ProjectData.Add(x.Hash, new Structures.Modules.Container.logodivData());
         if (System.IO.File.Exists(Settings.MyProjectTempPath + "xLoad.dat")) {
-          var MsFrm2 = new GlobalDialogs.ModulSelector();
-          MsFrm2.InitModul(Name, x.Hash);
-          MsFrm2.Dispose();
+          var selectorForm = new GlobalDialogs.ModulSelector();
+          selectorForm.InitModul(Name, x.Hash);
+          selectorForm.Dispose();
         }
       }
       if (Cat == "cat.forms" && Name == "stdsearch") {
         if (!Instances.ProjectData.ContainsKey(x.Hash)) Instances.ProjectData.Add(x.Hash, new Structures.Modules.Forms.StdSearchData());
         if (System.IO.File.Exists(Settings.MyProjectTempPath + "xLoad.dat")) {
-          var MsFrm2 = new GlobalDialogs.ModulSelector();
-          MsFrm2.InitModul(Name, x.Hash);
-          MsFrm2.Dispose();
+          var selectorForm = new GlobalDialogs.ModulSelector();
+          selectorForm.InitModul(Name, x.Hash);
+          selectorForm.Dispose();
         }
       }
       if (Cat == "cat.container" && Name == "twocolumns") {
         if (!Instances.ProjectData.ContainsKey(x.Hash)) Instances.ProjectData.Add(x.Hash, new Structures.Modules.Container.TwoColumnsData());
         if (System.IO.File.Exists(Settings.MyProjectTempPath + "xLoad.dat")) {
-          var MsFrm2 = new GlobalDialogs.ModulSelector();
-          MsFrm2.InitModul(Name, x.Hash);
-          MsFrm2.Dispose();
+          var selectorForm = new GlobalDialogs.ModulSelector();
+          selectorForm.InitModul(Name, x.Hash);
+          selectorForm.Dispose();
         }
       }
       if (Cat == "cat.container" && Name == "styleablediv") {
         if (!Instances.ProjectData.ContainsKey(x.Hash)) Instances.ProjectData.Add(x.Hash, new Structures.Modules.Container.styleabledivData());
         if (System.IO.File.Exists(Settings.MyProjectTempPath + "xLoad.dat")) {
-          var MsFrm2 = new GlobalDialogs.ModulSelector();
-          MsFrm2.InitModul(Name, x.Hash);
-          MsFrm2.Dispose();
+          var selectorForm = new GlobalDialogs.ModulSelector();
+          selectorForm.InitModul(Name, x.Hash);
+          selectorForm.Dispose();
         }
       }
       if (Cat == "cat.youare" && Name == "youarehere") {
@@ -520,17 +520,17 @@ namespace VisualTemplateDesigner {
       if (Cat == "cat.youare" && Name == "bootstrapbc") {
         if (!Instances.ProjectData.ContainsKey(x.Hash)) Instances.ProjectData.Add(x.Hash, new Structures.Modules.Youarehere.bootsTrapBcData());
         if (System.IO.File.Exists(Settings.MyProjectTempPath + "xLoad.dat")) {
-          var MsFrm2 = new GlobalDialogs.ModulSelector();
-          MsFrm2.InitModul(Name, x.Hash);
-          MsFrm2.Dispose();
+          var selectorForm = new GlobalDialogs.ModulSelector();
+          selectorForm.InitModul(Name, x.Hash);
+          selectorForm.Dispose();
         }
       }
       if (Cat == "cat.eyecatcher" && Name == "eyecatcher") {
         if (!Instances.ProjectData.ContainsKey(x.Hash)) Instances.ProjectData.Add(x.Hash, new Structures.Modules.EyeCatcher.imgCatcherData());
         if (System.IO.File.Exists(Settings.MyProjectTempPath + "xLoad.dat")) {
-          var MsFrm2 = new GlobalDialogs.ModulSelector();
-          MsFrm2.InitModul(Name, x.Hash);
-          MsFrm2.Dispose();
+          var selectorForm = new GlobalDialogs.ModulSelector();
+          selectorForm.InitModul(Name, x.Hash);
+          selectorForm.Dispose();
         }
 
         //  Eyecatchercounter auf aktiv
@@ -539,17 +539,17 @@ namespace VisualTemplateDesigner {
       if (Cat == "cat.hor.navi" && Name == "dd6") {
         if (!Instances.ProjectData.ContainsKey(x.Hash)) Instances.ProjectData.Add(x.Hash, new Structures.Modules.dd6Data());
         if (System.IO.File.Exists(Settings.MyProjectTempPath + "xLoad.dat")) {
-          var MsFrm2 = new GlobalDialogs.ModulSelector();
-          MsFrm2.InitModul(Name, x.Hash);
-          MsFrm2.Dispose();
+          var selectorForm = new GlobalDialogs.ModulSelector();
+          selectorForm.InitModul(Name, x.Hash);
+          selectorForm.Dispose();
         }
       }
       if (Cat == "cat.hor.navi" && Name == "commonpages") {
         if (!Instances.ProjectData.ContainsKey(x.Hash)) Instances.ProjectData.Add(x.Hash, new Structures.Modules.HorNavi.CommonPagesData());
         if (System.IO.File.Exists(Settings.MyProjectTempPath + "xLoad.dat")) {
-          var MsFrm2 = new GlobalDialogs.ModulSelector();
-          MsFrm2.InitModul(Name, x.Hash);
-          MsFrm2.Dispose();
+          var selectorForm = new GlobalDialogs.ModulSelector();
+          selectorForm.InitModul(Name, x.Hash);
+          selectorForm.Dispose();
         }
       }
       if (Cat == "cat.hor.navi" && Name == "bootstrapclick") {
@@ -558,57 +558,57 @@ namespace VisualTemplateDesigner {
       if (Cat == "cat.hor.navi" && Name == "allinone") {
         if (!Instances.ProjectData.ContainsKey(x.Hash)) Instances.ProjectData.Add(x.Hash, new Structures.Modules.AllInOneData());
         if (System.IO.File.Exists(Settings.MyProjectTempPath + "xLoad.dat")) {
-          var MsFrm2 = new GlobalDialogs.ModulSelector();
-          MsFrm2.InitModul(Name, x.Hash);
-          MsFrm2.Dispose();
+          var selectorForm = new GlobalDialogs.ModulSelector();
+          selectorForm.InitModul(Name, x.Hash);
+          selectorForm.Dispose();
         }
       }
       if (Cat == "cat.ver.navi" && Name == "bsverdropdown") {
         if (!Instances.ProjectData.ContainsKey(x.Hash)) Instances.ProjectData.Add(x.Hash, new Structures.Modules.bsverdropdownData());
         if (System.IO.File.Exists(Settings.MyProjectTempPath + "xLoad.dat")) {
-          var MsFrm2 = new GlobalDialogs.ModulSelector();
-          MsFrm2.InitModul(Name, x.Hash);
-          MsFrm2.Dispose();
+          var selectorForm = new GlobalDialogs.ModulSelector();
+          selectorForm.InitModul(Name, x.Hash);
+          selectorForm.Dispose();
         }
       }
       if (Cat == "cat.ver.navi" && Name == "sfvernavi") {
         if (!Instances.ProjectData.ContainsKey(x.Hash)) Instances.ProjectData.Add(x.Hash, new Structures.Modules.sfverticalData());
         if (System.IO.File.Exists(Settings.MyProjectTempPath + "xLoad.dat")) {
-          var MsFrm2 = new GlobalDialogs.ModulSelector();
-          MsFrm2.InitModul(Name, x.Hash);
-          MsFrm2.Dispose();
+          var selectorForm = new GlobalDialogs.ModulSelector();
+          selectorForm.InitModul(Name, x.Hash);
+          selectorForm.Dispose();
         }
       }
       if (Cat == "cat.mobil.navi" && Name == "SlickNav") {
         if (!Instances.ProjectData.ContainsKey(x.Hash)) Instances.ProjectData.Add(x.Hash, new Structures.Modules.Handies.SlickNav());
         if (System.IO.File.Exists(Settings.MyProjectTempPath + "xLoad.dat")) {
-          var MsFrm2 = new GlobalDialogs.ModulSelector();
-          MsFrm2.InitModul(Name, x.Hash);
-          MsFrm2.Dispose();
+          var selectorForm = new GlobalDialogs.ModulSelector();
+          selectorForm.InitModul(Name, x.Hash);
+          selectorForm.Dispose();
         }
       }
       if (Cat == "cat.mobil.navi" && Name == "SlideIn") {
         if (!Instances.ProjectData.ContainsKey(x.Hash)) Instances.ProjectData.Add(x.Hash, new Structures.Modules.Handies.SlideInData());
         if (System.IO.File.Exists(Settings.MyProjectTempPath + "xLoad.dat")) {
-          var MsFrm2 = new GlobalDialogs.ModulSelector();
-          MsFrm2.InitModul(Name, x.Hash);
-          MsFrm2.Dispose();
+          var selectorForm = new GlobalDialogs.ModulSelector();
+          selectorForm.InitModul(Name, x.Hash);
+          selectorForm.Dispose();
         }
       }
       if (Cat == "cat.hor.navi" && Name == "css3hornavi") {
         if (!Instances.ProjectData.ContainsKey(x.Hash)) Instances.ProjectData.Add(x.Hash, new Structures.Modules.css3naviData());
         if (System.IO.File.Exists(Settings.MyProjectTempPath + "xLoad.dat")) {
-          var MsFrm2 = new GlobalDialogs.ModulSelector();
-          MsFrm2.InitModul(Name, x.Hash);
-          MsFrm2.Dispose();
+          var selectorForm = new GlobalDialogs.ModulSelector();
+          selectorForm.InitModul(Name, x.Hash);
+          selectorForm.Dispose();
         }
       }
       if (Cat == "cat.ver.navi" && Name == "mtnavi") {
         if (!Instances.ProjectData.ContainsKey(x.Hash)) Instances.ProjectData.Add(x.Hash, new Structures.Modules.Vernavi.mtNaviData());
         if (System.IO.File.Exists(Settings.MyProjectTempPath + "xLoad.dat")) {
-          var MsFrm2 = new GlobalDialogs.ModulSelector();
-          MsFrm2.InitModul(Name, x.Hash);
-          MsFrm2.Dispose();
+          var selectorForm = new GlobalDialogs.ModulSelector();
+          selectorForm.InitModul(Name, x.Hash);
+          selectorForm.Dispose();
         }
       }
 

@@ -64,8 +64,7 @@ namespace VisualTemplateDesigner
 
 
             // make sure data objects exist
-            VisualTemplateDesigner.InternClasses.ModultreeStruct cMobj = new VisualTemplateDesigner.InternClasses.ModultreeStruct();
-            cMobj = (VisualTemplateDesigner.InternClasses.ModultreeStruct)treeView1.SelectedNode.Tag;
+            VisualTemplateDesigner.InternClasses.ModultreeStruct cMobj = (VisualTemplateDesigner.InternClasses.ModultreeStruct)treeView1.SelectedNode.Tag;
 
             // The Add calls are guarded because Add throws on a key that already exists. Later
             // lookups by these keys then find an entry.
@@ -82,8 +81,7 @@ namespace VisualTemplateDesigner
         // move selected modul   #######################################################################################
         private void toolStripButton8_Click(object sender, EventArgs e)
         {
-            VisualTemplateDesigner.InternClasses.ModultreeStruct selectedItem = new VisualTemplateDesigner.InternClasses.ModultreeStruct();
-            selectedItem = (VisualTemplateDesigner.InternClasses.ModultreeStruct)treeView1.SelectedNode.Tag;
+            VisualTemplateDesigner.InternClasses.ModultreeStruct selectedItem = (VisualTemplateDesigner.InternClasses.ModultreeStruct)treeView1.SelectedNode.Tag;
 
             // open modul selector
             GlobalDialogs.ModulSelector f = new GlobalDialogs.ModulSelector();
@@ -133,7 +131,7 @@ namespace VisualTemplateDesigner
 
 
             // eyecatcher switcher
-            VisualTemplateDesigner.InternClasses.ModultreeStruct thatModul = new InternClasses.ModultreeStruct();
+            VisualTemplateDesigner.InternClasses.ModultreeStruct thatModul;
             // If treeView2 has no selection or a root-level node is selected, the new module is
             // placed relative to treeView1's node. Otherwise it goes under the selected inner
             // node.
@@ -212,8 +210,7 @@ namespace VisualTemplateDesigner
             editPanel.Visible = false;
             treeView2.BeginUpdate();
 
-            VisualTemplateDesigner.InternClasses.ModultreeStruct selectedItem = new VisualTemplateDesigner.InternClasses.ModultreeStruct();
-            selectedItem = (VisualTemplateDesigner.InternClasses.ModultreeStruct)treeView2.SelectedNode.Tag;
+            VisualTemplateDesigner.InternClasses.ModultreeStruct selectedItem = (VisualTemplateDesigner.InternClasses.ModultreeStruct)treeView2.SelectedNode.Tag;
             TreeNode s = treeView2.SelectedNode;
             // Kept for the re-insert: under Mono a removed node's Index is no longer its old one.
             int at = s.Index;
@@ -225,8 +222,7 @@ namespace VisualTemplateDesigner
             if (selectedItem.ModulMode != "inner")  //-------------------------- EyeCatcher
             {
                 TreeNode t = treeView1.SelectedNode;
-                InternClasses.ModultreeStruct Mobj = new VisualTemplateDesigner.InternClasses.ModultreeStruct();
-                Mobj = (InternClasses.ModultreeStruct)t.Tag;
+                InternClasses.ModultreeStruct Mobj = (InternClasses.ModultreeStruct)t.Tag;
 
                 // The list is edited while the tree node still sits at its old index, so s.Index
                 // is the old position. For example, [A, B, C] with C at index 2 becomes [A, B]
@@ -263,8 +259,7 @@ namespace VisualTemplateDesigner
             {
                 // we have to select the eyecatcher, not the modul
                 TreeNode n = treeView2.SelectedNode.Parent;
-                InternClasses.ModultreeStruct Mobj = new VisualTemplateDesigner.InternClasses.ModultreeStruct();
-                Mobj = (InternClasses.ModultreeStruct)n.Tag;
+                InternClasses.ModultreeStruct Mobj = (InternClasses.ModultreeStruct)n.Tag;
                 string container = Mobj.Container;
 
                 // The list that gets reordered and written is the ModulInfos entry, not the object
@@ -272,10 +267,9 @@ namespace VisualTemplateDesigner
                 Mobj = (InternClasses.ModultreeStruct)ModulInfos[container];
 
                 // order it
-                InternClasses.ModultreeStruct iobj = new InternClasses.ModultreeStruct();
                 // The moved item is taken from the ModulInfos list, so the preview receives that
                 // object's selector and hash.
-                iobj = Mobj.ModulList[s.Index];
+                InternClasses.ModultreeStruct iobj = Mobj.ModulList[s.Index];
                 Mobj.ModulList.RemoveAt(s.Index);
                 Mobj.ModulList.Insert(s.Index -1, iobj);
 
@@ -329,9 +323,9 @@ namespace VisualTemplateDesigner
 
                 if (!Functions.CheckEditSave(treeView1, treeView2)) return; // editor error
 
-                // The earlier save-flag state is restored at line 389 when compiling succeeds
+                // The earlier save-flag state is restored further down when compiling succeeds
                 // without a reload.
-                bool old_vis = (Instances.SaveRequired);
+                bool oldSaveRequired = (Instances.SaveRequired);
                 Functions.SetSave(true);
 
                 // look, whether a new render do required. or the preview server will be done it
@@ -360,7 +354,7 @@ namespace VisualTemplateDesigner
                         AllEyeCatcher = false;
                         Functions.SetSave(true);
                         // Recording the count here means the next render skips the migration. It
-                        // is persisted together with the version at line 339.
+                        // is persisted together with the version below.
                         psetData.MigrationCount = MigrationCount;
                         MakePreviewMigration = false;
                     }
@@ -425,7 +419,7 @@ namespace VisualTemplateDesigner
                     }
                     else
                     {
-                        Functions.SetSave(old_vis);
+                        Functions.SetSave(oldSaveRequired);
                     }
                 }
                 // A form shown with ShowDialog is not disposed when it closes, so it is disposed
@@ -475,8 +469,7 @@ namespace VisualTemplateDesigner
             // setting panel visible after edit refresh = stay edit
             treeView2.BeginUpdate();
 
-            InternClasses.ModultreeStruct selectedItem = new InternClasses.ModultreeStruct();
-            selectedItem = (InternClasses.ModultreeStruct)treeView2.SelectedNode.Tag;
+            InternClasses.ModultreeStruct selectedItem = (InternClasses.ModultreeStruct)treeView2.SelectedNode.Tag;
 
             // bootstrap remove
             if(Instances.BootstrapModules.BtIsModul(selectedItem.Selector))
@@ -515,18 +508,16 @@ namespace VisualTemplateDesigner
             if (selectedItem.ModulMode != "inner")  //-------------------------- EyeCatcher
             {
                 // remove from tree
-                InternClasses.ModultreeStruct Mobj = new InternClasses.ModultreeStruct();
-                Mobj = (InternClasses.ModultreeStruct)treeView1.SelectedNode.Tag;
+                InternClasses.ModultreeStruct Mobj = (InternClasses.ModultreeStruct)treeView1.SelectedNode.Tag;
 
                 // The list index comes from the selected node, so this must run before the node is
-                // removed at line 485.
+                // removed below.
                 Mobj.ModulList.RemoveAt(treeView2.SelectedNode.Index);
 
                 // eyecatcher removed ?
-                InternClasses.ModultreeStruct delMobj = new InternClasses.ModultreeStruct();
                 // This reads the Tag of the still-selected node. Once the node is removed,
                 // SelectedNode no longer refers to it.
-                delMobj = (InternClasses.ModultreeStruct)treeView2.SelectedNode.Tag;
+                InternClasses.ModultreeStruct delMobj = (InternClasses.ModultreeStruct)treeView2.SelectedNode.Tag;
                 if (delMobj.Category == "cat.eyecatcher")
                     Instances.EyeCatcher = false;
                
@@ -543,11 +534,9 @@ namespace VisualTemplateDesigner
             else //-------------------------------- modul
             {
                 // remove from tree
-                InternClasses.ModultreeStruct Pobj = new InternClasses.ModultreeStruct();
-                Pobj = (InternClasses.ModultreeStruct)treeView2.SelectedNode.Parent.Tag;
+                InternClasses.ModultreeStruct Pobj = (InternClasses.ModultreeStruct)treeView2.SelectedNode.Parent.Tag;
 
-                InternClasses.ModultreeStruct Cobj = new InternClasses.ModultreeStruct();
-                Cobj = (InternClasses.ModultreeStruct)ModulInfos[Pobj.Container];
+                InternClasses.ModultreeStruct Cobj = (InternClasses.ModultreeStruct)ModulInfos[Pobj.Container];
                 // Inner modules are removed from the ModulInfos entry of the parent's container,
                 // not from the parent node's Tag.
                 Cobj.ModulList.RemoveAt(treeView2.SelectedNode.Index);
@@ -631,18 +620,16 @@ namespace VisualTemplateDesigner
             // switch panel, until process is finish
             editPanel.Visible = false;
 
-            InternClasses.ModultreeStruct selectedItem = new InternClasses.ModultreeStruct();
             TreeNode s = treeView2.SelectedNode;
             // Kept for the re-insert: under Mono a removed node's Index is no longer its old one.
             int at = s.Index;
-            selectedItem = (InternClasses.ModultreeStruct)treeView2.SelectedNode.Tag;
+            InternClasses.ModultreeStruct selectedItem = (InternClasses.ModultreeStruct)treeView2.SelectedNode.Tag;
 
             if (selectedItem.ModulMode != "inner")  //-------------------------- EyeCatcher
             {
 
                 TreeNode t = treeView1.SelectedNode;
-                InternClasses.ModultreeStruct Mobj = new InternClasses.ModultreeStruct();
-                Mobj = (InternClasses.ModultreeStruct)t.Tag;
+                InternClasses.ModultreeStruct Mobj = (InternClasses.ModultreeStruct)t.Tag;
 
                 Mobj.ModulList.RemoveAt(s.Index);
                 // For example, [A, B, C] with A at index 0 becomes [B, C] after the removal, then
@@ -652,8 +639,8 @@ namespace VisualTemplateDesigner
 
                 // select before move, because index changes
                 treeView2.Nodes.RemoveAt(s.Index);
-                // The node moves before the preview command is built, so line 599 reads the new
-                // position from the node. The inner branch reaches the same index by computing
+                // The node moves before the preview command is built, so cData.Index below reads
+                // the new position from the node. The inner branch reaches the same index by computing
                 // s.Index + 1 instead.
                 treeView2.Nodes.Insert(at + 1, s);
 
@@ -680,15 +667,13 @@ namespace VisualTemplateDesigner
             {
                 // we have to select the eyecatcher, not the modul
                 TreeNode t = treeView2.SelectedNode.Parent;
-                InternClasses.ModultreeStruct Mobj = new InternClasses.ModultreeStruct();
-                Mobj = (InternClasses.ModultreeStruct)t.Tag;
+                InternClasses.ModultreeStruct Mobj = (InternClasses.ModultreeStruct)t.Tag;
                 string container = Mobj.Container;
 
                 Mobj = (InternClasses.ModultreeStruct)ModulInfos[container];
 
                 // order it
-                InternClasses.ModultreeStruct iobj = new InternClasses.ModultreeStruct();
-                iobj = Mobj.ModulList[s.Index];
+                InternClasses.ModultreeStruct iobj = Mobj.ModulList[s.Index];
                 Mobj.ModulList.RemoveAt(s.Index);
                 Mobj.ModulList.Insert(s.Index + 1, iobj);
 

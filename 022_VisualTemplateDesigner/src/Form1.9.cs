@@ -598,9 +598,7 @@ namespace VisualTemplateDesigner
             // once the dialog closes.
             EnCodedMarix = WriterOBJ.encode(toolStripLabel3.Text, BarcodeFormat.QR_CODE, QR_Width, QR_Height);
 
-            Bitmap img = new Bitmap(QR_Width, QR_Height);
-
-            img = new ZXing.Rendering.BitmapRenderer().Render(EnCodedMarix, BarcodeFormat.QR_CODE, toolStripLabel3.Text);
+            Bitmap img = new ZXing.Rendering.BitmapRenderer().Render(EnCodedMarix, BarcodeFormat.QR_CODE, toolStripLabel3.Text);
 
             QrCode getQr = new QrCode();
 

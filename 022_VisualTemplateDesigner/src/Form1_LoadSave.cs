@@ -93,8 +93,8 @@ namespace VisualTemplateDesigner
                 }
                 if (DateTouch)
                 {
-                    FileInfo f3 = new FileInfo(ProjectName);
-                    Functions.touchFile(f3);
+                    FileInfo projectFile = new FileInfo(ProjectName);
+                    Functions.touchFile(projectFile);
                 }
                 strHor100Slider1.Visible = false;
                 // havesub.ini in the extracted files decides the mode. Without it the save folder
@@ -237,7 +237,7 @@ namespace VisualTemplateDesigner
                 cm.Index = 0;
                 cm.Modul = " ";
                 cm.Container = " ";
-                cm.Data = (object)new object();
+                cm.Data = new object();
                 cm.Command = "MigrationOn";
                 PHP_Procedure.CmdBufferAdd(cm);
                 CommandData cm2 = new CommandData();
@@ -245,7 +245,7 @@ namespace VisualTemplateDesigner
                 cm2.Index = 0;
                 cm2.Modul = " ";
                 cm2.Container = " ";
-                cm2.Data = (object)new object();
+                cm2.Data = new object();
                 cm2.Command = "StructInitOn";
                 PHP_Procedure.CmdBufferAdd(cm2);
                 PHP_Procedure.CmdBufferExec(true);
@@ -309,7 +309,7 @@ namespace VisualTemplateDesigner
             ss.Index = 0;
             ss.Modul = " ";
             ss.Container = " ";
-            ss.Data = (object)new object();
+            ss.Data = new object();
             ss.Command = "StructInitOff";
             PHP_Procedure.CmdBufferAdd(ss);
             PHP_Procedure.CmdBufferExec(true);
@@ -327,11 +327,11 @@ namespace VisualTemplateDesigner
             {
                 Functions.CopyStructFiles(setting.Structure, Settings.MyProjectTempPath + "\\migrate.tmp", Settings.MyProjectWorkPath);
             }
-            // Despite its name, folders holds files whose names start with the structure name.
+            // structFiles holds the files whose names start with the structure name.
             // Each "<Structure>.<name>.dat" yields <name>; with structure "main",
             // "main.header.dat" gives "header". Replace removes every occurrence of "<Structure>."
             // and ".dat", not only the prefix and the extension.
-            string[] folders = Directory.GetFiles(Settings.MyProjectWorkPath, setting.Structure + "*");
+            string[] structFiles = Directory.GetFiles(Settings.MyProjectWorkPath, setting.Structure + "*");
             PHP_Procedure.CmdBufferClear();
             if (File.Exists(Settings.MyProjectWorkPath + "animations.ser")) File.Delete(Settings.MyProjectWorkPath + "animations.ser");
             if (File.Exists(Settings.MyProjectWorkPath + "js.inserts.dat")) File.Delete(Settings.MyProjectWorkPath + "js.inserts.dat");
@@ -354,10 +354,10 @@ namespace VisualTemplateDesigner
             // The structure pass moves the vertical bar by about 20 in total, using integer
             // division. For 3 files fract is 6, so the bar rises by 18. From 21 files upward fract
             // is 0 and the bar does not move during this pass.
-            int fract = 20 / folders.Length;
-            for (int i = 0; i < folders.Length; i++)
+            int fract = 20 / structFiles.Length;
+            for (int i = 0; i < structFiles.Length; i++)
             {
-                FileInfo fi = new FileInfo(folders[i]);
+                FileInfo fi = new FileInfo(structFiles[i]);
                 fileName = fi.Name.Replace(setting.Structure + ".", "");
                 fileName = fileName.Replace(".dat", "");
                 // The footer is skipped in the structure pass. It is loaded as a module entry
@@ -365,8 +365,7 @@ namespace VisualTemplateDesigner
                 if (fileName == "footer"){}
                 else
                 {
-                    object mydata = new object();
-                    mydata = StructureSelector.Init(treeView1, StructureSelector.InitModes.Fill, fileName);
+                    object mydata = StructureSelector.Init(treeView1, StructureSelector.InitModes.Fill, fileName);
                     // This indexer write replaces any entry already stored under the same name.
                     Instances.ProjectData[fileName] = mydata;
                     CommandData cs = new CommandData();
@@ -406,8 +405,7 @@ namespace VisualTemplateDesigner
                 else
                 {
                     selector2 = StructureSelector.TranslateContainer(fillcontain);
-                    Hashtable modulEntries = new Hashtable();
-                    modulEntries = Utils.ReadFile(fil.FullName);
+                    Hashtable modulEntries = Utils.ReadFile(fil.FullName);
                     // Utils.ReadFile returns entries keyed "0", "1", … and they are read in that
                     // key order. Each line has the form selector|category|hash|enabled, for
                     // example "eyecatcher|cat.eyecatcher|h1|False". Fields 0 to 3 must all be
@@ -425,8 +423,7 @@ namespace VisualTemplateDesigner
                         {
                             FindRecursive(t, selector2);
                         }
-                        ModultreeStruct mts = new ModultreeStruct();
-                        mts = (ModultreeStruct)FoundedNode.Tag;
+                        ModultreeStruct mts = (ModultreeStruct)FoundedNode.Tag;
                         object mydata = new object();
                         ModultreeStruct mts2 = new ModultreeStruct();
                         mts.Hash = parts[2];
@@ -691,8 +688,7 @@ namespace VisualTemplateDesigner
             {
                 FileInfo fil = new FileInfo(LoadTheLast[i]);
                 fillcontain = Functions.FileToContainer(fil.Name);
-                Hashtable modulEntries = new Hashtable();
-                modulEntries = Utils.ReadFile(fil.FullName);
+                Hashtable modulEntries = Utils.ReadFile(fil.FullName);
                 for (int j = 0; j < modulEntries.Count; j++)
                 {
                     ModultreeStruct mtss2 = new ModultreeStruct();

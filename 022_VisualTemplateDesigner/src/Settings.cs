@@ -17,9 +17,9 @@ namespace VisualTemplateDesigner
       {
       get
         {
-        var pieces = Assembly.GetExecutingAssembly().GetName().Version.ToString();
+        var version = Assembly.GetExecutingAssembly().GetName().Version.ToString();
 
-        return pieces;
+        return version;
         }
       }
 

@@ -30,8 +30,7 @@ namespace VisualTemplateDesigner
         {
             htmlUpdate h = new htmlUpdate();
 
-            System.Collections.Hashtable ht = new System.Collections.Hashtable();
-            ht = Utils.ReadFile(file);
+            System.Collections.Hashtable ht = Utils.ReadFile(file);
 
             h = (htmlUpdate)Utils.HashtableToObject(ht, h);
             return h;

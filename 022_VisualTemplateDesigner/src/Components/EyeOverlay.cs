@@ -62,7 +62,7 @@ namespace VisualTemplateDesigner.Components
         public void LoadData()
         {
             listBox1.Items.Clear();
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < _overlays.Length; i++)
                 listBox1.Items.Add((i + 1).ToString() + ": " + Shown(i).Type + (Shown(i).Active ? "" : " (-)"));
             listBox1.SelectedIndex = 0;
         }

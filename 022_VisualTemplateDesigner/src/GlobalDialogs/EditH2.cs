@@ -200,8 +200,8 @@ namespace VisualTemplateDesigner.GlobalDialogs
 
         private void css_CssDataChange(object sender, string e)
         {
-            // This local shadows the field and uses the editor that raised the event.
-            CssEditor css = (CssEditor)sender;
+            // The editor that raised the event gets the rebuilt stylesheet below.
+            CssEditor editor = (CssEditor)sender;
             _workData.UserCss = e;
             SendEvent();
             // Rebuild the compiled stylesheet after every user CSS change: the base column
@@ -213,7 +213,7 @@ namespace VisualTemplateDesigner.GlobalDialogs
             {
 				nCss += File.ReadAllText(Settings.MyHtmlPath + "\\assets\\MQ-style-columns.css");
 			}
-            css.CompiledCss = nCss;
+            editor.CompiledCss = nCss;
         }
 
         private void toolStripButton4_Click(object sender, EventArgs e)

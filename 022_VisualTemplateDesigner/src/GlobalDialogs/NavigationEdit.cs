@@ -140,14 +140,14 @@ namespace VisualTemplateDesigner.GlobalDialogs
         public void UpdateSelection()
         {
             Loading = true;
-            var buffer = PageStruct.Nodes.Find(Navigation.selectedPage, true);
-            if (buffer.Length < 1)
+            var found = PageStruct.Nodes.Find(Navigation.selectedPage, true);
+            if (found.Length < 1)
             {
                 Loading = false;
             }
             else
             {
-                PageStruct.SelectedNode = buffer[0];
+                PageStruct.SelectedNode = found[0];
                 Loading = false;
             }
         }
@@ -173,7 +173,7 @@ namespace VisualTemplateDesigner.GlobalDialogs
             NameValueCollection col0 = GetPageID("n0", Navigation.MainPages);
 
             TreeNode n2;
-            int Res = 1;
+            int imageIndex = 1;
             foreach (string n in col0)
             {
                 if (Navigation.MainPages[col0[n]].GroupPage)
@@ -186,13 +186,13 @@ namespace VisualTemplateDesigner.GlobalDialogs
                 n2.Tag = "0";
                 n2.Name = col0[n];
 
-                // Res is reset for every node because the variable is shared across all levels.
-                Res = 1;
+                // imageIndex is reset for every node because the variable is shared across all levels.
+                imageIndex = 1;
                 if (Navigation.MainPages[col0[n]].Mode == "1")
-                    Res = 2;
+                    imageIndex = 2;
 
-                n2.SelectedImageIndex = Res;
-                n2.ImageIndex = Res;
+                n2.SelectedImageIndex = imageIndex;
+                n2.ImageIndex = imageIndex;
 
                 n1.Nodes.Add(n2);
                 NameValueCollection col1 = GetPageID(col0[n], Navigation.MainPages);
@@ -208,11 +208,11 @@ namespace VisualTemplateDesigner.GlobalDialogs
                     m3.Text = Navigation.MainPages[col1[l]].Caption;
                     m3.Tag = "1";
                     m3.Name = col1[l];
-                    Res = 1;
+                    imageIndex = 1;
                     if (Navigation.MainPages[col1[l]].Mode == "1")
-                        Res = 2;
-                    m3.SelectedImageIndex = Res;
-                    m3.ImageIndex = Res;
+                        imageIndex = 2;
+                    m3.SelectedImageIndex = imageIndex;
+                    m3.ImageIndex = imageIndex;
                     n2.Nodes.Add(m3);
                     if (Navigation.MainPages[col0[n]].IsExpandend)
                         n2.Expand();
@@ -233,11 +233,11 @@ namespace VisualTemplateDesigner.GlobalDialogs
                             m4.Text = Navigation.MainPages[col2[l2]].Caption;
                             m4.Tag = "1";
                             m4.Name = col2[l2];
-                            Res = 1;
+                            imageIndex = 1;
                             if (Navigation.MainPages[col2[l2]].Mode == "1")
-                                Res = 2;
-                            m4.SelectedImageIndex = Res;
-                            m4.ImageIndex = Res;
+                                imageIndex = 2;
+                            m4.SelectedImageIndex = imageIndex;
+                            m4.ImageIndex = imageIndex;
                             m3.Nodes.Add(m4);
                             if (Navigation.MainPages[col2[l2]].IsExpandend)
                                 m3.Expand();
@@ -255,11 +255,11 @@ namespace VisualTemplateDesigner.GlobalDialogs
                                 m5.Text = Navigation.MainPages[col3[l3]].Caption;
                                 m5.Tag = "1";
                                 m5.Name = col3[l3];
-                                Res = 1;
+                                imageIndex = 1;
                                 if (Navigation.MainPages[col3[l3]].Mode == "1")
-                                    Res = 2;
-                                m5.SelectedImageIndex = Res;
-                                m5.ImageIndex = Res;
+                                    imageIndex = 2;
+                                m5.SelectedImageIndex = imageIndex;
+                                m5.ImageIndex = imageIndex;
                                 m4.Nodes.Add(m5);
                                 if (Navigation.MainPages[col3[l3]].IsExpandend)
                                     m3.Expand();
@@ -378,10 +378,10 @@ namespace VisualTemplateDesigner.GlobalDialogs
             // timer.
             Navigation.selectedPage = PageStruct.SelectedNode.Name;
             // Overwrites selected.xml with only the node name.
-            TextWriter fl0 = new StreamWriter(Settings.MyProjectWorkPath + "\\selected.xml");
-            fl0.Write(Navigation.selectedPage);
-            fl0.Close();
-            fl0.Dispose();
+            TextWriter file = new StreamWriter(Settings.MyProjectWorkPath + "\\selected.xml");
+            file.Write(Navigation.selectedPage);
+            file.Close();
+            file.Dispose();
 
             if (naviChangedHandler != null)
             {
@@ -415,9 +415,9 @@ namespace VisualTemplateDesigner.GlobalDialogs
                 Loading = false;
                 if (naviChangedHandler != null)
                 {
-                    var argv1 = new NaviChangedArgv();
-                    argv1.StructChanged = true;
-                    naviChangedHandler(this, argv1);
+                    var args = new NaviChangedArgv();
+                    args.StructChanged = true;
+                    naviChangedHandler(this, args);
                 }
             }
         }
@@ -441,9 +441,9 @@ namespace VisualTemplateDesigner.GlobalDialogs
                 Loading = false;
                 if (naviChangedHandler != null)
                 {
-                    var argv1 = new NaviChangedArgv();
-                    argv1.StructChanged = true;
-                    naviChangedHandler(this, argv1);
+                    var args = new NaviChangedArgv();
+                    args.StructChanged = true;
+                    naviChangedHandler(this, args);
                 }
             }
         }

@@ -23,7 +23,7 @@ namespace VisualTemplateDesigner.GlobalDialogs
             LangCtrl.LangCtrl lg = new LangCtrl.LangCtrl(Language.LanguagePath + "program.ini");
             files = Directory.Exists(ProgramPathes.UserPalettes) ? Directory.GetFiles(ProgramPathes.UserPalettes, "*.dat") : new string[0];
             string[] ids = { Colors.PaletteID1, Colors.PaletteID2, Colors.PaletteID3 };
-            for (int n = 0; n < 3; n++)
+            for (int n = 0; n < combos.Length; n++)
             {
                 Controls.Add(new Label { Text = lg.GetMessage("_palette") + " " + (n + 1), Left = 10, Top = 13 + n * 30, Width = 100 });
                 combos[n] = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Left = 110, Top = 10 + n * 30, Width = 250 };
@@ -55,7 +55,7 @@ namespace VisualTemplateDesigner.GlobalDialogs
         private void button1_Click(object sender, EventArgs e)
         {
             string[] ids = new string[3];
-            for (int n = 0; n < 3; n++)
+            for (int n = 0; n < combos.Length; n++)
             {
                 string id = (n + 1).ToString();
                 string work = Settings.MyProjectWorkPath + "\\palette" + id + ".dat";

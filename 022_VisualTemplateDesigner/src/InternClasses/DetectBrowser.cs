@@ -38,32 +38,32 @@ namespace VisualTemplateDesigner.InternClasses
             RegistryKey rk = Registry.LocalMachine.OpenSubKey("SOFTWARE\\WOW6432Node\\Clients\\StartMenuInternet");
             if (rk == null) rk = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Clients\\StartMenuInternet");
             if (rk == null) return;
-            string[] drivers = rk.GetSubKeyNames();
+            string[] browserKeys = rk.GetSubKeyNames();
 
             int i = 0;
-            while (i < drivers.Length)
+            while (i < browserKeys.Length)
             {
                 Browser Br = new Browser();
-                RegistryKey rk2 = rk.OpenSubKey(drivers[i]);
-                Br.Name = (string)rk2.GetValue(null);
+                RegistryKey browserKey = rk.OpenSubKey(browserKeys[i]);
+                Br.Name = (string)browserKey.GetValue(null);
                 // A registry entry whose name is already in the list is skipped, so the same
                 // browser found twice is listed once.
                 if (Checkdoubles(BrowserList, Br.Name)) { }
                 else {
-                    RegistryKey rk3 = rk2.OpenSubKey("DefaultIcon");
+                    RegistryKey iconKey = browserKey.OpenSubKey("DefaultIcon");
 
                     // Entries without a DefaultIcon key are left out, because the executable path
                     // comes from that key.
-                    if (rk3 != null)
+                    if (iconKey != null)
                     {
-                        Br.IconPath = (string)rk3.GetValue(null);
+                        Br.IconPath = (string)iconKey.GetValue(null);
                         // The icon value has the form "path,index", so the part before the first
                         // comma is taken as the executable. An icon that cannot be read from that
                         // path throws.
                         string[] res = Br.IconPath.Split(',');
                         Br.Path = res[0];
-                        Icon ii = Icon.ExtractAssociatedIcon(res[0].Trim('"'));
-                        Bitmap b = ii.ToBitmap();
+                        Icon fileIcon = Icon.ExtractAssociatedIcon(res[0].Trim('"'));
+                        Bitmap b = fileIcon.ToBitmap();
                         b = Graphic.ResizeImage(b, new Size(16, 16));
                         Br.Icon = b;
                         BrowserList.Add(Br);

@@ -421,11 +421,9 @@ namespace VisualTemplateDesigner.InternClasses
                     continue;
                 }
 
-                Hashtable h = new Hashtable();
-                h = Utilities.Utils.ReadFile(Settings.MyProjectTempPath + @"\presets\preset.dat");
+                Hashtable h = Utilities.Utils.ReadFile(Settings.MyProjectTempPath + @"\presets\preset.dat");
 
-                VisualTemplateDesigner.Structures.Modules.PresetData dt = new VisualTemplateDesigner.Structures.Modules.PresetData();
-                dt = (VisualTemplateDesigner.Structures.Modules.PresetData)Utilities.Utils.HashtableToObject(h, new VisualTemplateDesigner.Structures.Modules.PresetData());
+                VisualTemplateDesigner.Structures.Modules.PresetData dt = (VisualTemplateDesigner.Structures.Modules.PresetData)Utilities.Utils.HashtableToObject(h, new VisualTemplateDesigner.Structures.Modules.PresetData());
                 // Presets located under the program folder are flagged as system presets.
                 if (fi2.FullName.StartsWith(Settings.MyExePath))
                     dt.System = true;
@@ -862,7 +860,7 @@ namespace VisualTemplateDesigner.InternClasses
             res = res.Replace("-", ""); // remove the minus symbols
             // The result is "c" followed by 10 lowercase hex characters taken from offset 2 of the
             // MD5 hex string, 11 characters in all; for example a hash starting
-            // "a1b2c3d4e5f6a7..." gives "cb2c3d4e5f6a7". Bytes come from the system default ANSI
+            // "a1b2c3d4e5f6a7..." gives "cb2c3d4e5f6". Bytes come from the system default ANSI
             // code page, so characters outside it change the result.
             return "c" + res.ToLower().Substring(2, 10);
         }
@@ -999,8 +997,7 @@ namespace VisualTemplateDesigner.InternClasses
             {
                 try
                 {
-                    ModultreeStruct ms = new ModultreeStruct();
-                    ms = (ModultreeStruct)Instances.SelectedModulNode.Tag;
+                    ModultreeStruct ms = (ModultreeStruct)Instances.SelectedModulNode.Tag;
                     cmdData.Container = ms.Container;
                     cmdData.Category = ms.Category;
                     cmdData.Hash = ms.Hash;
@@ -1057,8 +1054,7 @@ namespace VisualTemplateDesigner.InternClasses
             // send to browser edit window
             while (oBuffer.Count > 0)
             {
-                DataObjects.BufferData dt = new DataObjects.BufferData();
-                dt = (DataObjects.BufferData)oBuffer[0];
+                DataObjects.BufferData dt = oBuffer[0];
                 CommandData cmd = dt.Cmd;
                 Instances.PHP_Procedure.CmdBufferClear();
                 Instances.PHP_Procedure.CmdBufferAdd(cmd);
@@ -1221,19 +1217,19 @@ namespace VisualTemplateDesigner.InternClasses
         /// </summary>
         /// <param name="treeNode">Node.</param>
         /// <param name="Lg">LangCtrl.</param>
-        private static void PrintRecursive(TreeNode treeNode, LangCtrl Lg, LangCtrl Lgc)
+        private static void UpdateTextRecursive(TreeNode treeNode, LangCtrl Lg, LangCtrl Lgc)
         {
-            // Print the node.
+            // Update the node's own text.
             ModultreeStruct tree = (ModultreeStruct)treeNode.Tag;
             if (tree.Editor == "common")
                 treeNode.Text = Lgc.GetMessage(tree.Text);
             else
                 treeNode.Text = Lg.GetMessage(tree.Text);
 
-            // Print each node recursively.
+            // Then each child node recursively.
             foreach (TreeNode tn in treeNode.Nodes)
             {
-                PrintRecursive(tn, Lg, Lgc);
+                UpdateTextRecursive(tn, Lg, Lgc);
             }
         }
 
@@ -1248,7 +1244,7 @@ namespace VisualTemplateDesigner.InternClasses
             TreeNodeCollection nodes = treeView.Nodes;
             foreach (TreeNode node in nodes)
             {
-                PrintRecursive(node, Lg, Lgc);
+                UpdateTextRecursive(node, Lg, Lgc);
             }
         }
 

@@ -18,7 +18,7 @@ namespace VisualTemplateDesigner.InternClasses
                 // GetFiles throws if the presets folder is missing; that call is outside the try
                 // block.
                 string[] _handies = Directory.GetFiles(Settings.MyExePath + "\\presets\\mobiles\\", "*.ini");
-                ArrayList b = new ArrayList();
+                ArrayList names = new ArrayList();
                 int diag = 0;
                 for (int i=0;i<=_handies.Length-1;i++)
                 {
@@ -26,9 +26,9 @@ namespace VisualTemplateDesigner.InternClasses
                     // other presets still load.
                     try
                     {
-                        FileInfo bla = new FileInfo(_handies[i]);
+                        FileInfo iniFile = new FileInfo(_handies[i]);
                         HandyData hd = new HandyData();
-                        IniReader _ini = new IniReader(bla.FullName);
+                        IniReader _ini = new IniReader(iniFile.FullName);
                         // Convert.ToInt16 throws on text that is not a number or is outside
                         // -32768..32767, and it returns 0 for a null value. Either way the device
                         // falls into the catch or gets a zero size.
@@ -37,11 +37,11 @@ namespace VisualTemplateDesigner.InternClasses
                         diag = Convert.ToInt16(_ini.GetSetting("ROOT", "diagonal"));
                         // The diagonal is stored in hundredths of an inch, for example 530 becomes
                         // 5.3.
-                        hd.Diag = (float)(diag / 100f);
+                        hd.Diag = diag / 100f;
                         // Add throws when the name is already present, so a second file with the
                         // same name is reported and its name is not added to the list.
                         Settings.MyHandies.Add(_ini.GetSetting("ROOT", "name"), hd);
-                        b.Add(_ini.GetSetting("ROOT", "name"));
+                        names.Add(_ini.GetSetting("ROOT", "name"));
                     }
                     catch (Exception ex)
                     {
@@ -49,9 +49,9 @@ namespace VisualTemplateDesigner.InternClasses
                     }
                 }
                 // The names are sorted and then reversed, which gives descending order.
-                b.Sort();
-                b.Reverse();
-                return b;
+                names.Sort();
+                names.Reverse();
+                return names;
         }
         /// <summary>
         /// Makes sure every user, project and web folder exists, clears the work and output areas,

@@ -6,7 +6,8 @@ using Gecko;
 namespace VisualTemplateDesigner.InternClasses {
     /// <summary>
     /// The program's registry of its live objects and of the state the editors share. The main
-    /// window fills it as it starts (Form1.3.cs); until then its objects are null.
+    /// window fills it as it starts (Form1's constructor and Form1_Load); until then its objects
+    /// are null.
     /// </summary>
     public static class Instances {
         /// <summary>

@@ -73,10 +73,8 @@ namespace VisualTemplateDesigner.InternClasses {
                 data.Type = "Single";
                 FontArchiveList.Add(data.FontName, data);
             } else {
-                // The new instance is discarded. The stored item is edited, and a clone of it then
-                // replaces the table entry.
-                FontArchiveItem fai = new FontArchiveItem();
-                fai = (FontArchiveItem)FontArchiveList[data.FontName];
+                // The stored item is edited, and a clone of it then replaces the table entry.
+                FontArchiveItem fai = (FontArchiveItem)FontArchiveList[data.FontName];
                 if (data.FileNameI != "") fai.FileNameI = data.FileNameI;
                 if (data.FileNameB != "") fai.FileNameB = data.FileNameB;
                 if (data.FileNameBI != "") fai.FileNameBI = data.FileNameBI;
@@ -94,7 +92,6 @@ namespace VisualTemplateDesigner.InternClasses {
             Hashtable ht = new Hashtable();
             Hashtable htt;
             foreach (DictionaryEntry de in FontArchiveList) {
-                htt = new Hashtable();
                 htt = Utils.ObjectToHashtable(de.Value);
                 ht.Add(de.Key,htt);
             }
@@ -111,7 +108,6 @@ namespace VisualTemplateDesigner.InternClasses {
                 Hashtable ht = Utils.ReadFile(DataFile);
                 FontArchiveItem fai;
                 foreach (DictionaryEntry de in ht) {
-                    fai = new FontArchiveItem();
                     fai = (FontArchiveItem)Utils.HashtableToObject((Hashtable)de.Value, new FontArchiveItem());
                     if(File.Exists(Settings.FontArchive + fai.FileName + ".woff")) {
                         try {

@@ -105,30 +105,30 @@ namespace VisualTemplateDesigner.InternClasses
         /// </summary>
         public static int GetStyleIndex(string Name)
         {
-            int tmp = 0;
+            int index = 0;
             for (int i = 0; i < SubNames.Count; i++)
             {
-                tmp = i;
+                index = i;
                 if (Name == SubNames[i])
                 {
                     break;
                 }
             }
-            return (tmp);
+            return (index);
         }
         public static void SaveSubNames()
         {
             if (!SubDesignMode) return;
 
-            string tmp = "";
+            string names = "";
             for (int i = 0; i < SubNames.Count; i++)
             {
-                tmp = tmp + SubNames[i] + "|";
+                names = names + SubNames[i] + "|";
             }
             // Drops the trailing '|'. With an empty list, Length - 1 is -1 and Substring throws,
             // so at least one name must exist.
-            tmp = tmp.Substring(0, tmp.Length - 1);
-            File.WriteAllText(Settings.MyProjectSave + "\\havesub.ini", tmp);
+            names = names.Substring(0, names.Length - 1);
+            File.WriteAllText(Settings.MyProjectSave + "\\havesub.ini", names);
         }
 
         public static void InitSubNames()
@@ -138,11 +138,11 @@ namespace VisualTemplateDesigner.InternClasses
             SubNames.Clear();
             if (File.Exists(Settings.MyProjectSave + "\\havesub.ini"))
             {
-                string Code;
-                Code = File.ReadAllText(Settings.MyProjectSave + "\\havesub.ini");
+                string content;
+                content = File.ReadAllText(Settings.MyProjectSave + "\\havesub.ini");
                 // An empty file gives one empty name, because splitting "" returns a single empty
                 // string.
-                string[] values = Code.Split('|');
+                string[] values = content.Split('|');
                 for (int i = 0; i < values.Length; i++)
                 {
                     SubNames.Add(values[i].Trim());
@@ -174,14 +174,14 @@ namespace VisualTemplateDesigner.InternClasses
                 DirectoryInfo info = new DirectoryInfo(folders[i]);
                 try
                 {
-                    int tmpindex = Convert.ToInt16(info.Name);
+                    int folderIndex = Convert.ToInt16(info.Name);
                     // Folder 0 (the master) is never moved.
-                    if (tmpindex < 1) continue;
-                    if (tmpindex > index)
+                    if (folderIndex < 1) continue;
+                    if (folderIndex > index)
                     {
                         // Folder names that are not numbers make Convert throw, and the empty
                         // catch skips them.
-                        Directory.Move(Settings.MyProjectSave + "\\" + tmpindex, Settings.MyProjectSave + "\\" + (tmpindex - 1));
+                        Directory.Move(Settings.MyProjectSave + "\\" + folderIndex, Settings.MyProjectSave + "\\" + (folderIndex - 1));
                     }
                 }
                 catch

@@ -883,55 +883,55 @@ namespace ObroRa
                                         DragRect.Height -= NewMousePos.Y - MousePos.Y;
                                         if (mode == "23")
                                         {
-                                            float xy = DragRect.Y - SaveY;
+                                            float dy = DragRect.Y - SaveY;
                                            
                                             // The net X change is 1.5 times dy, which matches the
                                             // width change for 3:2, so the right edge stays put.
                                             // With dy=+10, Height drops 10, Width drops 15 and X
                                             // rises 15.
-                                            DragRect.X += xy / 2 * 3;
-                                            DragRect.X -= xy;
+                                            DragRect.X += dy / 2 * 3;
+                                            DragRect.X -= dy;
                                             DragRect.Width = DragRect.Height / 2 * 3;
                                         }
 
                                         if (mode == "169")
                                         {
-                                            float xy = DragRect.Y - SaveY;
+                                            float dy = DragRect.Y - SaveY;
                                             
-                                            DragRect.X += xy / 9 * 16;
-                                            DragRect.X -= xy;
+                                            DragRect.X += dy / 9 * 16;
+                                            DragRect.X -= dy;
                                             DragRect.Width = DragRect.Height / 9 * 16;
                                         }  if (mode == "235")
                                         {
-                                            float xy = DragRect.Y - SaveY;
+                                            float dy = DragRect.Y - SaveY;
                                     
-                                            DragRect.X += xy / 100 * 235;
-                                             DragRect.X -= xy;
+                                            DragRect.X += dy / 100 * 235;
+                                             DragRect.X -= dy;
                                             DragRect.Width = DragRect.Height / 100 * 235;
                                         }
                                         if (mode == "32")
                                         {
-                                            float xy = DragRect.Y - SaveY;
+                                            float dy = DragRect.Y - SaveY;
                                            
-                                            DragRect.X += xy / 3 * 2;
-                                            DragRect.X -= xy;
+                                            DragRect.X += dy / 3 * 2;
+                                            DragRect.X -= dy;
                                             DragRect.Width = DragRect.Height / 3 * 2;
                                         }
                                         if (mode == "34")
                                         {
-                                            float xy = DragRect.Y - SaveY;
+                                            float dy = DragRect.Y - SaveY;
                                   
-                                            DragRect.X += xy / 3 * 4;
-                                            DragRect.X -= xy;
+                                            DragRect.X += dy / 3 * 4;
+                                            DragRect.X -= dy;
                                             DragRect.Width = DragRect.Height / 3 * 4;
                                         }
                                         else
                                             if (mode == "43")
                                             {
-                                                float xy = DragRect.Y - SaveY;
+                                                float dy = DragRect.Y - SaveY;
                                            
-                                                DragRect.X += xy / 4 * 3;
-                                                DragRect.X -= xy;
+                                                DragRect.X += dy / 4 * 3;
+                                                DragRect.X -= dy;
                                                 DragRect.Width = DragRect.Height / 4 * 3;
                                             }
                                             else
@@ -1513,7 +1513,7 @@ namespace ObroRa
                 {
                     // Handles are tested before the rectangle body, so a handle on the edge wins.
                     // Its array index becomes ActiveAdornment.
-                    rect = (RectangleF)adorn;
+                    rect = adorn;
                     if (rect.Contains(e.X, e.Y))
                     {
                         MouseInRect = true;
