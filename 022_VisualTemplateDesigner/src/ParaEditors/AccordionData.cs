@@ -319,10 +319,7 @@ namespace VisualTemplateDesigner.ParaEditors
         /// </summary>
         public AccordionData Clone()
         {
-            // This new instance is replaced on the next line, so the constructor defaults never
-            // reach the result.
-            AccordionData nInstance = new AccordionData();
-            nInstance = (AccordionData)this.MemberwiseClone();
+            AccordionData nInstance = (AccordionData)this.MemberwiseClone();
             nInstance.Font = this.Font;
             nInstance.ClosedFont = this.ClosedFont;
             nInstance.ClosedBackground = this.ClosedBackground;
@@ -372,8 +369,7 @@ namespace VisualTemplateDesigner.ParaEditors
         /// </summary>
         public AccordionData FillData(string File)
         {
-            Hashtable ht = new Hashtable();
-            ht = Utils.ReadFile(File);
+            Hashtable ht = Utils.ReadFile(File);
             return FillData(ht);
         }
         /// <summary>

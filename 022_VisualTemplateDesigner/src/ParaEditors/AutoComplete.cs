@@ -184,10 +184,9 @@ namespace VisualTemplateDesigner.ParaEditors
                 _myWork.Top = backData.Top;
 
                 // Border Data
-                BorderData bd = new BorderData();
                 // Start from the master border, then put back this design's side colours and
                 // inherit flags, so only colours stay local.
-                bd = backData.Border.Clone();
+                BorderData bd = backData.Border.Clone();
 
                 bd.All.Color = _myWork.Border.All.Color.Clone();
                 bd.Top.Color = _myWork.Border.Top.Color.Clone();
@@ -200,8 +199,7 @@ namespace VisualTemplateDesigner.ParaEditors
                 _myWork.Border = bd.Clone();
 
                 // Fonts Data
-                FontData fd = new FontData();
-                fd = backData.Font.Clone();
+                FontData fd = backData.Font.Clone();
 
                 // Same rule for the font: master settings, local colour fields.
                 fd.ColorActive = _myWork.Font.ColorActive;

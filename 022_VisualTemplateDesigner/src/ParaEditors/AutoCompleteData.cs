@@ -201,11 +201,9 @@ namespace VisualTemplateDesigner.ParaEditors
 		#endregion
 		public AutoCompleteData Clone()
 		{
-			AutoCompleteData c = new AutoCompleteData();
-			// MemberwiseClone replaces the instance made on the line above and copies every value
-			// field; the four nested settings objects are then cloned so the copy never shares
-			// them with this instance.
-			c = (AutoCompleteData)this.MemberwiseClone();
+			// MemberwiseClone copies every value field; the four nested settings objects are then
+			// cloned so the copy never shares them with this instance.
+			AutoCompleteData c = (AutoCompleteData)this.MemberwiseClone();
 			c.Font = this.Font.Clone();
 			c.Background = this.Background.Clone();
 			c.Border = this.Border.Clone();
@@ -228,8 +226,7 @@ namespace VisualTemplateDesigner.ParaEditors
 		/// </summary>
 		public AutoCompleteData FillData(string File)
 		{
-			Hashtable ht = new Hashtable();
-			ht = Utilities.Utils.ReadFile(File);
+			Hashtable ht = Utilities.Utils.ReadFile(File);
 			return FillData(ht);
 		}  
 		public AutoCompleteData FillData(Hashtable ht)

@@ -57,11 +57,10 @@ namespace VisualTemplateDesigner.ParaEditors
         }
         public BanderoleData Clone()
         {
-            BanderoleData c = new BanderoleData();
             // MemberwiseClone shares the two BackgroundData references, so the next two lines
             // replace them with clones. Without that, editing the copy's backgrounds would also
             // change this instance.
-            c = (BanderoleData)MemberwiseClone();
+            BanderoleData c = (BanderoleData)MemberwiseClone();
             c.Background = Background.Clone();
             c.BackgroundRight = BackgroundRight.Clone();
             return c;
@@ -75,8 +74,7 @@ namespace VisualTemplateDesigner.ParaEditors
         }
         public BanderoleData FillData(string File)
         {
-            Hashtable ht = new Hashtable();
-            ht = Utilities.Utils.ReadFile(File);
+            Hashtable ht = Utilities.Utils.ReadFile(File);
             return FillData(ht);
         }
         public BanderoleData FillData(Hashtable ht)

@@ -141,10 +141,7 @@ namespace VisualTemplateDesigner.ParaEditors {
         /// also changes the source.
         /// </summary>
         public BrickMode Clone() {
-            // The instance built here is replaced by the MemberwiseClone result on the next line.
-            // The constructor defaults therefore do not reach the copy.
-            BrickMode c = new BrickMode();
-            c = (BrickMode)MemberwiseClone();
+            BrickMode c = (BrickMode)MemberwiseClone();
             c.Padding = Padding.Clone();
             c.Font = Font.Clone();
             c.ClosedFont = ClosedFont.Clone();

@@ -128,10 +128,7 @@ namespace VisualTemplateDesigner.ParaEditors {
         /// changes the source.
         /// </summary>
         public ButtonMode Clone() {
-            // This instance is overwritten by the MemberwiseClone result on the next line, so the
-            // constructor defaults do not apply to the copy.
-            ButtonMode c = new ButtonMode();
-            c = (ButtonMode)MemberwiseClone();
+            ButtonMode c = (ButtonMode)MemberwiseClone();
             c.Padding = Padding.Clone();
             c.Font = Font.Clone();
             c.ClosedFont = ClosedFont.Clone();

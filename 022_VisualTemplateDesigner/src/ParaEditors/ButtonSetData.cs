@@ -196,10 +196,9 @@ namespace VisualTemplateDesigner.ParaEditors
         /// </summary>
         public ButtonSetData Clone()
         {
-            ButtonSetData c = new ButtonSetData();
             // After this line, c still points at the same nested objects as this instance. The
             // assignments below are what separate the two.
-            c = (ButtonSetData)(MemberwiseClone());
+            ButtonSetData c = (ButtonSetData)(MemberwiseClone());
             c.Font= this.Font.Clone();
             c.RadiusNormal= this.RadiusNormal.Clone();
             c.RadiusLarge= this.RadiusLarge.Clone();
@@ -269,8 +268,7 @@ namespace VisualTemplateDesigner.ParaEditors
         /// </summary>
         public ButtonSetData FillData (string File)
         {
-            Hashtable ht = new Hashtable();
-            ht = Utils.ReadFile(File);
+            Hashtable ht = Utils.ReadFile(File);
             return FillData(ht);
         }
         

@@ -23,10 +23,10 @@ namespace VisualTemplateDesigner.ParaEditors
 		public ShadowData HrShadow{get{return _hrshadow;}set{_hrshadow=value;}}
 		public BackgroundData HrBg{get{return _hrbg;}set{_hrbg=value;}}
 		public FooterHrData Clone()
-		{	FooterHrData hrProps = new FooterHrData();
+		{
 			// MemberwiseClone copies the value fields (UpdateHtml, HrHeight) and the references to
-			// the nested settings; the object created on the line above is discarded.
-			hrProps = (FooterHrData)MemberwiseClone();
+			// the nested settings.
+			FooterHrData hrProps = (FooterHrData)MemberwiseClone();
 			// Each nested settings object is cloned so that editing the copy never changes the
 			// original.
 			hrProps.HrMargin = HrMargin.Clone();
@@ -43,8 +43,7 @@ namespace VisualTemplateDesigner.ParaEditors
 			return VisualTemplateDesigner.InternClasses.Instances.PHP_Serializer.Serialize(this) == VisualTemplateDesigner.InternClasses.Instances.PHP_Serializer.Serialize(hrProps);
 		}
 		public FooterHrData FillData(string File)
-		{	Hashtable ht = new Hashtable();
-			ht = Utils.ReadFile(File);
+		{	Hashtable ht = Utils.ReadFile(File);
 			return FillData(ht);
 		}
 		public FooterHrData FillData(Hashtable ht)

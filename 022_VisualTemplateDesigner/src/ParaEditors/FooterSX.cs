@@ -370,8 +370,7 @@ namespace VisualTemplateDesigner.ParaEditors
                 // For borders the master supplies widths and styles, but each side's colour and
                 // both colour-inherit flags are put back from this design before the result
                 // replaces the local border.
-                BorderData b = new BorderData();
-                b = d.StBorder.Clone();
+                BorderData b = d.StBorder.Clone();
                 b.All.Color = _myWork.StBorder.All.Color.Clone();
                 b.Top.Color = _myWork.StBorder.Top.Color.Clone();
                 b.Right.Color = _myWork.StBorder.Right.Color.Clone();
@@ -381,7 +380,6 @@ namespace VisualTemplateDesigner.ParaEditors
                 b.All.ColorInherit = _myWork.StBorder.All.ColorInherit;
                 _myWork.StBorder = b.Clone();
 
-                b = new BorderData();
                 b = d.HeaderBorder.Clone();
                 b.All.Color = _myWork.HeaderBorder.All.Color.Clone();
                 b.Top.Color = _myWork.HeaderBorder.Top.Color.Clone();
@@ -394,15 +392,13 @@ namespace VisualTemplateDesigner.ParaEditors
 
                 // Fonts follow the same split: family, size and style come from the master, while
                 // the active, inherited, saved and current colours stay with this design.
-                FontData f = new FontData();
-                f = d.Font.Clone();
+                FontData f = d.Font.Clone();
                 f.ColorActive = _myWork.Font.ColorActive;
                 f.ColorInheritActive = _myWork.Font.ColorInheritActive;
                 f.ColorSave = _myWork.Font.ColorSave;
                 f.Color = _myWork.Font.Color;
                 _myWork.Font = f.Clone();
 
-                f = new FontData();
                 f = d.StFont.Clone();
                 f.ColorActive = _myWork.StFont.ColorActive;
                 f.ColorInheritActive = _myWork.StFont.ColorInheritActive;

@@ -245,9 +245,7 @@ namespace VisualTemplateDesigner.ParaEditors
         /// </summary>
         public FooterSXData Clone()
         {
-            // This instance is discarded; only the MemberwiseClone result is used.
-            FooterSXData copy = new FooterSXData();
-            copy = (FooterSXData)this.MemberwiseClone();
+            FooterSXData copy = (FooterSXData)this.MemberwiseClone();
             copy.Font = this.Font.Clone();
             copy.HeaderBorder = this.HeaderBorder.Clone();
             copy.HighlightBackground = this.HighlightBackground.Clone();
@@ -284,8 +282,7 @@ namespace VisualTemplateDesigner.ParaEditors
         /// </summary>
         public FooterSXData FillData(string File)
         {
-            Hashtable ht = new Hashtable();
-            ht = Utils.ReadFile(File);
+            Hashtable ht = Utils.ReadFile(File);
             FooterSXData TD = FillData(ht);
             return TD;
         }

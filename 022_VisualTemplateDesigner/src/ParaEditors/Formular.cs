@@ -764,51 +764,50 @@ namespace VisualTemplateDesigner.ParaEditors
         #endregion
 
         /// <summary>
-        /// The local myDataFile hides the field of the same name. The path points to the master
-        /// design's data, not to this design's own file.
+        /// Reads the master design's data file, not this design's own file (myDataFile).
         /// </summary>
         private void MergeMasterData()
         {
-            string myDataFile = Settings.MyProjectSave + "\\0\\paragraph.data\\formular.dat";
-            if (File.Exists(myDataFile))
+            string masterFile = Settings.MyProjectSave + "\\0\\paragraph.data\\formular.dat";
+            if (File.Exists(masterFile))
             {
-                FormularData mydata = new FormularData();
-                mydata = mydata.FillData(myDataFile);
-                mydata.LabelPosition = "top";
+                FormularData masterData = new FormularData();
+                masterData = masterData.FillData(masterFile);
+                masterData.LabelPosition = "top";
                 // A sub-design does not keep the "left" label position; it is switched to "top".
                 if (_myWork.LabelPosition == "left") _myWork.LabelPosition = "top";
-                _myWork.CbFancyAlign = mydata.CbFancyAlign;
-                _myWork.CbRegularAlign = mydata.CbRegularAlign;
-                _myWork.RadioFancyAlign = mydata.RadioFancyAlign;
-                _myWork.RadioRegularAlign = mydata.RadioRegularAlign;
+                _myWork.CbFancyAlign = masterData.CbFancyAlign;
+                _myWork.CbRegularAlign = masterData.CbRegularAlign;
+                _myWork.RadioFancyAlign = masterData.RadioFancyAlign;
+                _myWork.RadioRegularAlign = masterData.RadioRegularAlign;
 
-                _myWork.Ratio = mydata.Ratio;
-                _myWork.InputMargin = mydata.InputMargin;
+                _myWork.Ratio = masterData.Ratio;
+                _myWork.InputMargin = masterData.InputMargin;
                 // The padding, margin and radius objects are cloned so that the sub-design's data
                 // does not share instances with the master's data.
-                _myWork.FieldMargin = mydata.FieldMargin.Clone();
-                _myWork.FormPadding = mydata.FormPadding.Clone();
-                _myWork.FormCenter = mydata.FormCenter;
+                _myWork.FieldMargin = masterData.FieldMargin.Clone();
+                _myWork.FormPadding = masterData.FormPadding.Clone();
+                _myWork.FormCenter = masterData.FormCenter;
 
-                _myWork.FormMaxWidth = mydata.FormMaxWidth;
-                _myWork.FormWidth = mydata.FormWidth;
-                _myWork.BtnMinWidth = mydata.BtnMinWidth;
-                _myWork.ButtonPadding = mydata.ButtonPadding.Clone();
-                _myWork.FormRadius = mydata.FormRadius.Clone();
-                _myWork.CommentRadius = mydata.CommentRadius.Clone();
-                _myWork.CommentMargin = mydata.CommentMargin.Clone();
-                _myWork.CommentPadding = mydata.CommentPadding.Clone();
-                _myWork.FieldPadding = mydata.FieldPadding.Clone();
-                _myWork.FieldRadius = mydata.FieldRadius.Clone();
-                _myWork.InputHeight = mydata.InputHeight;
-                _myWork.InputPad = mydata.InputPad;
-                _myWork.InputRadius = mydata.InputRadius.Clone();
-                _myWork.RadioSize = mydata.RadioSize;
-                _myWork.CheckSize = mydata.CheckSize;
-                _myWork.LegendRadius = mydata.LegendRadius.Clone();
-                _myWork.LegendPadding = mydata.LegendPadding.Clone(); 
-                _myWork.CheckMode = mydata.CheckMode;
-                _myWork.RadioMode = mydata.RadioMode;
+                _myWork.FormMaxWidth = masterData.FormMaxWidth;
+                _myWork.FormWidth = masterData.FormWidth;
+                _myWork.BtnMinWidth = masterData.BtnMinWidth;
+                _myWork.ButtonPadding = masterData.ButtonPadding.Clone();
+                _myWork.FormRadius = masterData.FormRadius.Clone();
+                _myWork.CommentRadius = masterData.CommentRadius.Clone();
+                _myWork.CommentMargin = masterData.CommentMargin.Clone();
+                _myWork.CommentPadding = masterData.CommentPadding.Clone();
+                _myWork.FieldPadding = masterData.FieldPadding.Clone();
+                _myWork.FieldRadius = masterData.FieldRadius.Clone();
+                _myWork.InputHeight = masterData.InputHeight;
+                _myWork.InputPad = masterData.InputPad;
+                _myWork.InputRadius = masterData.InputRadius.Clone();
+                _myWork.RadioSize = masterData.RadioSize;
+                _myWork.CheckSize = masterData.CheckSize;
+                _myWork.LegendRadius = masterData.LegendRadius.Clone();
+                _myWork.LegendPadding = masterData.LegendPadding.Clone(); 
+                _myWork.CheckMode = masterData.CheckMode;
+                _myWork.RadioMode = masterData.RadioMode;
 
                 // Values taken from the master are locked by disabling their controls, so the
                 // sub-design cannot change them.

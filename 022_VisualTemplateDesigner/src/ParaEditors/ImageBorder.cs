@@ -165,7 +165,7 @@ namespace VisualTemplateDesigner.ParaEditors
         /// </summary>
         public void CorrectHash(string newHash)
         {
-            string str2 = Functions.GetOldHash();
+            string oldHash = Functions.GetOldHash();
             ImageBorderData data = new ImageBorderData();
             data = data.FillData(Settings.MyProjectTempPath + @"\presets\data.dat");
             this._myWork = data.Clone();
@@ -715,22 +715,21 @@ namespace VisualTemplateDesigner.ParaEditors
         {
             // The master design's data file lives under the "0" folder of the project save path.
             // If it is absent, nothing is merged and every editor stays fully editable.
-            string str = Settings.MyProjectSave + @"\0\paragraph.data\imageborder.dat";
-            if (File.Exists(str))
+            string masterFile = Settings.MyProjectSave + @"\0\paragraph.data\imageborder.dat";
+            if (File.Exists(masterFile))
             {
                 ImageBorderData data = new ImageBorderData();
-                data = data.FillData(str);
+                data = data.FillData(masterFile);
                 this._myWork.SmallPadding = data.SmallPadding.Clone();
                 this._myWork.MediumPadding = data.MediumPadding.Clone();
                 this._myWork.LargePadding = data.LargePadding.Clone();
                 this._myWork.SmallRadius = data.SmallRadius.Clone();
                 this._myWork.MediumRadius = data.MediumRadius.Clone();
                 this._myWork.LargeRadius = data.LargeRadius.Clone();
-                DataObjects.BorderData data2 = new DataObjects.BorderData();
                 // The master border is taken whole, then the sub-design's colours and
                 // colour-inherit flags are copied back over it. Only All.ColorInherit is restored
                 // among the per-side flags; Top, Right, Left and Bottom keep the master's.
-                data2 = data.SmallBorder.Clone();
+                DataObjects.BorderData data2 = data.SmallBorder.Clone();
                 data2.All.Color = this._myWork.SmallBorder.All.Color.Clone();
                 data2.Top.Color = this._myWork.SmallBorder.Top.Color.Clone();
                 data2.Right.Color = this._myWork.SmallBorder.Right.Color.Clone();
@@ -739,7 +738,6 @@ namespace VisualTemplateDesigner.ParaEditors
                 data2.ColorInherit = this._myWork.SmallBorder.ColorInherit;
                 data2.All.ColorInherit = this._myWork.SmallBorder.All.ColorInherit;
                 this._myWork.SmallBorder = data2.Clone();
-                data2 = new DataObjects.BorderData();
                 data2 = data.MediumBorder.Clone();
                 data2.All.Color = this._myWork.MediumBorder.All.Color.Clone();
                 data2.Top.Color = this._myWork.MediumBorder.Top.Color.Clone();
@@ -749,7 +747,6 @@ namespace VisualTemplateDesigner.ParaEditors
                 data2.ColorInherit = this._myWork.MediumBorder.ColorInherit;
                 data2.All.ColorInherit = this._myWork.MediumBorder.All.ColorInherit;
                 this._myWork.MediumBorder = data2.Clone();
-                data2 = new DataObjects.BorderData();
                 data2 = data.LargeBorder.Clone();
                 data2.All.Color = this._myWork.LargeBorder.All.Color.Clone();
                 data2.Top.Color = this._myWork.LargeBorder.Top.Color.Clone();

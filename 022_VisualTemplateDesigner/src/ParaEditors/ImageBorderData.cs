@@ -112,13 +112,10 @@ namespace VisualTemplateDesigner.ParaEditors
         /// </summary>
         public ImageBorderData Clone()
         {
-            // This instance is discarded as soon as the next line assigns the memberwise copy.
-            ImageBorderData bdc = new ImageBorderData();
-
             // MemberwiseClone copies every field, so the two booleans carry over by value, but all
             // fifteen reference fields still point at this instance's objects until the lines
             // below replace them.
-            bdc = (ImageBorderData)this.MemberwiseClone();
+            ImageBorderData bdc = (ImageBorderData)this.MemberwiseClone();
             // Each sub-object is cloned separately so that editing the copy never changes the
             // original; a new property of reference type needs its own line here or the two
             // instances will share it.
@@ -148,10 +145,10 @@ namespace VisualTemplateDesigner.ParaEditors
             // Equality is decided by comparing the serialized strings of both objects, so any
             // value that the serializer writes counts, including UpdateHtml and Test, and anything
             // it skips is ignored.
-            string bd1 = VisualTemplateDesigner.InternClasses.Instances.PHP_Serializer.Serialize(this);
-            string bd2 = VisualTemplateDesigner.InternClasses.Instances.PHP_Serializer.Serialize(BlockDataToCompare);
+            string serialized1 = VisualTemplateDesigner.InternClasses.Instances.PHP_Serializer.Serialize(this);
+            string serialized2 = VisualTemplateDesigner.InternClasses.Instances.PHP_Serializer.Serialize(BlockDataToCompare);
 
-            eq = (bd1 == bd2);
+            eq = (serialized1 == serialized2);
             return eq;
         }
         /// <summary>
@@ -160,9 +157,7 @@ namespace VisualTemplateDesigner.ParaEditors
         /// </summary>
         public ImageBorderData FillData(System.String File)
         {
-            // This empty table is replaced at once by the one ReadFile returns.
-            Hashtable ht = new Hashtable();
-            ht = Utils.ReadFile(File);
+            Hashtable ht = Utils.ReadFile(File);
             return FillData(ht);
         }
         /// <summary>

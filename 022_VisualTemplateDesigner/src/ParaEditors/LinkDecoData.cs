@@ -33,8 +33,7 @@ namespace VisualTemplateDesigner.ParaEditors
         /// </summary>
         public LinkDecoItem Clone()
         {
-            LinkDecoItem c = new LinkDecoItem();
-            c = (LinkDecoItem)this.MemberwiseClone();
+            LinkDecoItem c = (LinkDecoItem)this.MemberwiseClone();
             return c;
         }
 
@@ -138,8 +137,7 @@ namespace VisualTemplateDesigner.ParaEditors
         /// </summary>
         public LinkDecoData Clone()
         {
-            LinkDecoData c = new LinkDecoData();
-            c = (LinkDecoData)this.MemberwiseClone();
+            LinkDecoData c = (LinkDecoData)this.MemberwiseClone();
             c.EmailLink = this.EmailLink.Clone();
             c.InternLink = this.InternLink.Clone();
             c.ExternLink = this.ExternLink.Clone();
@@ -175,8 +173,7 @@ namespace VisualTemplateDesigner.ParaEditors
         /// </summary>
         public LinkDecoData FillData(string File)
         {
-            Hashtable ht = new Hashtable();
-            ht = Utils.ReadFile(File);
+            Hashtable ht = Utils.ReadFile(File);
             return FillData(ht);
         }
 

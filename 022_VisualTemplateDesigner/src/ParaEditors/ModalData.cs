@@ -276,10 +276,7 @@ namespace VisualTemplateDesigner.ParaEditors
         /// </summary>
         public ModalData Clone()
         {
-            // This new instance is replaced at once by the MemberwiseClone result on the next
-            // line.
-            ModalData cn = new ModalData();
-            cn = (ModalData)this.MemberwiseClone();
+            ModalData cn = (ModalData)this.MemberwiseClone();
             cn.Border = Border.Clone();
             cn.Radius = Radius.Clone();
             cn.Shadow = Shadow.Clone();
@@ -311,9 +308,7 @@ namespace VisualTemplateDesigner.ParaEditors
         /// </summary>
         public ModalData FillData(string File)
         {
-            Hashtable ht = new Hashtable();
-
-            ht = Utils.ReadFile(File);
+            Hashtable ht = Utils.ReadFile(File);
             return FillData(ht);
         }
 

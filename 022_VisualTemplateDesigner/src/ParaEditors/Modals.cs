@@ -125,8 +125,8 @@ namespace VisualTemplateDesigner.ParaEditors
         {
             toolStripLabel1.Text = _header;
             if (File.Exists(helpFile)) toolStripButton9.Visible = true;
-            LangCtrl.LangCtrl xx = new LangCtrl.LangCtrl(LangCtrl.Language.HelpIndex);
-            helpID = xx.GetMessage("modals");
+            LangCtrl.LangCtrl helpIndex = new LangCtrl.LangCtrl(LangCtrl.Language.HelpIndex);
+            helpID = helpIndex.GetMessage("modals");
 
             LangCtrl.LangCtrl ctrl = new LangCtrl.LangCtrl(LangCtrl.Language.LanguagePath + "modals.ini");
             if (ProgramSettings.Setup.ShowTooltips)
@@ -203,7 +203,7 @@ namespace VisualTemplateDesigner.ParaEditors
 
             if (File.Exists(myDataFile))
             {
-                _myWork = (ModalData)(_myWork.FillData(myDataFile));
+                _myWork = _myWork.FillData(myDataFile);
             }
             // _inComing is the baseline that SendEvent compares against. It has to be a clone,
             // because sharing the reference with _myWork would make every edit compare equal and
@@ -426,7 +426,7 @@ namespace VisualTemplateDesigner.ParaEditors
             if (File.Exists(fn))
             {
                 ModalData _r = new ModalData();
-                _r = (ModalData)(_r.FillData(fn));
+                _r = _r.FillData(fn);
                 _myWork.CloseHeight = _r.CloseHeight;
                 _myWork.CloseWidth = _r.CloseWidth;
                 _myWork.CloseTop = _r.CloseTop;
@@ -547,7 +547,7 @@ namespace VisualTemplateDesigner.ParaEditors
         private void toolStripButton2_Click(object sender, EventArgs e)
         {
             Loading = true;
-            if (File.Exists(myDataFile)) _myWork = (ModalData)(_myWork.FillData(myDataFile));
+            if (File.Exists(myDataFile)) _myWork = _myWork.FillData(myDataFile);
             else _myWork = _inComing.Clone();
             if (!SubDesigns.SubDesignMaster && SubDesigns.SubDesignMode)
             {
@@ -571,16 +571,16 @@ namespace VisualTemplateDesigner.ParaEditors
         {
             // This assumes Tag always holds an UpdateInfo. The direct cast fails on any other
             // object.
-            Structures.UpdateInfo xx = (VisualTemplateDesigner.Structures.UpdateInfo)this.Tag;
-            if (xx.Ok)
+            Structures.UpdateInfo ui = (VisualTemplateDesigner.Structures.UpdateInfo)this.Tag;
+            if (ui.Ok)
             {
                 toolStripButton1.PerformClick();
-                xx.Ok = false;
+                ui.Ok = false;
             }
-            if (xx.Cancel)
+            if (ui.Cancel)
             {
                 toolStripButton2.PerformClick();
-                xx.Cancel = false;
+                ui.Cancel = false;
             }
         }
 
@@ -622,13 +622,13 @@ namespace VisualTemplateDesigner.ParaEditors
         /// <summary>
         /// newHash is not used, apart from being passed to CopyPresetImages. The preset selector is
         /// expected to leave its data in the temp presets file, which replaces the working copy.
-        /// The value in hash is not used either.
+        /// The value in oldHash is not used either.
         /// </summary>
         public void CorrectHash(string newHash)
         {
-            string hash = Functions.GetOldHash();
+            string oldHash = Functions.GetOldHash();
             ModalData _r = new ModalData();
-            _r = (ModalData)(_r.FillData(Settings.MyProjectTempPath + @"\presets\data.dat"));
+            _r = _r.FillData(Settings.MyProjectTempPath + @"\presets\data.dat");
             _myWork = _r.Clone();
             Functions.CopyPresetImages(newHash);
         }

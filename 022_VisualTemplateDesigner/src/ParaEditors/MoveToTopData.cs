@@ -309,12 +309,10 @@ namespace VisualTemplateDesigner.ParaEditors
         /// </summary>
         public MoveToTopData Clone()
         {
-            MoveToTopData c = new MoveToTopData();
             // MemberwiseClone copies every field, so the nested settings objects would still be
             // shared with this instance; each one is replaced below with its own Clone so that
-            // editing the copy never changes the original. The object built on the line above is
-            // discarded.
-            c = (MoveToTopData)this.MemberwiseClone();
+            // editing the copy never changes the original.
+            MoveToTopData c = (MoveToTopData)this.MemberwiseClone();
             c.Background = this.Background.Clone();
             c.Padding = this.Padding.Clone();
             c.Font = this.Font.Clone();
@@ -334,12 +332,12 @@ namespace VisualTemplateDesigner.ParaEditors
         {
             // The cast throws InvalidCastException when Props is some other type; passing null
             // gets past the cast, and the serializer then receives null.
-            MoveToTopData SearchProps = (MoveToTopData)Props;
+            MoveToTopData other = (MoveToTopData)Props;
 
             // Two sets count as equal when their PHP-serialized text matches exactly, so every
             // property that serializes takes part, including UpdateHtml and TestMode.
             String s1 = PHP_Serializer.Serialize(this);
-            String s2 = PHP_Serializer.Serialize(SearchProps);
+            String s2 = PHP_Serializer.Serialize(other);
 
             return (s1 == s2);
         }
@@ -349,8 +347,7 @@ namespace VisualTemplateDesigner.ParaEditors
         /// </summary>
         public MoveToTopData FillData(string File)
         {
-            System.Collections.Hashtable ht = new System.Collections.Hashtable();
-            ht = Utils.ReadFile(File);
+            System.Collections.Hashtable ht = Utils.ReadFile(File);
 
             return FillData(ht);
         }

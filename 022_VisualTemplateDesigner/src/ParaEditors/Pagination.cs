@@ -237,7 +237,7 @@ namespace VisualTemplateDesigner.ParaEditors
             // Without a saved file the editor starts from the defaults of a new PaginationData.
             if (System.IO.File.Exists(myDataFile))
             {
-                _myWork =(PaginationData) _myWork.FillData(myDataFile);
+                _myWork = _myWork.FillData(myDataFile);
               
             }
            
@@ -337,15 +337,15 @@ namespace VisualTemplateDesigner.ParaEditors
         /// </summary>
         private void LoadFromOther(int Index)
         {
-            string newHash = Settings.MyProjectSave + "\\" + Index.ToString()+"\\";
+            string designFolder = Settings.MyProjectSave + "\\" + Index.ToString()+"\\";
             PaginationData x = new PaginationData();
-            string fh = newHash + "\\paragraph.data\\pagination.dat";
-            x = (PaginationData)x.FillData(fh);
+            string fh = designFolder + "\\paragraph.data\\pagination.dat";
+            x = x.FillData(fh);
             _myWork = x.Clone();
             Loading = true;
             // Presets belonging to the other design are copied as well, so images it refers to are
             // available.
-            InternClasses.Functions.CopyPresetFromOther(newHash);
+            InternClasses.Functions.CopyPresetFromOther(designFolder);
             // Loading from another design must not override master values, so the master merge is
             // applied again on top.
             if (!InternClasses.SubDesigns.SubDesignMaster && InternClasses.SubDesigns.SubDesignMode)
@@ -739,7 +739,7 @@ namespace VisualTemplateDesigner.ParaEditors
                 // disabled even when their enabling checkbox is ticked.
                 MasterMode = false;
                 PaginationData x = new PaginationData();
-                x = (PaginationData)x.FillData(fh);
+                x = x.FillData(fh);
 
                 _myWork.Align = x.Align;
                 _myWork.Icon = x.Icon;
@@ -779,65 +779,56 @@ namespace VisualTemplateDesigner.ParaEditors
                 // For every font the master's font is used, but the four colour fields are
                 // restored from this design's own font. For example, the master's family and size
                 // are combined with this design's colour.
-                DataObjects.FontData fd = new DataObjects.FontData();
-
-                fd = (DataObjects.FontData)x.SpacerFont.Clone();
+                DataObjects.FontData fd = x.SpacerFont.Clone();
                 fd.ColorActive = _myWork.SpacerFont.ColorActive;
                 fd.ColorInheritActive = _myWork.SpacerFont.ColorInheritActive;
                 fd.ColorSave = _myWork.SpacerFont.ColorSave;
                 fd.Color = _myWork.SpacerFont.Color;
                 _myWork.SpacerFont = fd.Clone();
 
-                fd = new DataObjects.FontData();
-                fd = (DataObjects.FontData)x.LinkFont.Clone();
+                fd = x.LinkFont.Clone();
                 fd.ColorActive = _myWork.LinkFont.ColorActive;
                 fd.ColorInheritActive = _myWork.LinkFont.ColorInheritActive;
                 fd.ColorSave = _myWork.LinkFont.ColorSave;
                 fd.Color = _myWork.LinkFont.Color;
                 _myWork.LinkFont = fd.Clone();
 
-                fd = new DataObjects.FontData();
-                fd = (DataObjects.FontData)x.LinkFontHover.Clone();
+                fd = x.LinkFontHover.Clone();
                 fd.ColorActive = _myWork.LinkFontHover.ColorActive;
                 fd.ColorInheritActive = _myWork.LinkFontHover.ColorInheritActive;
                 fd.ColorSave = _myWork.LinkFontHover.ColorSave;
                 fd.Color = _myWork.LinkFontHover.Color;
                 _myWork.LinkFontHover = fd.Clone();
 
-                fd = new DataObjects.FontData();
-                fd = (DataObjects.FontData)x.PageFont.Clone();
+                fd = x.PageFont.Clone();
                 fd.ColorActive = _myWork.PageFont.ColorActive;
                 fd.ColorInheritActive = _myWork.PageFont.ColorInheritActive;
                 fd.ColorSave = _myWork.PageFont.ColorSave;
                 fd.Color = _myWork.PageFont.Color;
                 _myWork.PageFont = fd.Clone();
 
-                fd = new DataObjects.FontData();
-                fd = (DataObjects.FontData)x.PageFontHover.Clone();
+                fd = x.PageFontHover.Clone();
                 fd.ColorActive = _myWork.PageFontHover.ColorActive;
                 fd.ColorInheritActive = _myWork.PageFontHover.ColorInheritActive;
                 fd.ColorSave = _myWork.PageFontHover.ColorSave;
                 fd.Color = _myWork.PageFontHover.Color;
                 _myWork.PageFontHover = fd.Clone();
 
-                fd = new DataObjects.FontData();
-                fd = (DataObjects.FontData)x.NaviFont.Clone();
+                fd = x.NaviFont.Clone();
                 fd.ColorActive = _myWork.NaviFont.ColorActive;
                 fd.ColorInheritActive = _myWork.NaviFont.ColorInheritActive;
                 fd.ColorSave = _myWork.NaviFont.ColorSave;
                 fd.Color = _myWork.NaviFont.Color;
                 _myWork.NaviFont = fd.Clone();
 
-                fd = new DataObjects.FontData();
-                fd = (DataObjects.FontData)x.NaviFontDis.Clone();
+                fd = x.NaviFontDis.Clone();
                 fd.ColorActive = _myWork.NaviFontDis.ColorActive;
                 fd.ColorInheritActive = _myWork.NaviFontDis.ColorInheritActive;
                 fd.ColorSave = _myWork.NaviFontDis.ColorSave;
                 fd.Color = _myWork.NaviFontDis.Color;
                 _myWork.NaviFontDis = fd.Clone();
 
-                fd = new DataObjects.FontData();
-                fd = (DataObjects.FontData)x.NaviFontHover.Clone();
+                fd = x.NaviFontHover.Clone();
                 fd.ColorActive = _myWork.NaviFontHover.ColorActive;
                 fd.ColorInheritActive = _myWork.NaviFontHover.ColorInheritActive;
                 fd.ColorSave = _myWork.NaviFontHover.ColorSave;
@@ -848,8 +839,7 @@ namespace VisualTemplateDesigner.ParaEditors
 
                 // For every border the master's sizes and styles are used, but the per-side
                 // colours and both colour-inherit flags are kept from this design.
-                DataObjects.BorderData bd = new DataObjects.BorderData();
-                bd = (DataObjects.BorderData)x.WrapperBorder.Clone();
+                DataObjects.BorderData bd = x.WrapperBorder.Clone();
                 bd.All.Color = _myWork.WrapperBorder.All.Color.Clone();
                 bd.Top.Color = _myWork.WrapperBorder.Top.Color.Clone();
                 bd.Right.Color = _myWork.WrapperBorder.Right.Color.Clone();
@@ -859,8 +849,7 @@ namespace VisualTemplateDesigner.ParaEditors
                 bd.All.ColorInherit = _myWork.WrapperBorder.All.ColorInherit;
                 _myWork.WrapperBorder = bd.Clone();
 
-                bd = new DataObjects.BorderData();
-                bd = (DataObjects.BorderData)x.LinkBorder.Clone();
+                bd = x.LinkBorder.Clone();
                 bd.All.Color = _myWork.LinkBorder.All.Color.Clone();
                 bd.Top.Color = _myWork.LinkBorder.Top.Color.Clone();
                 bd.Right.Color = _myWork.LinkBorder.Right.Color.Clone();
@@ -870,8 +859,7 @@ namespace VisualTemplateDesigner.ParaEditors
                 bd.All.ColorInherit = _myWork.LinkBorder.All.ColorInherit;
                 _myWork.LinkBorder = bd.Clone();
 
-                bd = new DataObjects.BorderData();
-                bd = (DataObjects.BorderData)x.LinkBorderHover.Clone();
+                bd = x.LinkBorderHover.Clone();
                 bd.All.Color = _myWork.LinkBorderHover.All.Color.Clone();
                 bd.Top.Color = _myWork.LinkBorderHover.Top.Color.Clone();
                 bd.Right.Color = _myWork.LinkBorderHover.Right.Color.Clone();
@@ -881,8 +869,7 @@ namespace VisualTemplateDesigner.ParaEditors
                 bd.All.ColorInherit = _myWork.LinkBorderHover.All.ColorInherit;
                 _myWork.LinkBorderHover = bd.Clone();
 
-                bd = new DataObjects.BorderData();
-                bd = (DataObjects.BorderData)x.PageBorder.Clone();
+                bd = x.PageBorder.Clone();
                 bd.All.Color = _myWork.PageBorder.All.Color.Clone();
                 bd.Top.Color = _myWork.PageBorder.Top.Color.Clone();
                 bd.Right.Color = _myWork.PageBorder.Right.Color.Clone();
@@ -892,8 +879,7 @@ namespace VisualTemplateDesigner.ParaEditors
                 bd.All.ColorInherit = _myWork.PageBorder.All.ColorInherit;
                 _myWork.PageBorder = bd.Clone();
 
-                bd = new DataObjects.BorderData();
-                bd = (DataObjects.BorderData)x.PageBorderHover.Clone();
+                bd = x.PageBorderHover.Clone();
                 bd.All.Color = _myWork.PageBorderHover.All.Color.Clone();
                 bd.Top.Color = _myWork.PageBorderHover.Top.Color.Clone();
                 bd.Right.Color = _myWork.PageBorderHover.Right.Color.Clone();
@@ -903,8 +889,7 @@ namespace VisualTemplateDesigner.ParaEditors
                 bd.All.ColorInherit = _myWork.PageBorderHover.All.ColorInherit;
                 _myWork.PageBorderHover = bd.Clone();
 
-                bd = new DataObjects.BorderData();
-                bd = (DataObjects.BorderData)x.NaviBorder.Clone();
+                bd = x.NaviBorder.Clone();
                 bd.All.Color = _myWork.NaviBorder.All.Color.Clone();
                 bd.Top.Color = _myWork.NaviBorder.Top.Color.Clone();
                 bd.Right.Color = _myWork.NaviBorder.Right.Color.Clone();
@@ -914,8 +899,7 @@ namespace VisualTemplateDesigner.ParaEditors
                 bd.All.ColorInherit = _myWork.NaviBorder.All.ColorInherit;
                 _myWork.NaviBorder = bd.Clone();
 
-                bd = new DataObjects.BorderData();
-                bd = (DataObjects.BorderData)x.NaviBorderDis.Clone();
+                bd = x.NaviBorderDis.Clone();
                 bd.All.Color = _myWork.NaviBorderDis.All.Color.Clone();
                 bd.Top.Color = _myWork.NaviBorderDis.Top.Color.Clone();
                 bd.Right.Color = _myWork.NaviBorderDis.Right.Color.Clone();
@@ -925,8 +909,7 @@ namespace VisualTemplateDesigner.ParaEditors
                 bd.All.ColorInherit = _myWork.NaviBorderDis.All.ColorInherit;
                 _myWork.NaviBorderDis = bd.Clone();
 
-                bd = new DataObjects.BorderData();
-                bd = (DataObjects.BorderData)x.NaviBorderHover.Clone();
+                bd = x.NaviBorderHover.Clone();
                 bd.All.Color = _myWork.NaviBorderHover.All.Color.Clone();
                 bd.Top.Color = _myWork.NaviBorderHover.Top.Color.Clone();
                 bd.Right.Color = _myWork.NaviBorderHover.Right.Color.Clone();
@@ -1181,7 +1164,7 @@ namespace VisualTemplateDesigner.ParaEditors
             Utilities.Utils.SavePhpSerialized(_myWork, myDataFile);
             // Read back from the file, as Clone shares the nested styles that the controls go on
             // editing in place.
-            _inComing = (PaginationData)_myWork.FillData(myDataFile);
+            _inComing = _myWork.FillData(myDataFile);
         }
 
         /// <summary>
@@ -1193,7 +1176,7 @@ namespace VisualTemplateDesigner.ParaEditors
         private void toolStripButton2_Click(object sender, EventArgs e)
         {
             Loading = true;
-            if (System.IO.File.Exists(myDataFile)) _myWork = (PaginationData)_myWork.FillData(myDataFile);
+            if (System.IO.File.Exists(myDataFile)) _myWork = _myWork.FillData(myDataFile);
             else _myWork = _inComing.Clone();
             if (!InternClasses.SubDesigns.SubDesignMaster && InternClasses.SubDesigns.SubDesignMode)
             {
@@ -1286,9 +1269,9 @@ namespace VisualTemplateDesigner.ParaEditors
         /// </summary>
         public void CorrectHash(string newHash)
         {
-            string hashOld = VisualTemplateDesigner.InternClasses.Functions.GetOldHash();
+            string oldHash = VisualTemplateDesigner.InternClasses.Functions.GetOldHash();
             PaginationData x = new PaginationData();
-            x = (PaginationData)x.FillData(Settings.MyProjectTempPath + "\\presets" + "\\data.dat");
+            x = x.FillData(Settings.MyProjectTempPath + "\\presets" + "\\data.dat");
             _myWork = x.Clone();
 
             InternClasses.Functions.CopyPresetImages(newHash);

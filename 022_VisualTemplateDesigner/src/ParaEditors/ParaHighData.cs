@@ -119,10 +119,8 @@ namespace VisualTemplateDesigner.ParaEditors
 		// </summary>
 		public ParaHighData Clone()
 		{
-			ParaHighData Clone = new ParaHighData();
-			// MemberwiseClone copies every field into a new object, so the instance created on the
-			// line above is discarded.
-			Clone = (ParaHighData)MemberwiseClone();
+			// MemberwiseClone copies every field into a new object.
+			ParaHighData Clone = (ParaHighData)MemberwiseClone();
 			Clone.Background = Background.Clone();
 			return Clone;
 		}
@@ -141,8 +139,7 @@ namespace VisualTemplateDesigner.ParaEditors
 		// </summary>
 		public ParaHighData FillData(string File)
 		{
-			System.Collections.Hashtable ht = new System.Collections.Hashtable();
-			ht = Utilities.Utils.ReadFile(File);
+			System.Collections.Hashtable ht = Utilities.Utils.ReadFile(File);
 			// Like the Hashtable overload, this returns a new instance rather than filling this
 			// one.
 			return FillData(ht);

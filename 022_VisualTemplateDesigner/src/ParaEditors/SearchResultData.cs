@@ -183,8 +183,8 @@ namespace VisualTemplateDesigner.ParaEditors
         public bool IsEqual(object Props)
         {
             SearchResultData other = (SearchResultData)Props;
-            string mine = VisualTemplateDesigner.InternClasses.Instances.PHP_Serializer.Serialize((object)this);
-            string theirs = VisualTemplateDesigner.InternClasses.Instances.PHP_Serializer.Serialize((object)other);
+            string mine = VisualTemplateDesigner.InternClasses.Instances.PHP_Serializer.Serialize(this);
+            string theirs = VisualTemplateDesigner.InternClasses.Instances.PHP_Serializer.Serialize(other);
             return mine == theirs;
         }
 
@@ -205,7 +205,7 @@ namespace VisualTemplateDesigner.ParaEditors
         {
             // Flat values are copied onto a fresh default instance first; the nested style objects
             // are then rebuilt from their own sub-tables.
-            SearchResultData result = (SearchResultData)Utilities.Utils.HashtableToObject(ht, (object)new SearchResultData());
+            SearchResultData result = (SearchResultData)Utilities.Utils.HashtableToObject(ht, new SearchResultData());
 
             // Only these four keys hold sub-tables; other keys are ignored here. A missing key
             // leaves that style object at its default, and a value that is not a Hashtable throws

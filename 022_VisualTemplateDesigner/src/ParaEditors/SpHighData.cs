@@ -166,10 +166,9 @@ namespace VisualTemplateDesigner.ParaEditors
 
 		public SpHighData Clone()
 		{
-			SpHighData rsph = new SpHighData();
 			// MemberwiseClone gives a shallow copy; all fields are value types or immutable
 			// strings, so the copy shares no mutable state with this instance.
-			rsph = (SpHighData)this.MemberwiseClone();
+			SpHighData rsph = (SpHighData)this.MemberwiseClone();
 			return (rsph);
 		}
 
@@ -183,9 +182,7 @@ namespace VisualTemplateDesigner.ParaEditors
 
 		public SpHighData FillData(string File)
 		{
-			Hashtable ht = new Hashtable();
-			// The table read from the file replaces the empty one created above.
-			ht = Utilities.Utils.ReadFile(File);
+			Hashtable ht = Utilities.Utils.ReadFile(File);
 
 			return (FillData(ht));
 		}

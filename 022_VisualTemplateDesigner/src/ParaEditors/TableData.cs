@@ -326,10 +326,7 @@ namespace VisualTemplateDesigner.ParaEditors
         /// </summary>
         public TableData Clone()
         {
-            // This instance is thrown away at once by the next line; only the MemberwiseClone
-            // result is kept.
-            TableData copy = new TableData();
-            copy = (TableData)this.MemberwiseClone();
+            TableData copy = (TableData)this.MemberwiseClone();
             // Each of these calls throws NullReferenceException if the property was set to null on
             // the source.
             copy.BgEven = this.BgEven.Clone();
@@ -398,8 +395,7 @@ namespace VisualTemplateDesigner.ParaEditors
         /// </summary>
         public TableData FillData(string File)
         {
-            Hashtable ht = new Hashtable();
-            ht = Utils.ReadFile(File);
+            Hashtable ht = Utils.ReadFile(File);
             TableData TD = FillData(ht);
             return TD;
         }

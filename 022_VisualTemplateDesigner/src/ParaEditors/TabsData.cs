@@ -222,11 +222,10 @@ namespace VisualTemplateDesigner.ParaEditors
 
 		public TabsData Clone()
 		{
-			TabsData c = new TabsData();
 			// Starts as a shallow copy, so the value fields are copied as they stand; the three
 			// reference members below would still be shared with this instance until they are
 			// replaced.
-			c = (TabsData)MemberwiseClone();
+			TabsData c = (TabsData)MemberwiseClone();
 
 			//all objects
 			c.ModeButtons = ModeButtons.Clone();
@@ -248,8 +247,7 @@ namespace VisualTemplateDesigner.ParaEditors
 		}
 		public TabsData FillData(string File)
 		{
-			Hashtable h = new Hashtable();
-			h = Utils.ReadFile(File);
+			Hashtable h = Utils.ReadFile(File);
 			return FillData(h);
 		}
 		public TabsData FillData(Hashtable h)
@@ -267,7 +265,7 @@ namespace VisualTemplateDesigner.ParaEditors
 				if (key == "ModeButtons")
 				{
 					ButtonMode a = new ButtonMode();
-                    a = (ButtonMode)a.FillData((Hashtable)h[key]);
+                    a = a.FillData((Hashtable)h[key]);
 					// A clone is stored, so the result never shares the temporary object that was
 					// filled.
 					n.ModeButtons = a.Clone();
@@ -277,7 +275,7 @@ namespace VisualTemplateDesigner.ParaEditors
 				if (key == "ModeBricks")
 				{
 					BrickMode a = new BrickMode();
-					a = (BrickMode)a.FillData((Hashtable)h[key]);
+					a = a.FillData((Hashtable)h[key]);
 					n.ModeBricks = a.Clone();
 				}
 

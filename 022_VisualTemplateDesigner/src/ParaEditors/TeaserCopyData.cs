@@ -37,8 +37,7 @@ namespace VisualTemplateDesigner.ParaEditors {
         /// original unchanged. The strings are copied by MemberwiseClone.
         /// </summary>
         public TeaserCopyData Clone() {
-            TeaserCopyData c = new TeaserCopyData();
-            c = (TeaserCopyData)this.MemberwiseClone();
+            TeaserCopyData c = (TeaserCopyData)this.MemberwiseClone();
             c.Data = this.Data.Clone();
             return c;
         }

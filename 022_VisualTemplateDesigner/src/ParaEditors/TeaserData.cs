@@ -314,8 +314,7 @@ namespace VisualTemplateDesigner.ParaEditors
         /// </summary>
         public TeaserClassData Clone()
         {
-            TeaserClassData Clone = new TeaserClassData();
-            Clone = (TeaserClassData)MemberwiseClone();
+            TeaserClassData Clone = (TeaserClassData)MemberwiseClone();
             Clone.ColBackground = this.ColBackground.Clone();
             Clone.ColBorder = this.ColBorder.Clone();
             Clone.ColRadius = this.ColRadius.Clone();
@@ -359,8 +358,7 @@ namespace VisualTemplateDesigner.ParaEditors
         /// </summary>
         public TeaserClassData FillData(string File)
         {
-            Hashtable tbl = new Hashtable();
-            tbl = Utils.ReadFile(File);
+            Hashtable tbl = Utils.ReadFile(File);
             return (FillData(tbl));
         }
         /// <summary>
@@ -376,156 +374,156 @@ namespace VisualTemplateDesigner.ParaEditors
             tmp = (TeaserClassData)Utils.HashtableToObject(ht, tmp);
 
             // The order of the keys does not matter: each key writes only its own property.
-            foreach (string xx in ht.Keys)
+            foreach (string key in ht.Keys)
             {
-                if (xx == "MoreFont")
+                if (key == "MoreFont")
                 {
                     FontData tmpfont= new FontData();
-                    tmpfont = tmpfont.FillData((Hashtable)ht[xx]);
+                    tmpfont = tmpfont.FillData((Hashtable)ht[key]);
                     // The result is cloned before it is stored, so the teaser gets its own
                     // instance.
                     tmp.MoreFont = tmpfont.Clone();
                 }
-                if (xx == "NewFont")
+                if (key == "NewFont")
                 {
                     FontData tmpfont = new FontData();
-                    tmpfont = tmpfont.FillData((Hashtable)ht[xx]);
+                    tmpfont = tmpfont.FillData((Hashtable)ht[key]);
                     tmp.NewFont = tmpfont.Clone();
                 }
-                if (xx == "HeaderAuthor")
+                if (key == "HeaderAuthor")
                 {
                     FontData tmpfont = new FontData();
-                    tmpfont = tmpfont.FillData((Hashtable)ht[xx]);
+                    tmpfont = tmpfont.FillData((Hashtable)ht[key]);
                     tmp.HeaderAuthor = tmpfont.Clone();
                 }
-                if (xx == "HeaderAdd")
+                if (key == "HeaderAdd")
                 {
                     FontData tmpfont = new FontData();
-                    tmpfont = tmpfont.FillData((Hashtable)ht[xx]);
+                    tmpfont = tmpfont.FillData((Hashtable)ht[key]);
                     tmp.HeaderAdd = tmpfont.Clone();
                 }
-                if (xx == "HeaderCaption")
+                if (key == "HeaderCaption")
                 {
                     FontData tmpfont = new FontData();
-                    tmpfont = tmpfont.FillData((Hashtable)ht[xx]);
+                    tmpfont = tmpfont.FillData((Hashtable)ht[key]);
                     tmp.HeaderCaption = tmpfont.Clone();
                 }
-                if (xx == "ContentFont")
+                if (key == "ContentFont")
                 {
                     FontData tmpfont = new FontData();
-                    tmpfont = tmpfont.FillData((Hashtable)ht[xx]);
+                    tmpfont = tmpfont.FillData((Hashtable)ht[key]);
                     tmp.ContentFont = tmpfont.Clone();
                 }
-                if (xx == "HeaderPadding")
+                if (key == "HeaderPadding")
                 {
                     PaddingData tmppadding = new PaddingData();
-                    tmppadding = tmppadding.FillData((Hashtable)ht[xx]);
+                    tmppadding = tmppadding.FillData((Hashtable)ht[key]);
                     tmp.HeaderPadding = tmppadding.Clone();
                 }
-                if (xx == "NewPadding")
+                if (key == "NewPadding")
                 {
                     PaddingData tmppadding = new PaddingData();
-                    tmppadding = tmppadding.FillData((Hashtable)ht[xx]);
+                    tmppadding = tmppadding.FillData((Hashtable)ht[key]);
                     tmp.NewPadding = tmppadding.Clone();
                 }
-                if (xx == "ContentPadding")
+                if (key == "ContentPadding")
                 {
                     PaddingData tmppadding = new PaddingData();
-                    tmppadding = tmppadding.FillData((Hashtable)ht[xx]);
+                    tmppadding = tmppadding.FillData((Hashtable)ht[key]);
                     tmp.ContentPadding = tmppadding.Clone();
                 }
-                if (xx == "ImgFullMargin")
+                if (key == "ImgFullMargin")
                 {
                     PaddingData tmppadding = new PaddingData();
-                    tmppadding = tmppadding.FillData((Hashtable)ht[xx]);
+                    tmppadding = tmppadding.FillData((Hashtable)ht[key]);
                     tmp.ImgFullMargin = tmppadding.Clone();
                 }
-                if (xx == "ImgLrMargin")
+                if (key == "ImgLrMargin")
                 {
                     PaddingData tmppadding = new PaddingData();
-                    tmppadding = tmppadding.FillData((Hashtable)ht[xx]);
+                    tmppadding = tmppadding.FillData((Hashtable)ht[key]);
                     tmp.ImgLrMargin = tmppadding.Clone();
                 }
-                if (xx == "HeaderHlPadding")
+                if (key == "HeaderHlPadding")
                 {
                     PaddingData tmppadding = new PaddingData();
-                    tmppadding = tmppadding.FillData((Hashtable)ht[xx]);
+                    tmppadding = tmppadding.FillData((Hashtable)ht[key]);
                     tmp.HeaderHlPadding = tmppadding.Clone();
                 }
-                if (xx == "ColBorder")
+                if (key == "ColBorder")
                 {
                     BorderData tmpborder = new BorderData();
-                    tmpborder = tmpborder.FillData((Hashtable)ht[xx]);
+                    tmpborder = tmpborder.FillData((Hashtable)ht[key]);
                     tmp.ColBorder = tmpborder.Clone();
                 }
-                if (xx == "NewBorder")
+                if (key == "NewBorder")
                 {
                     BorderData tmpborder = new BorderData();
-                    tmpborder = tmpborder.FillData((Hashtable)ht[xx]);
+                    tmpborder = tmpborder.FillData((Hashtable)ht[key]);
                     tmp.NewBorder = tmpborder.Clone();
                 }
-                if (xx == "HeaderHlBorder")
+                if (key == "HeaderHlBorder")
                 {
                     BorderData tmpborder = new BorderData();
-                    tmpborder = tmpborder.FillData((Hashtable)ht[xx]);
+                    tmpborder = tmpborder.FillData((Hashtable)ht[key]);
                     tmp.HeaderHlBorder = tmpborder.Clone();
                 }
-                if (xx == "HeaderBorder")
+                if (key == "HeaderBorder")
                 {
                     BorderData tmpborder = new BorderData();
-                    tmpborder = tmpborder.FillData((Hashtable)ht[xx]);
+                    tmpborder = tmpborder.FillData((Hashtable)ht[key]);
                     tmp.HeaderBorder = tmpborder.Clone();
                 }
-                if (xx == "NewShadow")
+                if (key == "NewShadow")
                 {
                     ShadowData tmpshadow = new ShadowData();
-                    tmpshadow = tmpshadow.FillData((Hashtable)ht[xx]);
+                    tmpshadow = tmpshadow.FillData((Hashtable)ht[key]);
                     tmp.NewShadow = tmpshadow.Clone();
                 }
-                if (xx == "ColShadow")
+                if (key == "ColShadow")
                 {
                     ShadowData tmpshadow = new ShadowData();
-                    tmpshadow = tmpshadow.FillData((Hashtable)ht[xx]);
+                    tmpshadow = tmpshadow.FillData((Hashtable)ht[key]);
                     tmp.ColShadow = tmpshadow.Clone();
                 }
 
                 // Background, radius and the other nested groups below follow the same rule: a
                 // missing key keeps the new default instance.
-                if (xx == "ColBackground")
+                if (key == "ColBackground")
                 {
                     BackgroundData tmpbackground = new BackgroundData();
-                    tmpbackground = tmpbackground.FillData((Hashtable)ht[xx]);
+                    tmpbackground = tmpbackground.FillData((Hashtable)ht[key]);
                     tmp.ColBackground= tmpbackground.Clone();
                 }
-                if (xx == "NewBackground")
+                if (key == "NewBackground")
                 {
                     BackgroundData tmpbackground = new BackgroundData();
-                    tmpbackground = tmpbackground.FillData((Hashtable)ht[xx]);
+                    tmpbackground = tmpbackground.FillData((Hashtable)ht[key]);
                     tmp.NewBackground= tmpbackground.Clone();
                 }
-                if (xx == "HeaderHlBackground")
+                if (key == "HeaderHlBackground")
                 {
                     BackgroundData tmpbackground = new BackgroundData();
-                    tmpbackground = tmpbackground.FillData((Hashtable)ht[xx]);
+                    tmpbackground = tmpbackground.FillData((Hashtable)ht[key]);
                     tmp.HeaderHlBackground= tmpbackground.Clone();
                 }
-                if (xx == "HeaderHlBackgroundHover")
+                if (key == "HeaderHlBackgroundHover")
                 {
                     BackgroundData tmpbackground = new BackgroundData();
-                    tmpbackground = tmpbackground.FillData((Hashtable)ht[xx]);
+                    tmpbackground = tmpbackground.FillData((Hashtable)ht[key]);
                     tmp.HeaderHlBackgroundHover = tmpbackground.Clone();
                 }
 
-                if (xx == "NewRadius")
+                if (key == "NewRadius")
                 {
                     RadiusData tmpradius = new RadiusData();
-                    tmpradius = tmpradius.FillData((Hashtable)ht[xx]);
+                    tmpradius = tmpradius.FillData((Hashtable)ht[key]);
                     tmp.NewRadius= tmpradius.Clone();
                 }
-                if (xx == "ColRadius")
+                if (key == "ColRadius")
                 {
                     RadiusData tmpradius = new RadiusData();
-                    tmpradius = tmpradius.FillData((Hashtable)ht[xx]);
+                    tmpradius = tmpradius.FillData((Hashtable)ht[key]);
                     tmp.ColRadius= tmpradius.Clone();
                 }
 
@@ -668,9 +666,7 @@ namespace VisualTemplateDesigner.ParaEditors
         /// </summary>
         public TeaserData Clone()
         {
-            TeaserData Clone = new TeaserData();
-
-            Clone = (TeaserData)MemberwiseClone();
+            TeaserData Clone = (TeaserData)MemberwiseClone();
             Clone.Teaser0 = this.Teaser0.Clone();
             Clone.Teaser1 = this.Teaser1.Clone();
             Clone.Teaser2 = this.Teaser2.Clone();
@@ -691,8 +687,7 @@ namespace VisualTemplateDesigner.ParaEditors
         /// </summary>
         public TeaserData FillData(string File)
         {
-            Hashtable tbl = new Hashtable();
-            tbl = Utils.ReadFile(File);
+            Hashtable tbl = Utils.ReadFile(File);
             return (FillData(tbl));
         }
         /// <summary>
@@ -704,25 +699,25 @@ namespace VisualTemplateDesigner.ParaEditors
         {
             TeaserData tmp = new TeaserData();
             tmp = (TeaserData)Utils.HashtableToObject(ht, tmp);
-            foreach (string xx in ht.Keys)
+            foreach (string key in ht.Keys)
             {
 
-                if (xx == "Teaser0")
+                if (key == "Teaser0")
                 {
                     TeaserClassData tmpteaser = new TeaserClassData();
-                    tmpteaser = tmpteaser.FillData((Hashtable)ht[xx]);
+                    tmpteaser = tmpteaser.FillData((Hashtable)ht[key]);
                     tmp.Teaser0= tmpteaser.Clone();
                 }
-                if (xx == "Teaser1")
+                if (key == "Teaser1")
                 {
                     TeaserClassData tmpteaser = new TeaserClassData();
-                    tmpteaser = tmpteaser.FillData((Hashtable)ht[xx]);
+                    tmpteaser = tmpteaser.FillData((Hashtable)ht[key]);
                     tmp.Teaser1= tmpteaser.Clone();
                 }
-                if (xx == "Teaser2")
+                if (key == "Teaser2")
                 {
                     TeaserClassData tmpteaser = new TeaserClassData();
-                    tmpteaser = tmpteaser.FillData((Hashtable)ht[xx]);
+                    tmpteaser = tmpteaser.FillData((Hashtable)ht[key]);
                     tmp.Teaser2= tmpteaser.Clone();
                 }
             }

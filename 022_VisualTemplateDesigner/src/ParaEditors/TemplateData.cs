@@ -16,8 +16,7 @@ namespace VisualTemplateDesigner.ParaEditors
 
         public TemplateData Clone()
         {
-            TemplateData Clone = new TemplateData();
-            Clone = (TemplateData)this.MemberwiseClone();
+            TemplateData Clone = (TemplateData)this.MemberwiseClone();
             return Clone;
         }
 
@@ -37,8 +36,7 @@ namespace VisualTemplateDesigner.ParaEditors
         /// </summary>
         public TemplateData FillData(string File)
         {
-            Hashtable ht = new Hashtable();
-            ht = Utilities.Utils.ReadFile(File);
+            Hashtable ht = Utilities.Utils.ReadFile(File);
             return FillData(ht);
         }
 

@@ -65,11 +65,9 @@ namespace VisualTemplateDesigner.ParaEditors
 		#endregion
 		public TextEditorData Clone()
 		{
-			TextEditorData o=new TextEditorData();
 			// MemberwiseClone is a shallow copy, but every field is a bool or a string, so the
-			// copy shares no state that can change under it; the instance built on the line above
-			// is discarded.
-			o =(TextEditorData)this.MemberwiseClone();
+			// copy shares no state that can change under it.
+			TextEditorData o=(TextEditorData)this.MemberwiseClone();
 			return o;
 		}
 		/// <summary>
@@ -85,8 +83,7 @@ namespace VisualTemplateDesigner.ParaEditors
 		}
 		public TextEditorData FillData(string File)
 		{
-			Hashtable htprops=new Hashtable();
-			htprops=Utils.ReadFile(File);
+			Hashtable htprops=Utils.ReadFile(File);
 			return FillData(htprops);
 		}
 		public TextEditorData FillData(Hashtable ht)

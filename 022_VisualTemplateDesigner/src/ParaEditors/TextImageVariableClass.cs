@@ -237,12 +237,11 @@ namespace VisualTemplateDesigner.ParaEditors
         /// </summary>
         public TextPictData Clone()
         {
-            TextPictData aux = new TextPictData();
             // MemberwiseClone copies the value fields (widths, flags, strings) and the references
             // to the margin and bar objects, so each of those references must be replaced with a
             // clone below or the copy would share them with this instance. A new nested member
             // added to this class needs its own line here.
-            aux = (TextPictData)this.MemberwiseClone();
+            TextPictData aux = (TextPictData)this.MemberwiseClone();
             aux.TcsMargin = this.TcsMargin.Clone();
             aux.CsMargin = this.CsMargin.Clone();
             aux.TcMargin = this.TcMargin.Clone();
@@ -283,10 +282,9 @@ namespace VisualTemplateDesigner.ParaEditors
         /// <param name="File">file path</param><returns>filled data</returns>
         public TextPictData FillData(string File)
         {
-            Hashtable htfile = new Hashtable();
             // The file is read into a key table and loaded through the Hashtable overload, so both
             // ways of loading follow the same rules.
-            htfile = Utilities.Utils.ReadFile(File);
+            Hashtable htfile = Utilities.Utils.ReadFile(File);
             return FillData(htfile);
         }
 
@@ -476,10 +474,8 @@ namespace VisualTemplateDesigner.ParaEditors
         /// <returns>cloned element</returns>
         public TextImage Clone()
         {
-            TextImage aux = new TextImage();
-            // MemberwiseClone gives a shallow copy; the object made by the line above is dropped
-            // and only serves as a placeholder.
-            aux = (TextImage)this.MemberwiseClone();
+            // MemberwiseClone gives a shallow copy.
+            TextImage aux = (TextImage)this.MemberwiseClone();
             // Each nested style object is replaced by its own clone so editing the copy never
             // changes the original element. A new nested member needs a line here as well.
             aux.Background = this.Background.Clone();

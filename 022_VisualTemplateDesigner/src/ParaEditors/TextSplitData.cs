@@ -76,11 +76,10 @@ namespace VisualTemplateDesigner.ParaEditors {
         #endregion
                 
         public TextSplitData Clone() {
-            TextSplitData propsCopy = new TextSplitData();
             // MemberwiseClone copies the value fields (flags, mode, paddings) but leaves the six
             // nested settings objects shared with this instance; the lines below replace each with
             // its own clone so editing the copy never changes the original.
-            propsCopy = (TextSplitData)this.MemberwiseClone();
+            TextSplitData propsCopy = (TextSplitData)this.MemberwiseClone();
             propsCopy.Border = Border.Clone();
             propsCopy.Shadow = Shadow.Clone();
             propsCopy.Radius = Radius.Clone();
@@ -98,8 +97,7 @@ namespace VisualTemplateDesigner.ParaEditors {
             return (InternClasses.Instances.PHP_Serializer.Serialize(this) == InternClasses.Instances.PHP_Serializer.Serialize(d));
         }
         public TextSplitData FillData(string File) {
-            Hashtable ht = new Hashtable();
-            ht = Utils.ReadFile(File);
+            Hashtable ht = Utils.ReadFile(File);
             return FillData(ht);
         }
         public TextSplitData FillData(Hashtable ht) {

@@ -79,10 +79,9 @@ namespace VisualTemplateDesigner.ParaEditors
         /// </summary>
         public TextSplitExtData Clone()
 		{
-			TextSplitExtData c = new TextSplitExtData();
             // All fields are bools, ints or a string, so a memberwise copy gives settings that can
             // be changed without touching the source.
-            c = (TextSplitExtData)base.MemberwiseClone();
+            TextSplitExtData c = (TextSplitExtData)base.MemberwiseClone();
 			return c;
 		}
 		/// <summary>
@@ -103,9 +102,8 @@ namespace VisualTemplateDesigner.ParaEditors
         /// <param name="File">File path</param>
 		public TextSplitExtData FillData(string File)
 		{
-			Hashtable ht = new Hashtable();
 			// Returns a new object as well, leaving this instance unchanged.
-			ht = Utilities.Utils.ReadFile(File);
+			Hashtable ht = Utilities.Utils.ReadFile(File);
 			return FillData(ht);
 		}
 		/// <summary>

@@ -337,8 +337,7 @@ namespace VisualTemplateDesigner.ParaEditors
 				// For both borders, size and style come from the master, while the colours and the
 				// colour-inherit flags stay the sub-design's own. This is why strBorder1 and
 				// strBorder2 are switched to ColorOnly below.
-				BorderData b = new BorderData();
-				b = mData.HrBorder.Clone();
+				BorderData b = mData.HrBorder.Clone();
 				b.All.Color = _myWork.HrBorder.All.Color.Clone();
 				b.Top.Color = _myWork.HrBorder.Top.Color.Clone();
 				b.Right.Color = _myWork.HrBorder.Right.Color.Clone();
@@ -351,7 +350,6 @@ namespace VisualTemplateDesigner.ParaEditors
 				_myWork.HrBorder = b.Clone();
 				
 				
-				b = new BorderData();
 				b = mData.QuoteBorder.Clone();
 				b.All.Color = _myWork.QuoteBorder.All.Color.Clone();
 				b.Top.Color = _myWork.QuoteBorder.Top.Color.Clone();
@@ -533,12 +531,12 @@ namespace VisualTemplateDesigner.ParaEditors
 			timer1.Enabled = false;
 
 			Instances.PHP_Procedure.CmdBufferClear();
-			ParagraphFunctions.SendFill("contentbar.tcs", "TextTags", (object)_myWork, "fill");
+			ParagraphFunctions.SendFill("contentbar.tcs", "TextTags", _myWork, "fill");
 			
-			ParagraphFunctions.SendFill("sidebar", "Empty", (object)new object(), "fill");
-			ParagraphFunctions.SendFill("topicbar", "Empty", (object)new object(), "fill");
-			ParagraphFunctions.SendFill("topbar", "Empty", (object)new object(), "fill");
-			ParagraphFunctions.SendFill("bottombar", "Empty", (object)new object(), "fill");
+			ParagraphFunctions.SendFill("sidebar", "Empty", new object(), "fill");
+			ParagraphFunctions.SendFill("topicbar", "Empty", new object(), "fill");
+			ParagraphFunctions.SendFill("topbar", "Empty", new object(), "fill");
+			ParagraphFunctions.SendFill("bottombar", "Empty", new object(), "fill");
 			
 			Instances.PHP_Procedure.CmdBufferExec();
 

@@ -189,13 +189,11 @@ namespace VisualTemplateDesigner.ParaEditors {
             set { _hrbg = value; }
         }
         /// <summary>
-        /// The new instance is replaced at once by MemberwiseClone, so value fields and strings are
-        /// copied as they are. Each reference member is then cloned on its own so that editing the
-        /// copy leaves this instance unchanged.
+        /// MemberwiseClone copies value fields and strings as they are. Each reference member is
+        /// then cloned on its own so that editing the copy leaves this instance unchanged.
         /// </summary>
         public TextTagsData Clone() {
-            TextTagsData c = new TextTagsData();
-            c = (TextTagsData)this.MemberwiseClone();
+            TextTagsData c = (TextTagsData)this.MemberwiseClone();
 
             c.HrMargin = HrMargin.Clone();
             c.HrMargin2 = HrMargin2.Clone();
@@ -229,8 +227,7 @@ namespace VisualTemplateDesigner.ParaEditors {
         /// neither read nor changed.
         /// </summary>
         public TextTagsData FillData(string File) {
-            Hashtable ht = new Hashtable();
-            ht = Utils.ReadFile(File);
+            Hashtable ht = Utils.ReadFile(File);
             return FillData(ht);
         }
         /// <summary>

@@ -547,10 +547,7 @@ namespace VisualTemplateDesigner.ParaEditors
 		/// </summary>
 		public PaginationData Clone()
 		{
-			PaginationData c = new PaginationData();
-			// This replaces the instance created on the line above, so the new object and its
-			// constructor defaults are not used.
-			c = (PaginationData)this.MemberwiseClone();
+			PaginationData c = (PaginationData)this.MemberwiseClone();
 			c.Padding = Padding;
 			c.Font = Font;
 			c.LinkFont = LinkFont;
@@ -605,7 +602,7 @@ namespace VisualTemplateDesigner.ParaEditors
 		public bool IsEqual(object Props)
 		{
 			PaginationData c = (PaginationData)Props;
-			return InternClasses.Instances.PHP_Serializer.Serialize((object)this) == InternClasses.Instances.PHP_Serializer.Serialize ((object)c);
+			return InternClasses.Instances.PHP_Serializer.Serialize(this) == InternClasses.Instances.PHP_Serializer.Serialize (c);
 		}
 
 		/// <summary>
@@ -614,8 +611,7 @@ namespace VisualTemplateDesigner.ParaEditors
 		/// </summary>
 		public PaginationData FillData(string File)
 		{
-			Hashtable dat = new Hashtable ();
-			dat = Utilities.Utils.ReadFile ((string)File);
+			Hashtable dat = Utilities.Utils.ReadFile (File);
 			return this.FillData(dat);
 		}
 		
@@ -628,7 +624,7 @@ namespace VisualTemplateDesigner.ParaEditors
 		public PaginationData FillData(Hashtable ht)
 		{
 			PaginationData c = new PaginationData();
-			c = (PaginationData)Utilities.Utils.HashtableToObject(ht, (object)c);
+			c = (PaginationData)Utilities.Utils.HashtableToObject(ht, c);
 			// Keys are matched exactly and case-sensitively. Keys not listed here are left to
 			// HashtableToObject alone, and a part whose key is absent keeps its constructor
 			// default.

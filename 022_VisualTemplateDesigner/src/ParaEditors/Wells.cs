@@ -389,12 +389,10 @@ namespace VisualTemplateDesigner.ParaEditors
                 _myWork.Margin = tmpData.Margin;
                 _myWork.MarginLarge = tmpData.MarginLarge;
 
-                DataObjects.BorderData tmpBorder = new DataObjects.BorderData();
-
                 // The master border is cloned first and the local colours are written back over
                 // it, so only size, style and mode come from the master. The same steps repeat
                 // below for info, sticky and warning.
-                tmpBorder = tmpData.DefaultBorder.Clone();
+                DataObjects.BorderData tmpBorder = tmpData.DefaultBorder.Clone();
                 tmpBorder.All.Color = _myWork.DefaultBorder.All.Color.Clone();
                 tmpBorder.Top.Color = _myWork.DefaultBorder.Top.Color.Clone();
                 tmpBorder.Right.Color = _myWork.DefaultBorder.Right.Color.Clone();
@@ -404,7 +402,6 @@ namespace VisualTemplateDesigner.ParaEditors
                 tmpBorder.All.ColorInherit = _myWork.DefaultBorder.All.ColorInherit;
                 _myWork.DefaultBorder =  tmpBorder.Clone();
 
-                tmpBorder = new DataObjects.BorderData();
                 tmpBorder = tmpData.InfoBorder.Clone();
                 tmpBorder.All.Color = _myWork.InfoBorder.All.Color.Clone();
                 tmpBorder.Top.Color = _myWork.InfoBorder.Top.Color.Clone();
@@ -415,7 +412,6 @@ namespace VisualTemplateDesigner.ParaEditors
                 tmpBorder.All.ColorInherit = _myWork.InfoBorder.All.ColorInherit;
                 _myWork.InfoBorder =  tmpBorder.Clone();
 
-                tmpBorder = new DataObjects.BorderData();
                 tmpBorder = tmpData.StickyBorder.Clone();
                 tmpBorder.All.Color = _myWork.StickyBorder.All.Color.Clone();
                 tmpBorder.Top.Color = _myWork.StickyBorder.Top.Color.Clone();
@@ -426,7 +422,6 @@ namespace VisualTemplateDesigner.ParaEditors
                 tmpBorder.All.ColorInherit = _myWork.StickyBorder.All.ColorInherit;
                 _myWork.StickyBorder =  tmpBorder.Clone();
 
-                tmpBorder = new DataObjects.BorderData();
                 tmpBorder = tmpData.WarningBorder.Clone();
                 tmpBorder.All.Color = _myWork.WarningBorder.All.Color.Clone();
                 tmpBorder.Top.Color = _myWork.WarningBorder.Top.Color.Clone();
@@ -553,7 +548,7 @@ namespace VisualTemplateDesigner.ParaEditors
             VisualTemplateDesigner.InternClasses.Instances.MustSave = false;
             toolStripButton1.Enabled = false;
             toolStripButton2.Enabled = false;
-            Utilities.Utils.SavePhpSerialized((object) _myWork,myDataFile);
+            Utilities.Utils.SavePhpSerialized(_myWork,myDataFile);
             _inComing = _myWork.Clone();
         }
 
@@ -662,7 +657,7 @@ namespace VisualTemplateDesigner.ParaEditors
         {
             VisualTemplateDesigner.GlobalDialogs.ModulSaver dlg = new VisualTemplateDesigner.GlobalDialogs.ModulSaver();
             dlg.Hash = "Wells";
-            dlg.Data = (WellsData) _myWork;
+            dlg.Data = _myWork;
             dlg.Cat = "Paragraphs";
             VisualTemplateDesigner.InternClasses.Functions.AddImportedImages(_myWork.DefaultBackground, dlg.ImportedImages);
             VisualTemplateDesigner.InternClasses.Functions.AddImportedImages(_myWork.StickyBackground, dlg.ImportedImages);

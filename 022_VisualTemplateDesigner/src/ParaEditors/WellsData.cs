@@ -126,10 +126,9 @@ namespace VisualTemplateDesigner.ParaEditors
 
         public WellsData Clone()
         {
-            WellsData c = new WellsData();
-            // The constructor's defaults are thrown away here. The shallow copy keeps the color
-            // strings, and every style object is then cloned so the copy shares none of them.
-            c = (WellsData)this.MemberwiseClone();
+            // The shallow copy keeps the color strings, and every style object is then cloned so the
+            // copy shares none of them.
+            WellsData c = (WellsData)this.MemberwiseClone();
             c.Padding = this.Padding.Clone();
             c.Radius = this.Radius.Clone();
             c.PaddingLarge = this.PaddingLarge.Clone();
@@ -169,8 +168,7 @@ namespace VisualTemplateDesigner.ParaEditors
         // instance is left unchanged.
         public WellsData FillData(string File)
         {
-            Hashtable ht = new Hashtable();
-            ht = Utils.ReadFile(File);
+            Hashtable ht = Utils.ReadFile(File);
             return FillData(ht);
         }
         // Returns a new object. Keys not in the table keep the constructor defaults, such as the
