@@ -267,8 +267,7 @@ namespace VisualTemplateDesigner.Structures.Fennevel
 					// Removing before adding keeps a handler from being attached twice.
 					form.FennevelChange-=new FennevelEdit.FennevelPropsChanged(edit_FennevelChange);
 					form.FennevelChange+=new FennevelEdit.FennevelPropsChanged(edit_FennevelChange);
-					FennevelProps Props = new FennevelProps();
-					Props = (FennevelProps) InternClasses.Instances.ProjectData[mod.Selector];
+					FennevelProps Props = (FennevelProps) InternClasses.Instances.ProjectData[mod.Selector];
 					// The wrapper editor is given the shared instance itself; it edits a clone of it,
 					// so its edits reach ProjectData only on Save. The other two editors below get a Clone.
 					form.Props=Props;
@@ -286,8 +285,7 @@ namespace VisualTemplateDesigner.Structures.Fennevel
 					FennevelHeaderContent form = new FennevelHeaderContent();
 					form.FennevelChange-=new FennevelHeaderContent.FennevelPropsChanged(edit_FennevelChange);
 					form.FennevelChange+=new FennevelHeaderContent.FennevelPropsChanged(edit_FennevelChange);
-					FennevelHeaderContentProps Props = new FennevelHeaderContentProps();
-					Props = (FennevelHeaderContentProps) InternClasses.Instances.ProjectData[mod.Selector];
+					FennevelHeaderContentProps Props = (FennevelHeaderContentProps) InternClasses.Instances.ProjectData[mod.Selector];
 					// A copy, so edits only reach ProjectData through the change event.
 					form.Props=Props.Clone();
 					form.Tag=new UpdateInfo();
@@ -304,8 +302,7 @@ namespace VisualTemplateDesigner.Structures.Fennevel
 					FennevelHeader form = new FennevelHeader();
 					form.FennevelChange-=new FennevelHeader.FennevelPropsChanged(edit_FennevelChange);
 					form.FennevelChange+=new FennevelHeader.FennevelPropsChanged(edit_FennevelChange);
-					FennevelHeaderProps Props = new FennevelHeaderProps();
-					Props = (FennevelHeaderProps) InternClasses.Instances.ProjectData[mod.Selector];
+					FennevelHeaderProps Props = (FennevelHeaderProps) InternClasses.Instances.ProjectData[mod.Selector];
 					form.Props=Props.Clone();
 					form.Tag=new UpdateInfo();
 					form.Dock=System.Windows.Forms.DockStyle.Fill;

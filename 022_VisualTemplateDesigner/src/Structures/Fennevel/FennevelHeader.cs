@@ -144,8 +144,7 @@ namespace VisualTemplateDesigner.Structures.Fennevel
                 FennevelHeaderProps props = new FennevelHeaderProps();
                 props = props.FillData(file, true);
                 _myWork.Advanced = props.Advanced.Clone();
-                BorderData bd = new BorderData();
-                bd = props.Border.Clone();
+                BorderData bd = props.Border.Clone();
                 bd.All.Color = _myWork.Border.All.Color.Clone();
                 bd.Top.Color = _myWork.Border.Top.Color.Clone();
                 bd.Right.Color = _myWork.Border.Right.Color.Clone();

@@ -191,8 +191,7 @@ namespace VisualTemplateDesigner.Structures.Fennevel
 				_myWork.MarginTop=m.MarginTop;
 				// Border widths and styles come from the master while the five side colours and
 				// both inherit flags keep this design's values, so only colour remains editable.
-				DataObjects.BorderData b=new BorderData();
-				b=m.Border.Clone();
+				DataObjects.BorderData b=m.Border.Clone();
 				b.All.Color=_myWork.Border.All.Color.Clone();
 				b.Top.Color=_myWork.Border.Top.Color.Clone();
 				b.Right.Color=_myWork.Border.Right.Color.Clone();

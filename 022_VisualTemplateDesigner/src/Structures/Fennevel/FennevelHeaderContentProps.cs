@@ -130,7 +130,7 @@ namespace VisualTemplateDesigner.Structures.Fennevel
 		/// Unlike FennevelHeaderProps, read errors here are not caught and reach the caller.
 		/// </summary>
 		public FennevelHeaderContentProps FillData(string File, bool mode) {
-			Hashtable ht = new Hashtable();
+			Hashtable ht;
 			FennevelHeaderContentProps back = new FennevelHeaderContentProps();
 			if(!mode)
 				ht = Utilities.Utils.ReadFile(Settings.MyProjectWorkPath+File);
@@ -170,9 +170,8 @@ namespace VisualTemplateDesigner.Structures.Fennevel
 		
 		public FennevelHeaderContentProps Clone()
 		{
-			FennevelHeaderContentProps nc = new FennevelHeaderContentProps();
 			// Each of the five nested objects is cloned so the copy does not share them.
-			nc = (FennevelHeaderContentProps) this.MemberwiseClone();
+			FennevelHeaderContentProps nc = (FennevelHeaderContentProps) this.MemberwiseClone();
 			nc.Border = this.Border.Clone();
 			nc.Radius = this.Radius.Clone();
 			nc.Background = this.Background.Clone();

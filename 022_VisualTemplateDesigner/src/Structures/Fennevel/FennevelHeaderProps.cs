@@ -108,9 +108,8 @@ namespace VisualTemplateDesigner.Structures.Fennevel
 		
 		public FennevelHeaderProps Clone()
 		{
-			FennevelHeaderProps nc = new FennevelHeaderProps();
 			// The nested objects are cloned separately so that the copy does not share them.
-			nc = (FennevelHeaderProps) this.MemberwiseClone();
+			FennevelHeaderProps nc = (FennevelHeaderProps) this.MemberwiseClone();
 			nc.Border = this.Border.Clone();
 			nc.Background = this.Background.Clone();
 			nc.Advanced = this.Advanced.Clone();

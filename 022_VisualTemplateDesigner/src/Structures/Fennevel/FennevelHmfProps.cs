@@ -90,8 +90,7 @@ namespace VisualTemplateDesigner.Structures.Fennevel
 		
 		public FennevelHmfProps Clone()
 		{
-			FennevelHmfProps nc = new FennevelHmfProps();
-			nc = (FennevelHmfProps) this.MemberwiseClone();
+			FennevelHmfProps nc = (FennevelHmfProps) this.MemberwiseClone();
 			return nc;
 		}
 	

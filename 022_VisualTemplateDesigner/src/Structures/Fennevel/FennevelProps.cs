@@ -143,7 +143,7 @@ namespace VisualTemplateDesigner.Structures.Fennevel
 		/// rebuilt by hand from their sub-hashtables after the flat copy.
 		/// </summary>
 		public FennevelProps FillData(string File, bool fromTemp) {
-			Hashtable ht = new Hashtable();
+			Hashtable ht;
 			FennevelProps back = new FennevelProps();
 			if(fromTemp)
 				ht = Utilities.Utils.ReadFile(Settings.MyProjectTempPath+File);
@@ -182,10 +182,9 @@ namespace VisualTemplateDesigner.Structures.Fennevel
 		
 		public FennevelProps Clone()
 		{
-			FennevelProps nc = new FennevelProps();
 			// MemberwiseClone alone would share the nested objects, so each one is cloned again
 			// below.
-			nc = (FennevelProps) this.MemberwiseClone();
+			FennevelProps nc = (FennevelProps) this.MemberwiseClone();
 			nc.HeaderSettings = this.HeaderSettings.Clone();
 			nc.MainSettings = this.MainSettings.Clone();
 			nc.FooterSettings = this.FooterSettings.Clone();

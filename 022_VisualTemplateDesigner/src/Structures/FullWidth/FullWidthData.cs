@@ -359,8 +359,7 @@ namespace VisualTemplateDesigner.Structures.FullWidth
 					// Removing before adding keeps the handler from being attached twice.
 					edit.FennevelChange -= new FullWidthEdit.FennevelPropsChanged(edit_FennevelChange);
 					edit.FennevelChange += new FullWidthEdit.FennevelPropsChanged(edit_FennevelChange);
-					FullWidthProps data = new FullWidthProps();
-					data = (FullWidthProps)Instances.ProjectData[Structure.Selector];
+					FullWidthProps data = (FullWidthProps)Instances.ProjectData[Structure.Selector];
 					// The wrapper editors get the stored instance itself; they edit a clone of
 					// it, so edits reach ProjectData only on Save. The content and area editors
 					// below get a clone instead.
@@ -382,8 +381,7 @@ namespace VisualTemplateDesigner.Structures.FullWidth
 					FullWidthWrapperEdit edit = new FullWidthWrapperEdit();
 					edit.FennevelChange -= new FullWidthWrapperEdit.FennevelPropsChanged(edit_FennevelChange);
 					edit.FennevelChange += new FullWidthWrapperEdit.FennevelPropsChanged(edit_FennevelChange);
-					FullWidthWrapperProps data = new FullWidthWrapperProps();
-					data = (FullWidthWrapperProps)Instances.ProjectData[Structure.Selector];
+					FullWidthWrapperProps data = (FullWidthWrapperProps)Instances.ProjectData[Structure.Selector];
 					edit.Props = data;
 					edit.Tag = new UpdateInfo(); 
 					edit.Dock = DockStyle.Fill;
@@ -404,8 +402,7 @@ namespace VisualTemplateDesigner.Structures.FullWidth
 					FullWidthHeaderContent edit = new FullWidthHeaderContent();
 					edit.FennevelChange -= new FullWidthHeaderContent.FennevelPropsChanged(edit_FennevelChange);
 					edit.FennevelChange += new FullWidthHeaderContent.FennevelPropsChanged(edit_FennevelChange);
-					FullWidthHeaderContentProps data = new FullWidthHeaderContentProps();
-					data = (FullWidthHeaderContentProps)Instances.ProjectData[Structure.Selector];
+					FullWidthHeaderContentProps data = (FullWidthHeaderContentProps)Instances.ProjectData[Structure.Selector];
 					edit.Props = data.Clone();
 					edit.Tag = new UpdateInfo(); 
 					edit.Dock = DockStyle.Fill;
@@ -424,8 +421,7 @@ namespace VisualTemplateDesigner.Structures.FullWidth
 					FullWidthHeader edit = new FullWidthHeader();
 					edit.FennevelChange -= new FullWidthHeader.FennevelPropsChanged(edit_FennevelChange);
 					edit.FennevelChange += new FullWidthHeader.FennevelPropsChanged(edit_FennevelChange);
-					FullWidthHeaderProps data = new FullWidthHeaderProps();
-					data = (FullWidthHeaderProps)Instances.ProjectData[Structure.Selector];
+					FullWidthHeaderProps data = (FullWidthHeaderProps)Instances.ProjectData[Structure.Selector];
 					edit.Props = data.Clone();
 					edit.Tag = new UpdateInfo(); 
 					edit.Dock = DockStyle.Fill;

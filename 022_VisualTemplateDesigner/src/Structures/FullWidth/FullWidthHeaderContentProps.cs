@@ -50,11 +50,10 @@ namespace VisualTemplateDesigner.Structures.FullWidth
         /// <returns>geladene Eigenschaften</returns>
         public FullWidthHeaderContentProps FillData(string File)
         {
-            var ht = new System.Collections.Hashtable();
             var obj = new FullWidthHeaderContentProps();
             // The file name is appended directly to the project work path, so File must carry any
             // separator it needs.
-            ht = Utilities.Utils.ReadFile(Settings.MyProjectWorkPath + File);
+            var ht = Utilities.Utils.ReadFile(Settings.MyProjectWorkPath + File);
             // Plain values are mapped first; the loop below then replaces the nested objects,
             // which come back as inner hashtables.
             obj = (FullWidthHeaderContentProps)Utilities.Utils.HashtableToObject(ht, obj);
@@ -115,10 +114,8 @@ namespace VisualTemplateDesigner.Structures.FullWidth
         /// <returns>Klon</returns>
         public FullWidthHeaderContentProps Clone()
         {
-            // The new instance is replaced at once by MemberwiseClone, which copies all fields,
-            // including the nested references.
-            var temp = new FullWidthHeaderContentProps();
-            temp = (FullWidthHeaderContentProps)MemberwiseClone();
+            // MemberwiseClone copies all fields, including the nested references.
+            var temp = (FullWidthHeaderContentProps)MemberwiseClone();
             // Each nested object is cloned again so that edits to the copy do not reach the
             // original.
             temp.Border = Border.Clone();

@@ -105,8 +105,7 @@ namespace VisualTemplateDesigner.Structures.FullWidth
 		/// </summary>
 		public FullWidthHeaderProps Clone()
 		{
-			FullWidthHeaderProps p = new FullWidthHeaderProps();
-			p = (FullWidthHeaderProps)MemberwiseClone();
+			FullWidthHeaderProps p = (FullWidthHeaderProps)MemberwiseClone();
 			p.Border = Border.Clone();
 			p.Background = Background.Clone();
 			p.Advanced = Advanced.Clone();

@@ -60,9 +60,8 @@ namespace VisualTemplateDesigner.Structures.FullWidth
         /// <returns>Klon</returns>
         public FullWidthHmfProps Clone()
         {
-            var temp = new FullWidthHmfProps();
             // MemberwiseClone is enough here because all fields are bool or int.
-            temp = (FullWidthHmfProps)MemberwiseClone();
+            var temp = (FullWidthHmfProps)MemberwiseClone();
             return temp;
         }
     }

@@ -118,7 +118,7 @@ namespace VisualTemplateDesigner.Structures.FullWidth
 		/// </summary>
 		public FullWidthProps FillData(string File, bool fromTemp)
 		{
-			Hashtable ht = new Hashtable();
+			Hashtable ht;
 			FullWidthProps FullWidthprops = new FullWidthProps();
 			
 			if (fromTemp) ht = Utils.ReadFile(Settings.MyProjectTempPath + File);
@@ -168,8 +168,7 @@ namespace VisualTemplateDesigner.Structures.FullWidth
 		/// </summary>
 		public FullWidthProps Clone()
 		{
-			FullWidthProps p = new FullWidthProps();
-			p = (FullWidthProps)MemberwiseClone();
+			FullWidthProps p = (FullWidthProps)MemberwiseClone();
 			p.HeaderSettings = HeaderSettings.Clone();
 			p.MainSettings = MainSettings.Clone();
 			p.FooterSettings = FooterSettings.Clone();

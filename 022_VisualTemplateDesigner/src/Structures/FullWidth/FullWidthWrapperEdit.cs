@@ -233,14 +233,14 @@ namespace VisualTemplateDesigner.Structures.FullWidth {
     private void FennevelEdit_Invalidated(object sender, System.Windows.Forms.InvalidateEventArgs e) {
       // Tag must hold an UpdateInfo. Each flag is cleared after use so a later invalidation does
       // not save or cancel again.
-      UpdateInfo mWork = (UpdateInfo)this.Tag;
-      if (mWork.Ok) {
+      UpdateInfo ui = (UpdateInfo)this.Tag;
+      if (ui.Ok) {
         toolStripButton1.PerformClick();
-        mWork.Ok = false;
+        ui.Ok = false;
       }
-      if (mWork.Cancel) {
+      if (ui.Cancel) {
         toolStripButton2.PerformClick();
-        mWork.Cancel = false;
+        ui.Cancel = false;
       }
     }
 

@@ -72,8 +72,7 @@ namespace VisualTemplateDesigner.Structures.FullWidth
 		/// </summary>
 		public FullWidthWrapperProps Clone()
 		{
-			FullWidthWrapperProps p = new FullWidthWrapperProps();
-			p = (FullWidthWrapperProps)MemberwiseClone();
+			FullWidthWrapperProps p = (FullWidthWrapperProps)MemberwiseClone();
 			p.Border = Border.Clone();
 			p.Background = Background.Clone();
 			p.Radius = Radius.Clone();
@@ -94,7 +93,7 @@ namespace VisualTemplateDesigner.Structures.FullWidth
 		
 		public FullWidthWrapperProps FillData(string File, bool fromTemp)
 		{
-			Hashtable ht = new Hashtable();
+			Hashtable ht;
 			FullWidthWrapperProps FullWidthprops = new FullWidthWrapperProps();
 			
 			if (fromTemp) ht = Utils.ReadFile(Settings.MyProjectTempPath + File);

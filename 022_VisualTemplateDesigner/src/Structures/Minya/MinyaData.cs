@@ -188,28 +188,28 @@ namespace VisualTemplateDesigner.Structures.Minya
         public static bool InitStructure(System.Windows.Forms.TreeView tree)
         {
             // setting up modultree
-            string[] no = new string[] { "_structure", "_html", "_body", "_topcontainer", "_wrapper", "_header", "_headercontent", "_main", "_topcontent", "_maincontent", "_bottomcontent", "_footer", "_footercontent", "_bottomcontainer" };
+            string[] names = new string[] { "_structure", "_html", "_body", "_topcontainer", "_wrapper", "_header", "_headercontent", "_main", "_topcontent", "_maincontent", "_bottomcontent", "_footer", "_footercontent", "_bottomcontainer" };
             // Each entry is the index of the parent in the arrays above; index 0 points to itself
             // and is the root. All arrays here must keep the same length and order, since they are
             // read by the same index.
             int[] parent = new int[] { 0, 0, 1, 2, 2, 4, 5, 4, 7, 7, 7, 4, 11, 2 };
             bool[] fillable = new bool[] { false, false, false, false, false, false, true, false, true, true, true, false, false, false };
-            string[] spalten = new string[] { "style-wrapper.css", "style-html.css", "style-body.css", "_topcontainer", "style-minyawrapper.css", "style-header.css", "style-headercontent.css", "style-main.css", "style-topcontent.css", "style-maincontent.css", "style-bottomcontent.css", "style-footer.css", "style-footercontent.css", "_bottomcontainer" };
+            string[] selectors = new string[] { "style-wrapper.css", "style-html.css", "style-body.css", "_topcontainer", "style-minyawrapper.css", "style-header.css", "style-headercontent.css", "style-main.css", "style-topcontent.css", "style-maincontent.css", "style-bottomcontent.css", "style-footer.css", "style-footercontent.css", "_bottomcontainer" };
             string[] container = new string[] { "", "", "", "bodybegin", "wrapper", "header", "headercontent", "main", "topcontent", "maincontent", "bottomcontent", "_footer", "footercontent", "_bottomcontainer" };
 
             string[] editor = new string[] { "struct", "common", "common", "struct", "struct", "struct", "struct", "struct", "struct", "struct", "struct", "struct", "struct", "struct" };
             List<InternClasses.ModultreeStruct> cms = new List<InternClasses.ModultreeStruct>();
             // Names are the array indices as strings, so Parent values refer to them.
-            for (int i = 0; i < no.Length; i++)
+            for (int i = 0; i < names.Length; i++)
             {
                 InternClasses.ModultreeStruct st = new InternClasses.ModultreeStruct();
                 st.Fillable = fillable[i];
                 st.Name = i.ToString();
                 st.Parent = parent[i].ToString();
-                st.Text = no[i];
+                st.Text = names[i];
                 st.Container = container[i];
                 st.Hash = container[i];
-                st.Selector = spalten[i];
+                st.Selector = selectors[i];
                 st.Editor = editor[i];
 
                 cms.Add(st);
@@ -217,7 +217,7 @@ namespace VisualTemplateDesigner.Structures.Minya
 
             // The first selector, style-wrapper.css, is the global container, matching
             // GetGlobalContainer.
-            InternClasses.Instances.designGlobals = spalten[0];
+            InternClasses.Instances.designGlobals = selectors[0];
             InternClasses.Functions.FillTree(tree, cms);
             // send init and wait for results
             InternClasses.Functions.SendCommand(new object(), Settings.PrjStructure, "InitStructure", false);
@@ -302,8 +302,7 @@ namespace VisualTemplateDesigner.Structures.Minya
                 // Removing before adding keeps the handler from being attached twice.
                 edit.FennevelChange -= new MinyaEdit.FennevelPropsChanged(edit_FennevelChange);
                 edit.FennevelChange += new MinyaEdit.FennevelPropsChanged(edit_FennevelChange);
-                MinyaProps props = new MinyaProps();
-                props = (MinyaProps)InternClasses.Instances.ProjectData[mts.Selector];
+                MinyaProps props = (MinyaProps)InternClasses.Instances.ProjectData[mts.Selector];
                 // Wrapper props are passed by reference, so edits change ProjectData directly; the
                 // content and header editors below receive clones.
                 edit.Props = props;
@@ -330,8 +329,7 @@ namespace VisualTemplateDesigner.Structures.Minya
                 MinyaWrapperEdit edit = new MinyaWrapperEdit();
                 edit.FennevelChange -= new MinyaWrapperEdit.FennevelPropsChanged(edit_FennevelChange);
                 edit.FennevelChange += new MinyaWrapperEdit.FennevelPropsChanged(edit_FennevelChange);
-                MinyaWrapperProps props = new MinyaWrapperProps();
-                props = (MinyaWrapperProps)InternClasses.Instances.ProjectData[mts.Selector];
+                MinyaWrapperProps props = (MinyaWrapperProps)InternClasses.Instances.ProjectData[mts.Selector];
                 edit.Props = props;
                 edit.Tag = new UpdateInfo();
                 edit.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -350,8 +348,7 @@ namespace VisualTemplateDesigner.Structures.Minya
                 MinyaHeaderContent edit = new MinyaHeaderContent();
                 edit.FennevelChange -= new MinyaHeaderContent.FennevelPropsChanged(edit_FennevelChange);
                 edit.FennevelChange += new MinyaHeaderContent.FennevelPropsChanged(edit_FennevelChange);
-                MinyaHeaderContentProps props = new MinyaHeaderContentProps();
-                props = (MinyaHeaderContentProps)InternClasses.Instances.ProjectData[mts.Selector];
+                MinyaHeaderContentProps props = (MinyaHeaderContentProps)InternClasses.Instances.ProjectData[mts.Selector];
                 edit.Props = props.Clone();
                 edit.Tag = new UpdateInfo();
                 edit.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -370,8 +367,7 @@ namespace VisualTemplateDesigner.Structures.Minya
                 MinyaHeader edit = new MinyaHeader();
                 edit.FennevelChange -= new MinyaHeader.FennevelPropsChanged(edit_FennevelChange);
                 edit.FennevelChange += new MinyaHeader.FennevelPropsChanged(edit_FennevelChange);
-                MinyaHeaderProps props = new MinyaHeaderProps();
-                props = (MinyaHeaderProps)InternClasses.Instances.ProjectData[mts.Selector];
+                MinyaHeaderProps props = (MinyaHeaderProps)InternClasses.Instances.ProjectData[mts.Selector];
                 edit.Props = props.Clone();
                 edit.Tag = new UpdateInfo();
                 edit.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -508,10 +504,9 @@ namespace VisualTemplateDesigner.Structures.Minya
 
         public MinyaWrapperProps Clone()
         {
-            MinyaWrapperProps def = new MinyaWrapperProps();
             // MemberwiseClone shares the nested objects, so each one is cloned again to keep the
             // copy separate.
-            def = (MinyaWrapperProps)this.MemberwiseClone();
+            MinyaWrapperProps def = (MinyaWrapperProps)this.MemberwiseClone();
             def.Border = this.Border.Clone();
             def.Background = this.Background.Clone();
             def.Radius = this.Radius.Clone();
@@ -532,7 +527,7 @@ namespace VisualTemplateDesigner.Structures.Minya
         }
         public MinyaWrapperProps FillData(string File, bool fromTemp)
         {
-            Hashtable ht = new Hashtable();
+            Hashtable ht;
             MinyaWrapperProps mytemp = new MinyaWrapperProps();
             if (fromTemp)
                 ht = Utilities.Utils.ReadFile(Settings.MyProjectTempPath + File);
@@ -738,7 +733,7 @@ namespace VisualTemplateDesigner.Structures.Minya
         }
         public MinyaProps FillData(string File, bool fromTemp)
         {
-            Hashtable ht = new Hashtable();
+            Hashtable ht;
             MinyaProps mytemp = new MinyaProps();
             if (fromTemp)
                 ht = Utilities.Utils.ReadFile(Settings.MyProjectTempPath + File);
@@ -789,8 +784,7 @@ namespace VisualTemplateDesigner.Structures.Minya
 
         public MinyaProps Clone()
         {
-            MinyaProps def = new MinyaProps();
-            def = (MinyaProps)this.MemberwiseClone();
+            MinyaProps def = (MinyaProps)this.MemberwiseClone();
             def.HeaderSettings = this.HeaderSettings.Clone();
             def.MainSettings = this.MainSettings.Clone();
             def.FooterSettings = this.FooterSettings.Clone();

@@ -103,12 +103,11 @@ namespace VisualTemplateDesigner.Structures.Minya
         }
         /// <summary>
         /// MemberwiseClone copies the ints but leaves the nested objects shared, so each one is
-        /// replaced with its own copy afterwards. The copy made on the first line is discarded.
+        /// replaced with its own copy afterwards.
         /// </summary>
         public MinyaHeaderProps Clone()
         {
-            MinyaHeaderProps Clone = new MinyaHeaderProps();
-            Clone = (MinyaHeaderProps)this.MemberwiseClone();
+            MinyaHeaderProps Clone = (MinyaHeaderProps)this.MemberwiseClone();
             Clone.Border = this.Border.Clone();
             Clone.Background = this.Background.Clone();
             Clone.Advanced = this.Advanced.Clone();
@@ -204,7 +203,7 @@ namespace VisualTemplateDesigner.Structures.Minya
         /// </summary>
         public MinyaHeaderContentProps FillData(string File, Boolean mode)
         {
-            Hashtable ht = new Hashtable();
+            Hashtable ht;
             MinyaHeaderContentProps Props = new MinyaHeaderContentProps();
             if (!mode)
                 ht = Utilities.Utils.ReadFile(Settings.MyProjectWorkPath + File);
@@ -257,8 +256,7 @@ namespace VisualTemplateDesigner.Structures.Minya
         /// </summary>
         public MinyaHeaderContentProps Clone()
         {
-            MinyaHeaderContentProps Clone = new MinyaHeaderContentProps();
-            Clone = (MinyaHeaderContentProps)this.MemberwiseClone();
+            MinyaHeaderContentProps Clone = (MinyaHeaderContentProps)this.MemberwiseClone();
             Clone.Border = this.Border.Clone();
             Clone.Radius = this.Radius.Clone();
             Clone.Background = this.Background.Clone();
@@ -330,8 +328,7 @@ namespace VisualTemplateDesigner.Structures.Minya
         }
         public MinyaHmfProps Clone()
         {
-            MinyaHmfProps Clone = new MinyaHmfProps();
-            Clone = (MinyaHmfProps)this.MemberwiseClone();
+            MinyaHmfProps Clone = (MinyaHmfProps)this.MemberwiseClone();
             return Clone;
         }
 

@@ -114,8 +114,7 @@ namespace VisualTemplateDesigner.Structures.Minya {
                 //
                 // Copy only changes in Master Border Data
                 //
-                BorderData tmp = new BorderData();
-                tmp = props.Border.Clone();
+                BorderData tmp = props.Border.Clone();
                 // Each colour is cloned so the merged border shares no colour object with the
                 // working copy.
                 tmp.All.Color = _myWork.Border.All.Color.Clone();

@@ -273,12 +273,10 @@ namespace VisualTemplateDesigner.Structures.Modules
         /// </summary>
         public AllInOneData Clone()
         {
-            AllInOneData c = new AllInOneData();
             // MemberwiseClone copies every value-type and string field, but the reference-typed
             // style objects would still be shared with the source, so each one is replaced by its
-            // own Clone below. The object created on the line above is discarded at once; only
-            // this copy is returned.
-            c = (AllInOneData)MemberwiseClone();
+            // own Clone below. Only this copy is returned.
+            AllInOneData c = (AllInOneData)MemberwiseClone();
             // Every BackgroundData, BorderData, FontData, PaddingData, RadiusData, ShadowData and
             // FooterHrData property must be listed here. A property left out stays shared between
             // original and copy, so editing the copy in the designer would also change the
@@ -691,9 +689,7 @@ namespace VisualTemplateDesigner.Structures.Modules
         /// </summary>
         public AllInOneData FillData(string File)
         {
-            // This empty table is replaced at once by the table that Utils.ReadFile returns.
-            Hashtable ht = new Hashtable();
-            ht = Utils.ReadFile(File);
+            Hashtable ht = Utils.ReadFile(File);
             return FillData(ht);
         }
     }

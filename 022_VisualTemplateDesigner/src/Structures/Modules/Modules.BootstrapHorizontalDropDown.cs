@@ -196,14 +196,12 @@ namespace VisualTemplateDesigner.Structures.Modules
     public FooterHrData MtDivider { get { return _mtdivider; } set { _mtdivider = value; } }
 
     /// <summary>
-    /// MemberwiseClone copies the value and string fields, and the constructor defaults from the
-    /// line above are overwritten by it. Each nested style object is then replaced by its own Clone
-    /// so that edits on the copy leave the original untouched.
+    /// MemberwiseClone copies the value and string fields. Each nested style object is then
+    /// replaced by its own Clone so that edits on the copy leave the original untouched.
     /// </summary>
     public bsverdropdownData Clone()
       {
-      bsverdropdownData Props = new bsverdropdownData();
-      Props = (bsverdropdownData)this.MemberwiseClone();
+      bsverdropdownData Props = (bsverdropdownData)this.MemberwiseClone();
 
       // The copy would otherwise share these objects by reference with the original.
       Props.BarBackground = BarBackground.Clone();
@@ -486,8 +484,7 @@ namespace VisualTemplateDesigner.Structures.Modules
     /// </summary>
     public bsverdropdownData FillData(string File)
       {
-      Hashtable Vars = new Hashtable();
-      Vars = Utils.ReadFile(File);
+      Hashtable Vars = Utils.ReadFile(File);
 
       return FillData(Vars);
       }

@@ -109,10 +109,9 @@ namespace VisualTemplateDesigner.Structures.Modules
                     Instances.ProjectData.Add(modulTreeStruct.Hash, new VisualTemplateDesigner.Structures.Modules.Handies.SlickNav());
                 }
                 Instances.currentControl = modulTreeStruct.Selector;
-                VisualTemplateDesigner.InternClasses.ModultreeStruct modultreeStruct = new VisualTemplateDesigner.InternClasses.ModultreeStruct();
                 // This re-reads the same node Tag that was cast at the start of Edit. Its
                 // Container feeds the editor below.
-                modultreeStruct = (VisualTemplateDesigner.InternClasses.ModultreeStruct)Instances.SelectedModulNode.Tag;
+                VisualTemplateDesigner.InternClasses.ModultreeStruct modultreeStruct = (VisualTemplateDesigner.InternClasses.ModultreeStruct)Instances.SelectedModulNode.Tag;
                 VisualTemplateDesigner.Structures.Modules.Handies.slickNavHandy slickNavHandy1 = new VisualTemplateDesigner.Structures.Modules.Handies.slickNavHandy();
                 slickNavHandy1.Data = Instances.ProjectData[modulTreeStruct.Hash];
                 // Unlike "youarehere", this header comes from the struct's Text rather than from
@@ -137,8 +136,7 @@ namespace VisualTemplateDesigner.Structures.Modules
                     Instances.ProjectData.Add(modulTreeStruct.Hash, new VisualTemplateDesigner.Structures.Modules.Handies.SlideInData());
                 }
                 Instances.currentControl = modulTreeStruct.Selector;
-                VisualTemplateDesigner.InternClasses.ModultreeStruct modultreeStruct = new VisualTemplateDesigner.InternClasses.ModultreeStruct();
-                modultreeStruct = (VisualTemplateDesigner.InternClasses.ModultreeStruct)Instances.SelectedModulNode.Tag;
+                VisualTemplateDesigner.InternClasses.ModultreeStruct modultreeStruct = (VisualTemplateDesigner.InternClasses.ModultreeStruct)Instances.SelectedModulNode.Tag;
                 VisualTemplateDesigner.Structures.Modules.Handies.SlideIn slideIn1 = new VisualTemplateDesigner.Structures.Modules.Handies.SlideIn();
                 slideIn1.Data = Instances.ProjectData[modulTreeStruct.Hash];
                 slideIn1.Header = modulTreeStruct.Text;
@@ -162,8 +160,7 @@ namespace VisualTemplateDesigner.Structures.Modules
                     Instances.ProjectData.Add(modulTreeStruct.Hash, new VisualTemplateDesigner.Structures.Modules.Vernavi.mtNaviData());
                 }
                 Instances.currentControl = modulTreeStruct.Selector;
-                VisualTemplateDesigner.InternClasses.ModultreeStruct modultreeStruct = new VisualTemplateDesigner.InternClasses.ModultreeStruct();
-                modultreeStruct = (VisualTemplateDesigner.InternClasses.ModultreeStruct)Instances.SelectedModulNode.Tag;
+                VisualTemplateDesigner.InternClasses.ModultreeStruct modultreeStruct = (VisualTemplateDesigner.InternClasses.ModultreeStruct)Instances.SelectedModulNode.Tag;
                 VisualTemplateDesigner.Structures.Modules.Vernavi.mtnavi mtnavi1 = new VisualTemplateDesigner.Structures.Modules.Vernavi.mtnavi();
                 mtnavi1.Data = Instances.ProjectData[modulTreeStruct.Hash];
                 mtnavi1.Header = modulTreeStruct.Text;
@@ -186,8 +183,7 @@ namespace VisualTemplateDesigner.Structures.Modules
                     Instances.ProjectData.Add(modulTreeStruct.Hash, new VisualTemplateDesigner.Structures.Modules.HorNavi.CommonPagesData());
                 }
                 Instances.currentControl = modulTreeStruct.Selector;
-                VisualTemplateDesigner.InternClasses.ModultreeStruct modultreeStruct = new VisualTemplateDesigner.InternClasses.ModultreeStruct();
-                modultreeStruct = (VisualTemplateDesigner.InternClasses.ModultreeStruct)Instances.SelectedModulNode.Tag;
+                VisualTemplateDesigner.InternClasses.ModultreeStruct modultreeStruct = (VisualTemplateDesigner.InternClasses.ModultreeStruct)Instances.SelectedModulNode.Tag;
                 VisualTemplateDesigner.Structures.Modules.HorNavi.CommonPages commonPages1 = new VisualTemplateDesigner.Structures.Modules.HorNavi.CommonPages();
                 commonPages1.Data = Instances.ProjectData[modulTreeStruct.Hash];
                 commonPages1.Header = modulTreeStruct.Text;
@@ -210,8 +206,7 @@ namespace VisualTemplateDesigner.Structures.Modules
                     Instances.ProjectData.Add(modulTreeStruct.Hash, new dd6Data());
                 }
                 Instances.currentControl = modulTreeStruct.Selector;
-                VisualTemplateDesigner.InternClasses.ModultreeStruct modultreeStruct = new VisualTemplateDesigner.InternClasses.ModultreeStruct();
-                modultreeStruct = (VisualTemplateDesigner.InternClasses.ModultreeStruct)Instances.SelectedModulNode.Tag;
+                VisualTemplateDesigner.InternClasses.ModultreeStruct modultreeStruct = (VisualTemplateDesigner.InternClasses.ModultreeStruct)Instances.SelectedModulNode.Tag;
                 // dd6navi and dd6Data come from an imported namespace, not one written out in
                 // full.
                 dd6navi dd6navi1 = new dd6navi();
@@ -261,8 +256,7 @@ namespace VisualTemplateDesigner.Structures.Modules
                     Instances.ProjectData.Add(modulTreeStruct.Hash, new VisualTemplateDesigner.Structures.Modules.Container.styleabledivData());
                 }
                 Instances.currentControl = modulTreeStruct.Selector;
-                VisualTemplateDesigner.InternClasses.ModultreeStruct modultreeStruct = new VisualTemplateDesigner.InternClasses.ModultreeStruct();
-                modultreeStruct = (VisualTemplateDesigner.InternClasses.ModultreeStruct)Instances.SelectedModulNode.Tag;
+                VisualTemplateDesigner.InternClasses.ModultreeStruct modultreeStruct = (VisualTemplateDesigner.InternClasses.ModultreeStruct)Instances.SelectedModulNode.Tag;
                 VisualTemplateDesigner.Structures.Modules.Container.StyleableDiv styleableDiv1 = new VisualTemplateDesigner.Structures.Modules.Container.StyleableDiv();
                 styleableDiv1.Data = Instances.ProjectData[modulTreeStruct.Hash];
                 styleableDiv1.Header = modulTreeStruct.Text;
@@ -285,8 +279,7 @@ namespace VisualTemplateDesigner.Structures.Modules
                     Instances.ProjectData.Add(modulTreeStruct.Hash, new VisualTemplateDesigner.Structures.Modules.Container.logodivData());
                 }
                 Instances.currentControl = modulTreeStruct.Selector;
-                VisualTemplateDesigner.InternClasses.ModultreeStruct modultreeStruct = new VisualTemplateDesigner.InternClasses.ModultreeStruct();
-                modultreeStruct = (VisualTemplateDesigner.InternClasses.ModultreeStruct)Instances.SelectedModulNode.Tag;
+                VisualTemplateDesigner.InternClasses.ModultreeStruct modultreeStruct = (VisualTemplateDesigner.InternClasses.ModultreeStruct)Instances.SelectedModulNode.Tag;
                 VisualTemplateDesigner.Structures.Modules.Container.LogoDiv logoDiv1 = new VisualTemplateDesigner.Structures.Modules.Container.LogoDiv();
                 logoDiv1.Data = Instances.ProjectData[modulTreeStruct.Hash];
                 logoDiv1.Header = modulTreeStruct.Text;
@@ -309,8 +302,7 @@ namespace VisualTemplateDesigner.Structures.Modules
                     Instances.ProjectData.Add(modulTreeStruct.Hash, new VisualTemplateDesigner.Structures.Modules.Container.H1divData());
                 }
                 Instances.currentControl = modulTreeStruct.Selector;
-                VisualTemplateDesigner.InternClasses.ModultreeStruct modultreeStruct = new VisualTemplateDesigner.InternClasses.ModultreeStruct();
-                modultreeStruct = (VisualTemplateDesigner.InternClasses.ModultreeStruct)Instances.SelectedModulNode.Tag;
+                VisualTemplateDesigner.InternClasses.ModultreeStruct modultreeStruct = (VisualTemplateDesigner.InternClasses.ModultreeStruct)Instances.SelectedModulNode.Tag;
                 VisualTemplateDesigner.Structures.Modules.Container.H1Div h1divModul = new VisualTemplateDesigner.Structures.Modules.Container.H1Div();
                 h1divModul.Data = Instances.ProjectData[modulTreeStruct.Hash];
                 h1divModul.Header = modulTreeStruct.Text;

@@ -942,9 +942,8 @@ namespace VisualTemplateDesigner.Structures.Modules
 			toolStripButton1.Enabled = false;
 			toolStripButton2.Enabled = false;
 
-			ModultreeStruct m = new ModultreeStruct();
 			// Reading Tag here throws if SelectedModulNode is null.
-			m = (ModultreeStruct)VisualTemplateDesigner.InternClasses.Instances.SelectedModulNode.Tag;
+			ModultreeStruct m = (ModultreeStruct)VisualTemplateDesigner.InternClasses.Instances.SelectedModulNode.Tag;
 
 			VisualTemplateDesigner.InternClasses.Instances.ProjectData[this.Name] = _myWork.Clone();
 		}

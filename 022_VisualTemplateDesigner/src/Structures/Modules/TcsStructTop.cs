@@ -376,8 +376,7 @@ namespace VisualTemplateDesigner.Structures.Modules {
 
 
 
-      ModultreeStruct tag = new ModultreeStruct();
-      tag = ((ModultreeStruct)Instances.SelectedModulNode.Tag);
+      ModultreeStruct tag = ((ModultreeStruct)Instances.SelectedModulNode.Tag);
 
       // The project entry keyed by this control's Name receives a clone of _myWork, so later
       // edits on this panel do not reach that entry before the next save.

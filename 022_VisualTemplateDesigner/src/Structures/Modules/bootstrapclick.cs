@@ -221,9 +221,8 @@ namespace VisualTemplateDesigner.Structures.Modules
 			Instances.MustSave=false;
 			toolStripButton1.Enabled=false;
 			toolStripButton2.Enabled=false;
-			ModultreeStruct _selectedData = new ModultreeStruct();
 			// Throws if no module node is selected or its Tag is not a ModultreeStruct.
-			_selectedData = (ModultreeStruct)
+			ModultreeStruct _selectedData = (ModultreeStruct)
 				Instances.SelectedModulNode.Tag;
 			// Stores a clone of _myWork, so later edits do not change the ProjectData entry.
 			Instances.ProjectData[_selectedData.Hash] = _myWork.Clone();
@@ -330,9 +329,8 @@ namespace VisualTemplateDesigner.Structures.Modules
 				// The preset is read through CorrectHash into ProjectData under this module's
 				// hash, then copied out again as a clone.
 				CorrectHash(_hash);
-                bootstrapclickData IData = new bootstrapclickData();
                 // The cast throws if the ProjectData entry under _hash is not bootstrapclickData.
-                IData = (bootstrapclickData)Instances.ProjectData[_hash];
+                bootstrapclickData IData = (bootstrapclickData)Instances.ProjectData[_hash];
 				_myWork=IData.Clone();
 				LoadControls();
 				Loading=false;

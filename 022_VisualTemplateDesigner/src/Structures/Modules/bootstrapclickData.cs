@@ -38,8 +38,7 @@ namespace VisualTemplateDesigner.Structures.Modules
         public bootstrapclickData Clone()
         {
             // of course it's not contain arrays or litst and so it is very easy to make clones.
-            bootstrapclickData oo = new bootstrapclickData();
-            oo = (bootstrapclickData)MemberwiseClone();
+            bootstrapclickData oo = (bootstrapclickData)MemberwiseClone();
             return oo;
         }
         /// <summary>
@@ -70,8 +69,7 @@ namespace VisualTemplateDesigner.Structures.Modules
         /// </summary>
         public bootstrapclickData FillData(string File)
         {
-            Hashtable ht = new Hashtable();
-            ht = Utilities.Utils.ReadFile(File);
+            Hashtable ht = Utilities.Utils.ReadFile(File);
             return FillData(ht);
         }
         

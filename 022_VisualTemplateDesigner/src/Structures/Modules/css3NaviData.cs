@@ -137,11 +137,9 @@ namespace VisualTemplateDesigner.Structures.Modules
         /// <returns></returns>
         public css3naviMtData Clone()
         {
-            // Replaced at once by the memberwise copy below.
-            css3naviMtData dv = new css3naviMtData();
             // Copies the ints, the bool and the string; the fourteen nested objects stay shared
             // until cloned below.
-            dv = (css3naviMtData)this.MemberwiseClone();
+            css3naviMtData dv = (css3naviMtData)this.MemberwiseClone();
             // All twelve style objects and both PaddingData must be cloned; a nested field that is
             // left out stays shared between the copy and the source.
             dv.BarBackground = BarBackground.Clone();
@@ -453,11 +451,9 @@ namespace VisualTemplateDesigner.Structures.Modules
         /// <returns></returns>
         public css3naviData Clone()
         {
-            // Overwritten by the memberwise copy below.
-            css3naviData dv = new css3naviData();
             // Value fields and strings are copied; the nested objects stay shared until each one
             // is cloned below.
-            dv = (css3naviData)this.MemberwiseClone();
+            css3naviData dv = (css3naviData)this.MemberwiseClone();
             // Fourteen nested objects are cloned; one added to the class but not to this list
             // stays shared between the copy and the source.
             dv.MtFont = MtFont.Clone();
@@ -609,9 +605,7 @@ namespace VisualTemplateDesigner.Structures.Modules
         /// <returns></returns>
         public css3naviData FillData(string File)
         {
-            System.Collections.Hashtable ht = new System.Collections.Hashtable();
-            // The empty table made above is replaced by the one ReadFile returns.
-            ht = Utilities.Utils.ReadFile(File);
+            System.Collections.Hashtable ht = Utilities.Utils.ReadFile(File);
             return FillData(ht);
         }
     }

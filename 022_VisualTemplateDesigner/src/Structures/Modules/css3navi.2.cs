@@ -239,8 +239,7 @@ namespace VisualTemplateDesigner.Structures.Modules
             Instances.MustSave = false;
             toolStripButton1.Enabled = false;
             toolStripButton2.Enabled = false;
-            ModultreeStruct mt = new ModultreeStruct();
-            mt = (ModultreeStruct)Instances.SelectedModulNode.Tag;
+            ModultreeStruct mt = (ModultreeStruct)Instances.SelectedModulNode.Tag;
             Instances.ProjectData[mt.Hash] = _myWork.Clone();
         }
 
@@ -258,8 +257,7 @@ namespace VisualTemplateDesigner.Structures.Modules
             SendEvent();
             toolStripButton1.Enabled = false;
             toolStripButton2.Enabled = false;
-            ModultreeStruct mt = new ModultreeStruct();
-            mt = (ModultreeStruct)Instances.SelectedModulNode.Tag;
+            ModultreeStruct mt = (ModultreeStruct)Instances.SelectedModulNode.Tag;
             Instances.ProjectData[mt.Hash] = _myWork.Clone();
         }
 
@@ -390,8 +388,7 @@ namespace VisualTemplateDesigner.Structures.Modules
                 // The preset is read back from ProjectData under _hash once the dialog returns OK.
                 // It is then cloned, so edits do not touch the stored entry until apply.
                 CorrectHash(_hash);
-                css3naviData data = new css3naviData();
-                data = (css3naviData)Instances.ProjectData[_hash];
+                css3naviData data = (css3naviData)Instances.ProjectData[_hash];
                 _myWork = data.Clone();
                 // In sub-design mode, a design that is not the master takes data from the master
                 // before the controls are filled.

@@ -107,10 +107,10 @@ namespace VisualTemplateDesigner.Structures.Modules{
             // The help button is shown only when the compiled help file exists under the language
             // path.
             if (File.Exists(helpFile)) toolStripButton4.Visible = true;
-            LangCtrl.LangCtrl HelpID = new LangCtrl.LangCtrl(LangCtrl.Language.HelpIndex);
+            LangCtrl.LangCtrl helpIndex = new LangCtrl.LangCtrl(LangCtrl.Language.HelpIndex);
             // The help topic key is built from the control's Name, so renaming the control changes
             // which topic is looked up.
-            helpID = HelpID.GetMessage("edit.cat.hor.navi." + this.Name);
+            helpID = helpIndex.GetMessage("edit.cat.hor.navi." + this.Name);
 			// With tooltips switched off, the tool strip buttons get empty text and show only
 			// their icons.
 			if (DataObjects.ProgramSettings.Setup.ShowTooltips)

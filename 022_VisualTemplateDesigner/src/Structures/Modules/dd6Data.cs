@@ -383,16 +383,12 @@ namespace VisualTemplateDesigner.Structures.Modules
 
         public dd6Data Clone()
         {
-            // This fresh instance is overwritten by the MemberwiseClone result on the next line.
-            // Only the cost of running the default constructor is spent here.
-            dd6Data c = new dd6Data();
-            
             // MemberwiseClone copies every field, so the value fields and strings come across as
             // they are, but each reference-type setting would still be shared with this instance.
             // Every reference-type member below must be replaced with its own clone, so that
             // editing the copy never changes the original. A new reference-type field added to the
             // class needs a line here too.
-            c = (dd6Data)MemberwiseClone();
+            dd6Data c = (dd6Data)MemberwiseClone();
             c.MtFont = MtFont.Clone();
             c.MtFontHover = MtFontHover.Clone();
             c.MtGroupFont = MtGroupFont.Clone();
@@ -535,12 +531,10 @@ namespace VisualTemplateDesigner.Structures.Modules
         
         public dd6Data FillData(string File)
         {
-            // This empty table is replaced by the result of ReadFile on the next line.
-            Hashtable htc = new Hashtable();
             // The file's contents become the key/value table, and its loading is then handed to
             // FillData(Hashtable). Whatever ReadFile returns for a missing or unreadable file
             // decides what the result is.
-            htc = Utilities.Utils.ReadFile(File);
+            Hashtable htc = Utilities.Utils.ReadFile(File);
             return FillData(htc);
         }
 

@@ -298,12 +298,10 @@ namespace VisualTemplateDesigner.Structures.Modules {
         /// share it.
         /// </summary>
         public sfverticalData Clone() {
-            // This instance is discarded at once by the next line, so the constructor's padding
-            // and flyout defaults do not reach the copy; every value comes from this instance.
-            sfverticalData c = new sfverticalData();
-            // The field copy duplicates strings, numbers and bools; the assignments that follow
-            // replace the reference fields.
-            c = (sfverticalData)this.MemberwiseClone();
+            // Every value comes from this instance, not from the constructor's padding and flyout
+            // defaults. The field copy duplicates strings, numbers and bools; the assignments that
+            // follow replace the reference fields.
+            sfverticalData c = (sfverticalData)this.MemberwiseClone();
              
             c.BarBackground = this.BarBackground.Clone();            
             c.ActBackground = this.ActBackground.Clone();
@@ -358,8 +356,8 @@ namespace VisualTemplateDesigner.Structures.Modules {
             sfverticalData c = (sfverticalData)Props;
             // Both sides go through the same serializer, so any member it writes, including
             // UpdateHtml and UpdateDropDown, takes part in the comparison.
-            string s1 = (string)PHP_Serializer.Serialize(this);
-            string s2 = (string)PHP_Serializer.Serialize(c);
+            string s1 = PHP_Serializer.Serialize(this);
+            string s2 = PHP_Serializer.Serialize(c);
             return (s1 == s2);
         }
 
@@ -539,8 +537,7 @@ namespace VisualTemplateDesigner.Structures.Modules {
         /// the Hashtable overload, so the same defaults and key rules apply.
         /// </summary>
         public sfverticalData FillData(string File) {
-            Hashtable ht = new Hashtable();
-            ht = Utilities.Utils.ReadFile(File);
+            Hashtable ht = Utilities.Utils.ReadFile(File);
             return FillData(ht);
         }
     }

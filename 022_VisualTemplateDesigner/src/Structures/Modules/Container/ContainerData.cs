@@ -58,8 +58,7 @@ namespace VisualTemplateDesigner.Structures.Modules.Container
 		/// </summary>
 		public TwoColumnsData Clone()
 		{
-			TwoColumnsData data = new TwoColumnsData();
-			data = (TwoColumnsData)this.MemberwiseClone();
+			TwoColumnsData data = (TwoColumnsData)this.MemberwiseClone();
 
 			data.TypeLeft = this.TypeLeft.Clone();
 			data.TypeRight = this.TypeRight.Clone();
@@ -88,8 +87,7 @@ namespace VisualTemplateDesigner.Structures.Modules.Container
 
 		public TwoColumnsData FillData(string File)
 		{
-			System.Collections.Hashtable ht = new System.Collections.Hashtable();
-			ht = Utilities.Utils.ReadFile(File);
+			System.Collections.Hashtable ht = Utilities.Utils.ReadFile(File);
 			return FillData(ht);
 		}
 
@@ -171,8 +169,7 @@ namespace VisualTemplateDesigner.Structures.Modules.Container
 		/// </summary>
 		public ContainerData Clone()
 		{
-			ContainerData data = new ContainerData();
-			data = (ContainerData)this.MemberwiseClone();
+			ContainerData data = (ContainerData)this.MemberwiseClone();
 			data.Zindex = this.Zindex.Clone();
 			return data;
 		}

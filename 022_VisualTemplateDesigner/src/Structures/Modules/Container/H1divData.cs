@@ -595,12 +595,10 @@ namespace VisualTemplateDesigner.Structures.Modules.Container
 		/// </summary>
 		public H1divData Clone()
 		{
-			H1divData result = new H1divData(); 
 			// MemberwiseClone copies every field, value types and strings included, but the object
 			// fields would still be shared with this instance. The Clone calls below replace each
-			// one so the copy can be edited without changing the source. The instance created on
-			// the line above is discarded.
-			result = (H1divData)this.MemberwiseClone();
+			// one so the copy can be edited without changing the source.
+			H1divData result = (H1divData)this.MemberwiseClone();
 
 			// Each object-valued property gets its own Clone here. A new object-valued property
 			// that is not added to this list would stay shared between the original and the copy.
@@ -642,7 +640,7 @@ namespace VisualTemplateDesigner.Structures.Modules.Container
 			H1divData PropsEnt = (H1divData)Props;
 			// Equality compares the two serialized strings, so every serialized property counts,
 			// UpdateHtml included. Two sets that differ only in a flag therefore compare unequal.
-			return PHP_Serializer.Serialize((object)this) == PHP_Serializer.Serialize((object)PropsEnt);
+			return PHP_Serializer.Serialize(this) == PHP_Serializer.Serialize(PropsEnt);
 		}
 
 		#endregion
@@ -655,8 +653,7 @@ namespace VisualTemplateDesigner.Structures.Modules.Container
 		/// </summary>
 		public H1divData FillData(string File)
 		{
-			System.Collections.Hashtable ht = new Hashtable();
-			ht = Utilities.Utils.ReadFile(File);//First Hashtable
+			System.Collections.Hashtable ht = Utilities.Utils.ReadFile(File);//First Hashtable
 			return FillData(ht);
 		}
 

@@ -351,8 +351,7 @@ namespace VisualTemplateDesigner.Structures.Modules.Container
             toolStripButton1.Enabled = false;
             toolStripButton2.Enabled = false;
 
-            ModultreeStruct ms = new ModultreeStruct();
-            ms = (ModultreeStruct)Instances.SelectedModulNode.Tag;
+            ModultreeStruct ms = (ModultreeStruct)Instances.SelectedModulNode.Tag;
             Instances.ProjectData[ms.Hash] = _myWork.Clone();
 
    
@@ -512,8 +511,7 @@ namespace VisualTemplateDesigner.Structures.Modules.Container
                 // One SendEvent then reports the final state.
                 Loading = true;
                 CorrectHash(_hash);
-               logodivData obj = new logodivData();
-                obj = (logodivData)Instances.ProjectData[_hash];
+               logodivData obj = (logodivData)Instances.ProjectData[_hash];
                _myWork = obj.Clone();
                 // In a sub-design the master merge is applied again after a preset loads, so a preset cannot
                 // override the fields the master controls.
@@ -528,8 +526,8 @@ namespace VisualTemplateDesigner.Structures.Modules.Container
         private void toolStripButton4_Click(object sender, EventArgs e)
         {
             // The help file is opened at its contents first and then at this module's topic.
-            Help.ShowHelp((Control)this, helpFile, HelpNavigator.TableOfContents, "");
-            Help.ShowHelp((Control)this, helpFile, HelpNavigator.TopicId, helpID);
+            Help.ShowHelp(this, helpFile, HelpNavigator.TableOfContents, "");
+            Help.ShowHelp(this, helpFile, HelpNavigator.TopicId, helpID);
         }
 
         private void textBox1_TextChanged(object sender, EventArgs e)

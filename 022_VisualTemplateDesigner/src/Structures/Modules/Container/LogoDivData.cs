@@ -100,12 +100,9 @@ namespace VisualTemplateDesigner.Structures.Modules.Container
 
         public logodivData Clone()
         {
-            // The new instance is discarded at once by the next line; only the memberwise copy is
-            // returned.
-            logodivData clone = new logodivData();
             // MemberwiseClone copies the value fields and strings, but the five settings objects
             // would stay shared with this instance, so each is replaced with its own clone below.
-            clone = (logodivData)this.MemberwiseClone();
+            logodivData clone = (logodivData)this.MemberwiseClone();
 
             // logo begin
             clone.LogoBackground = this.LogoBackground.Clone();
@@ -142,8 +139,7 @@ namespace VisualTemplateDesigner.Structures.Modules.Container
         /// </summary>
         public logodivData FillData(string File)
         {
-            Hashtable ht = new Hashtable();
-            ht = Utilities.Utils.ReadFile(File);
+            Hashtable ht = Utilities.Utils.ReadFile(File);
             return FillData(ht);
         }
 

@@ -90,11 +90,9 @@ namespace VisualTemplateDesigner.Structures.Modules.Container {
 		//-- Edit Stop
 
 		public styleabledivData Clone() {
-			styleabledivData c = new styleabledivData();
-			// MemberwiseClone copies every field, so the object made on the line above is
-			// discarded; the copy shares all reference fields with this instance until they are
-			// replaced below.
-			c = (styleabledivData)MemberwiseClone();
+			// MemberwiseClone copies every field; the copy shares all reference fields with this
+			// instance until they are replaced below.
+			styleabledivData c = (styleabledivData)MemberwiseClone();
             // Each nested settings object is cloned so that editing the copy's background, border,
             // shadow, radius or z-index never changes this instance; a new reference-typed field
             // must be added to this list or it stays shared.
@@ -121,8 +119,7 @@ namespace VisualTemplateDesigner.Structures.Modules.Container {
         /// current instance is not changed.
         /// </summary>
         public styleabledivData FillData(string File){
-			Hashtable ht = new Hashtable();
-			ht = Utils.ReadFile(File);
+			Hashtable ht = Utils.ReadFile(File);
 			return FillData(ht);
 		}
         /// <summary>

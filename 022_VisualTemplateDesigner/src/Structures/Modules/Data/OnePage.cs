@@ -95,10 +95,9 @@ namespace VisualTemplateDesigner.Structures.Modules.Data
 
         public OnePage Clone()
         {
-            // The new instance is replaced by MemberwiseClone, so this is a shallow copy; all
-            // fields are value types, so the copy shares no state with the source.
-            OnePage c = new OnePage();
-            c = (OnePage)this.MemberwiseClone();
+            // MemberwiseClone makes a shallow copy; all fields are value types, so the copy shares
+            // no state with the source.
+            OnePage c = (OnePage)this.MemberwiseClone();
             return c;
         }
     }

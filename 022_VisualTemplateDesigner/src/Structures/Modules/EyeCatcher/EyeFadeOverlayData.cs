@@ -68,10 +68,9 @@ namespace VisualTemplateDesigner.Structures.Modules.EyeCatcher
 
         public EyeFadeOverlayData Clone()
         {
-            EyeFadeOverlayData c = new EyeFadeOverlayData();
             // Both backgrounds must be cloned separately. Otherwise a copy and its original would
             // share one fill object.
-            c = (EyeFadeOverlayData)this.MemberwiseClone();
+            EyeFadeOverlayData c = (EyeFadeOverlayData)this.MemberwiseClone();
             c.Zindex = this.Zindex.Clone();
             c.LeftBackground = this.LeftBackground.Clone();
             c.RightBackground = this.RightBackground.Clone();

@@ -247,13 +247,11 @@ namespace VisualTemplateDesigner.Structures.Modules.EyeCatcher
         /// </summary>
         public EyeOverlayData Clone()
         {
-            EyeOverlayData _clone = new EyeOverlayData();
-
             // MemberwiseClone copies every field, but the four groups would still be shared with
             // this instance. Lines below give the copy its own groups, so editing one side leaves
             // the other unchanged. The string fields can stay shared because strings are
             // immutable.
-            _clone = (EyeOverlayData)this.MemberwiseClone();
+            EyeOverlayData _clone = (EyeOverlayData)this.MemberwiseClone();
             // A group set to null through its setter makes this line throw a
             // NullReferenceException.
             _clone.TypeH1Para = this.TypeH1Para.Clone();

@@ -98,10 +98,9 @@ namespace VisualTemplateDesigner.Structures.Modules.EyeCatcher
         #region public/methods
         public H1OverlayData Clone()
         {
-            H1OverlayData c = new H1OverlayData();
-            // The new instance above is replaced at once. MemberwiseClone copies the ints and
-            // strings, but the nested objects would still be shared with the original.
-            c = (H1OverlayData)this.MemberwiseClone();
+            // MemberwiseClone copies the ints and strings, but the nested objects would still be
+            // shared with the original.
+            H1OverlayData c = (H1OverlayData)this.MemberwiseClone();
             // Each nested style is cloned so that editing the copy never changes the original. A
             // new reference-type field must be added to this list too.
             c.H1Font = this.H1Font.Clone();

@@ -50,10 +50,9 @@ namespace VisualTemplateDesigner.Structures.Modules.EyeCatcher
 
         public ModulOverlayData Clone()
         {
-            ModulOverlayData c = new ModulOverlayData();
             // Modul and File are strings, so a shallow copy is enough for them. Only Zindex needs
             // its own copy.
-            c = (ModulOverlayData)this.MemberwiseClone();
+            ModulOverlayData c = (ModulOverlayData)this.MemberwiseClone();
             c.Zindex = this.Zindex.Clone();
             return c;
         }

@@ -78,10 +78,9 @@ namespace VisualTemplateDesigner.Structures.Modules.EyeCatcher
 
         public MoveOverlayData Clone()
         {
-            MoveOverlayData c = new MoveOverlayData();
-            // The object built by the constructor is discarded. The clone copies the current field
-            // values, and only the two reference fields are copied apart below.
-            c = (MoveOverlayData)this.MemberwiseClone();
+            // The clone copies the current field values, and only the two reference fields are
+            // copied apart below.
+            MoveOverlayData c = (MoveOverlayData)this.MemberwiseClone();
             c.ArrowColor = this.ArrowColor.Clone();
             c.Zindex = this.Zindex.Clone();
             return c;

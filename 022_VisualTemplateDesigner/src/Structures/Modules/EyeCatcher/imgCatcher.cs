@@ -118,8 +118,8 @@ namespace VisualTemplateDesigner.Structures.Modules.EyeCatcher
 
             if (File.Exists(helpFile)) toolStripButton4.Visible = true;
 
-            LangCtrl.LangCtrl Hid = new LangCtrl.LangCtrl(LangCtrl.Language.HelpIndex);
-            helpID =  Hid.GetMessage("edit.cat.eyecatcher."+ this.Name);
+            LangCtrl.LangCtrl helpIndex = new LangCtrl.LangCtrl(LangCtrl.Language.HelpIndex);
+            helpID =  helpIndex.GetMessage("edit.cat.eyecatcher."+ this.Name);
 
             comboBox6.Items.Clear();
             comboBox6.Items.Add(LangCtrl.Language.GetComText("_always"));
@@ -451,8 +451,7 @@ namespace VisualTemplateDesigner.Structures.Modules.EyeCatcher
             InternClasses.Instances.MustSave = false;
             toolStripButton1.Enabled = false;
             toolStripButton2.Enabled = false;
-            InternClasses.ModultreeStruct Struct = new InternClasses.ModultreeStruct();
-            Struct = (InternClasses.ModultreeStruct)InternClasses.Instances.SelectedModulNode.Tag;
+            InternClasses.ModultreeStruct Struct = (InternClasses.ModultreeStruct)InternClasses.Instances.SelectedModulNode.Tag;
             InternClasses.Instances.ProjectData[Struct.Hash] = _myWork.Clone();
         }
 
@@ -513,10 +512,9 @@ namespace VisualTemplateDesigner.Structures.Modules.EyeCatcher
                 // event is then sent for the whole preset.
                 Loading = true;
                 CorrectHash(_hash);
-                imgCatcherData Work = new imgCatcherData();
                 // This reads back the entry that CorrectHash has just written under _hash, and it
                 // is cloned so later edits do not change the stored entry.
-                Work = (imgCatcherData)InternClasses.Instances.ProjectData[_hash];
+                imgCatcherData Work = (imgCatcherData)InternClasses.Instances.ProjectData[_hash];
                 _myWork = Work.Clone();
                 LoadControls();
                 Loading = false;
@@ -599,8 +597,7 @@ namespace VisualTemplateDesigner.Structures.Modules.EyeCatcher
             InternClasses.Instances.MustSave = false;
             toolStripButton1.Enabled = false;
             toolStripButton2.Enabled = false;
-            InternClasses.ModultreeStruct Struct = new InternClasses.ModultreeStruct();
-            Struct = (InternClasses.ModultreeStruct)InternClasses.Instances.SelectedModulNode.Tag;
+            InternClasses.ModultreeStruct Struct = (InternClasses.ModultreeStruct)InternClasses.Instances.SelectedModulNode.Tag;
             InternClasses.Instances.ProjectData[Struct.Hash] = _myWork.Clone();
         }
 

@@ -290,11 +290,10 @@ namespace VisualTemplateDesigner.Structures.Modules.EyeCatcher
 
         public imgCatcherData Clone()
         {
-            imgCatcherData c = new imgCatcherData();
-            // MemberwiseClone copies every value and string field, so the copy made on the line
-            // above is discarded. The reference fields below must each be replaced, or the copy
-            // would share and mutate the same objects as this instance.
-            c = (imgCatcherData)this.MemberwiseClone();
+            // MemberwiseClone copies every value and string field. The reference fields below must
+            // each be replaced, or the copy would share and mutate the same objects as this
+            // instance.
+            imgCatcherData c = (imgCatcherData)this.MemberwiseClone();
             // Each nested settings object is cloned separately so editing the copy's background,
             // radius, border, shadow or overlays leaves this instance unchanged. Any new
             // reference-type field added to this class needs its own line here.
@@ -334,11 +333,9 @@ namespace VisualTemplateDesigner.Structures.Modules.EyeCatcher
         /// 
         public imgCatcherData FillData(string File)
         {
-            Hashtable ht = new Hashtable();
-
             // The hashtable read from the file is passed on unchanged, so a saved file and an
             // in-memory hashtable load through the same path.
-            ht = Utils.ReadFile(File);
+            Hashtable ht = Utils.ReadFile(File);
 
             return FillData(ht);
         }

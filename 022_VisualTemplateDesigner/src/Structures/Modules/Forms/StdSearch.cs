@@ -70,8 +70,8 @@ namespace VisualTemplateDesigner.Structures.Modules.Forms {
             LangCtrl.LangCtrl lg1 = new LangCtrl.LangCtrl(Settings.LanguageFullPath + "components.ini");
             // The help button stays hidden unless the help file exists.
             if (System.IO.File.Exists(helpFile)) toolStripButton4.Visible = true;
-            LangCtrl.LangCtrl lg4 = new LangCtrl.LangCtrl(LangCtrl.Language.HelpIndex);
-            helpID = lg4.GetMessage("edit.cat.forms." + this.Name);
+            LangCtrl.LangCtrl helpIndex = new LangCtrl.LangCtrl(LangCtrl.Language.HelpIndex);
+            helpID = helpIndex.GetMessage("edit.cat.forms." + this.Name);
             // When tooltips are off, the texts are cleared. The buttons show images only, so their
             // text appears only as a tooltip.
             if (DataObjects.ProgramSettings.Setup.ShowTooltips) {
@@ -455,8 +455,7 @@ namespace VisualTemplateDesigner.Structures.Modules.Forms {
             VisualTemplateDesigner.InternClasses.Instances.MustSave = false;
             toolStripButton1.Enabled = false;
             toolStripButton2.Enabled = false;
-            VisualTemplateDesigner.InternClasses.ModultreeStruct ms = new VisualTemplateDesigner.InternClasses.ModultreeStruct();
-            ms = (VisualTemplateDesigner.InternClasses.ModultreeStruct)VisualTemplateDesigner.InternClasses.Instances.SelectedModulNode.Tag;
+            VisualTemplateDesigner.InternClasses.ModultreeStruct ms = (VisualTemplateDesigner.InternClasses.ModultreeStruct)VisualTemplateDesigner.InternClasses.Instances.SelectedModulNode.Tag;
             VisualTemplateDesigner.InternClasses.Instances.ProjectData[ms.Hash] = _myWork.Clone();
         }
         /// <summary>
@@ -584,9 +583,8 @@ namespace VisualTemplateDesigner.Structures.Modules.Forms {
             if (ps.DialogResult == DialogResult.OK) {
                 Loading = true;
                 CorrectHash(_hash);
-                StdSearchData dd = new StdSearchData();
                 // Reads back the entry that CorrectHash has just written for this module's hash.
-                dd = (StdSearchData)VisualTemplateDesigner.InternClasses.Instances.ProjectData[_hash];
+                StdSearchData dd = (StdSearchData)VisualTemplateDesigner.InternClasses.Instances.ProjectData[_hash];
                 _myWork = dd.Clone(); LoadControls();
                 Loading = false;
                 SendEvent();

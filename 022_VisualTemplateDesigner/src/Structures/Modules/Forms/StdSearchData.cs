@@ -133,13 +133,11 @@ namespace VisualTemplateDesigner.Structures.Modules.Forms
 
 		/// <summary>
 		/// MemberwiseClone copies the value and string fields; each reference part is then replaced
-		/// by its own Clone so editing the copy never changes the source. The FontData allocated
-		/// first is thrown away at once.
+		/// by its own Clone so editing the copy never changes the source.
 		/// </summary>
 		public StdSearchData Clone()
 		{
-			StdSearchData data = new StdSearchData();
-			data = (StdSearchData)this.MemberwiseClone();
+			StdSearchData data = (StdSearchData)this.MemberwiseClone();
 
 			data.Background = this.Background.Clone();
 			data.Radius = this.Radius.Clone();
@@ -195,8 +193,7 @@ namespace VisualTemplateDesigner.Structures.Modules.Forms
 		/// </summary>
 		public StdSearchData FillData(string File)
 		{
-			System.Collections.Hashtable ht = new System.Collections.Hashtable();
-			ht = Utilities.Utils.ReadFile(File);
+			System.Collections.Hashtable ht = Utilities.Utils.ReadFile(File);
 			return FillData(ht);
 		}
 

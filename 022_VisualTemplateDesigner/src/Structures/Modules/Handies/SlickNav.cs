@@ -190,11 +190,10 @@ namespace VisualTemplateDesigner.Structures.Modules.Handies {
         /// Creates a new SlickNav object and assigns all values to it
         /// </summary>
         public SlickNav Clone() {
-            SlickNav c = new SlickNav();
             // MemberwiseClone copies every field, so the copy at first shares the AdvancedQueries,
             // Advanced and OnePage instances with this object. Strings and value fields need no
             // further work.
-            c = (SlickNav)this.MemberwiseClone();
+            SlickNav c = (SlickNav)this.MemberwiseClone();
 
             // Give the copy its own nested objects so that editing the clone's queries, z-index or
             // one-page data leaves the original unchanged. Any new reference-typed field needs a
@@ -222,10 +221,9 @@ namespace VisualTemplateDesigner.Structures.Modules.Handies {
         /// </summary>
         /// <param name="file"></param>
         public SlickNav FillData(string file) {
-            Hashtable t = new Hashtable();
             SlickNav c = new SlickNav();
 
-            t = Utils.ReadFile(file);
+            Hashtable t = Utils.ReadFile(file);
             // This fills the flat fields from the file's keys. Fields whose key is missing keep
             // the constructor defaults, such as zIndex 200 and the default colours.
             c = (SlickNav)Utils.HashtableToObject(t, c);
@@ -263,10 +261,9 @@ namespace VisualTemplateDesigner.Structures.Modules.Handies {
         /// </summary>
         /// <param name="file"></param>
         public SlickNav Fill(string file) {
-            Hashtable t = new Hashtable();
             SlickNav c = new SlickNav();
 
-            t = Utils.ReadFile(file);
+            Hashtable t = Utils.ReadFile(file);
             // Flat fields are read the same way as in FillData, and missing keys keep their
             // defaults.
             c = (SlickNav)Utils.HashtableToObject(t, c);

@@ -241,11 +241,10 @@ namespace VisualTemplateDesigner.Structures.Modules.Handies {
         /// unchanged.
         /// </summary>
         public SlideInData Clone() {
-            SlideInData c = new SlideInData();
             // MemberwiseClone copies every field at once. Strings, ints and bools need nothing
             // more, because strings are immutable and the others are values. The nested holders
             // are still shared at this point.
-            c = (SlideInData)MemberwiseClone();
+            SlideInData c = (SlideInData)MemberwiseClone();
             // Each reference-typed property is replaced with its own Clone. A holder property
             // added to the class later needs a matching line here, or the copy and the original
             // will keep sharing it.
@@ -390,11 +389,10 @@ namespace VisualTemplateDesigner.Structures.Modules.Handies {
         /// result is the return value.
         /// </summary>
         public SlideInData FillData(string File) {
-            System.Collections.Hashtable View = new System.Collections.Hashtable();
-            View = Utilities.Utils.ReadFile(File);
+            System.Collections.Hashtable ht = Utilities.Utils.ReadFile(File);
             // All nested-object handling and default values come from the Hashtable overload, so a
             // file and an in-memory table give the same result for the same contents.
-            return FillData(View);
+            return FillData(ht);
         }
 
 

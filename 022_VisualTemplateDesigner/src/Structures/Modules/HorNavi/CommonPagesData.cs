@@ -129,14 +129,11 @@ namespace VisualTemplateDesigner.Structures.Modules.HorNavi
         
         public CommonPagesData Clone()
         {
-            // This instance is immediately replaced by the MemberwiseClone result, so only the
-            // copy below matters.
-            CommonPagesData c = new CommonPagesData();
             // MemberwiseClone copies value fields and strings directly; the reference-typed style
             // blocks would still be shared with the source, so each one is replaced by its own
             // Clone below. Adding a new nested style field means adding a line here too, or the
             // copy and the original will edit the same object.
-            c = (CommonPagesData)this.MemberwiseClone();
+            CommonPagesData c = (CommonPagesData)this.MemberwiseClone();
             c.Background = Background.Clone();
             c.Radius = Radius.Clone();
             c.Border = Border.Clone();
@@ -182,8 +179,7 @@ namespace VisualTemplateDesigner.Structures.Modules.HorNavi
         /// </summary>
         public CommonPagesData FillData(string File)
         {
-            Hashtable ht = new Hashtable();
-            ht = Utils.ReadFile(File);
+            Hashtable ht = Utils.ReadFile(File);
             return FillData(ht);
         }
 

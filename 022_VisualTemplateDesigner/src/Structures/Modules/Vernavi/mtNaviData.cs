@@ -282,10 +282,9 @@ namespace VisualTemplateDesigner.Structures.Modules.Vernavi
         /// </summary>
         public mtNaviData Clone()
         {
-            mtNaviData dest = new mtNaviData();
             // This copy still points at the same style objects as this instance until the
             // assignments below replace each one.
-            dest=(mtNaviData)this.MemberwiseClone();
+            mtNaviData dest = (mtNaviData)this.MemberwiseClone();
             dest.MtFont = this.MtFont.Clone();
             dest.MtFontHover = this.MtFontHover.Clone();
             dest.Background = this.Background.Clone();
@@ -511,9 +510,7 @@ namespace VisualTemplateDesigner.Structures.Modules.Vernavi
         /// </summary>
         public mtNaviData FillData(String File)
         {
-            // This empty table is replaced by the one ReadFile returns.
-            System.Collections.Hashtable ret = new System.Collections.Hashtable();
-            ret = Utilities.Utils.ReadFile(File);
+            System.Collections.Hashtable ret = Utilities.Utils.ReadFile(File);
             return FillData(ret);
         }
 

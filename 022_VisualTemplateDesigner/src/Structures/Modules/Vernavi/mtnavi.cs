@@ -411,14 +411,14 @@ namespace VisualTemplateDesigner.Structures.Modules.Vernavi {
         /// </summary>
         private void mtnavi_Invalidated(object sender, InvalidateEventArgs e) {
 
-            UpdateInfo UCMD = (UpdateInfo)this.Tag;
-            if (UCMD.Ok) {
+            UpdateInfo ui = (UpdateInfo)this.Tag;
+            if (ui.Ok) {
                 toolStripButton1.PerformClick();
-                UCMD.Ok = false;
+                ui.Ok = false;
             }
-            if (UCMD.Cancel) {
+            if (ui.Cancel) {
                 toolStripButton2.PerformClick();
-                UCMD.Cancel = false;
+                ui.Cancel = false;
             }
         }
 
@@ -607,9 +607,7 @@ namespace VisualTemplateDesigner.Structures.Modules.Vernavi {
                 _myWork.TitleRadius = dom.TitleRadius.Clone();
                 // The font is taken from the master, then its colour fields are put back from the
                 // sub design, so only the colour stays local.
-                DataObjects.FontData TitleFont = new DataObjects.FontData();
-
-                TitleFont = dom.TitleFont.Clone();
+                DataObjects.FontData TitleFont = dom.TitleFont.Clone();
                 TitleFont.ColorActive = _myWork.TitleFont.ColorActive;
                 TitleFont.ColorInheritActive = _myWork.TitleFont.ColorInheritActive;
                 TitleFont.ColorSave = _myWork.TitleFont.ColorSave;
@@ -618,8 +616,7 @@ namespace VisualTemplateDesigner.Structures.Modules.Vernavi {
 
                 // The same rule for borders: size and style follow the master, while the colour of
                 // every side and both inherit flags stay from the sub design.
-                DataObjects.BorderData TitleBorder = new DataObjects.BorderData();
-                TitleBorder = dom.TitleBorder.Clone();
+                DataObjects.BorderData TitleBorder = dom.TitleBorder.Clone();
                 TitleBorder.All.Color = _myWork.TitleBorder.All.Color.Clone();
                 TitleBorder.Top.Color = _myWork.TitleBorder.Top.Color.Clone();
                 TitleBorder.Right.Color = _myWork.TitleBorder.Right.Color.Clone();
@@ -641,8 +638,7 @@ namespace VisualTemplateDesigner.Structures.Modules.Vernavi {
                 _myWork.OwerflowHidden = dom.OwerflowHidden;
                 _myWork.NavPadding = dom.NavPadding.Clone();
                 _myWork.NavRadius = dom.NavRadius.Clone();
-                DataObjects.BorderData NavBorder = new DataObjects.BorderData();
-                NavBorder = dom.NavBorder.Clone();
+                DataObjects.BorderData NavBorder = dom.NavBorder.Clone();
                 NavBorder.All.Color = _myWork.NavBorder.All.Color.Clone();
                 NavBorder.Top.Color = _myWork.NavBorder.Top.Color.Clone();
                 NavBorder.Right.Color = _myWork.NavBorder.Right.Color.Clone();
@@ -661,24 +657,21 @@ namespace VisualTemplateDesigner.Structures.Modules.Vernavi {
                 _myWork.ItemPadding = dom.ItemPadding;
                 _myWork.Radius = dom.Radius.Clone();
                 _myWork.RadiusHover = dom.RadiusHover.Clone();
-                DataObjects.FontData MtFont = new DataObjects.FontData();
-                MtFont = dom.MtFont.Clone();
+                DataObjects.FontData MtFont = dom.MtFont.Clone();
                 MtFont.ColorActive = _myWork.MtFont.ColorActive;
                 MtFont.ColorInheritActive = _myWork.MtFont.ColorInheritActive;
                 MtFont.ColorSave = _myWork.MtFont.ColorSave;
                 MtFont.Color = _myWork.MtFont.Color;
                 _myWork.MtFont = MtFont.Clone();
 
-                DataObjects.FontData MtFontHover = new DataObjects.FontData();
-                MtFontHover = dom.MtFontHover.Clone();
+                DataObjects.FontData MtFontHover = dom.MtFontHover.Clone();
                 MtFontHover.ColorActive = _myWork.MtFontHover.ColorActive;
                 MtFontHover.ColorInheritActive = _myWork.MtFontHover.ColorInheritActive;
                 MtFontHover.ColorSave = _myWork.MtFontHover.ColorSave;
                 MtFontHover.Color = _myWork.MtFontHover.Color;
                 _myWork.MtFontHover = MtFontHover.Clone();
 
-                DataObjects.BorderData BorderNorm = new DataObjects.BorderData();
-                BorderNorm = dom.Border.Clone();
+                DataObjects.BorderData BorderNorm = dom.Border.Clone();
                 BorderNorm.All.Color = _myWork.Border.All.Color.Clone();
                 BorderNorm.Top.Color = _myWork.Border.Top.Color.Clone();
                 BorderNorm.Right.Color = _myWork.Border.Right.Color.Clone();
@@ -688,8 +681,7 @@ namespace VisualTemplateDesigner.Structures.Modules.Vernavi {
                 BorderNorm.ColorInherit = _myWork.Border.ColorInherit;
                 _myWork.Border = BorderNorm.Clone();
 
-                DataObjects.BorderData BorderHover = new DataObjects.BorderData();
-                BorderHover = dom.BorderHover.Clone();
+                DataObjects.BorderData BorderHover = dom.BorderHover.Clone();
                 BorderHover.All.Color = _myWork.BorderHover.All.Color.Clone();
                 BorderHover.Top.Color = _myWork.BorderHover.Top.Color.Clone();
                 BorderHover.Right.Color = _myWork.BorderHover.Right.Color.Clone();
@@ -849,8 +841,7 @@ namespace VisualTemplateDesigner.Structures.Modules.Vernavi {
             toolStripButton2.Enabled = false;
 
             // #42 FIXED
-            InternClasses.ModultreeStruct fixedNode = new InternClasses.ModultreeStruct();
-            fixedNode = (InternClasses.ModultreeStruct)InternClasses.Instances.SelectedModulNode.Tag;
+            InternClasses.ModultreeStruct fixedNode = (InternClasses.ModultreeStruct)InternClasses.Instances.SelectedModulNode.Tag;
             InternClasses.Instances.ProjectData[fixedNode.Hash] = _myWork.Clone();
 
         }
@@ -870,14 +861,14 @@ namespace VisualTemplateDesigner.Structures.Modules.Vernavi {
         }
 
         private void FennevelEdit_Invalidated(object sender, InvalidateEventArgs e) {
-            UpdateInfo UCMD = (UpdateInfo)this.Tag;
-            if (UCMD.Ok) {
+            UpdateInfo ui = (UpdateInfo)this.Tag;
+            if (ui.Ok) {
                 toolStripButton1.PerformClick();
-                UCMD.Ok = false;
+                ui.Ok = false;
             }
-            if (UCMD.Cancel) {
+            if (ui.Cancel) {
                 toolStripButton2.PerformClick();
-                UCMD.Cancel = false;
+                ui.Cancel = false;
             }
         }
 
@@ -915,8 +906,7 @@ namespace VisualTemplateDesigner.Structures.Modules.Vernavi {
                 // nothing, then a single SendEvent reports the whole preset.
                 Loading = true;
                 CorrectHash(_hash);
-                mtNaviData dom = new mtNaviData();
-                dom = (mtNaviData)InternClasses.Instances.ProjectData[_hash];
+                mtNaviData dom = (mtNaviData)InternClasses.Instances.ProjectData[_hash];
                 _myWork = dom.Clone();
                 LoadControls();
                 Loading = false;

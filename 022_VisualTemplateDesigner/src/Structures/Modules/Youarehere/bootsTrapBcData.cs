@@ -114,12 +114,9 @@ namespace VisualTemplateDesigner.Structures.Modules.Youarehere
         /// <returns></returns>
         public bootsTrapBcData Clone()
         {
-            // This new instance is overwritten by the next line and serves only as a typed start
-            // value.
-            bootsTrapBcData dv = new bootsTrapBcData();
             // MemberwiseClone copies the value fields and strings but leaves every nested object
             // shared with the source.
-            dv = (bootsTrapBcData)this.MemberwiseClone();
+            bootsTrapBcData dv = (bootsTrapBcData)this.MemberwiseClone();
             // Each nested object is replaced by its own clone so edits on the copy never reach the
             // original; a new nested property must be added here too.
             dv.LinkFont = LinkFont.Clone();
@@ -155,9 +152,7 @@ namespace VisualTemplateDesigner.Structures.Modules.Youarehere
         /// <returns></returns>
         public bootsTrapBcData FillData(string File)
         {
-            System.Collections.Hashtable ht = new System.Collections.Hashtable();
-            // The table built above is discarded; ReadFile supplies the one actually used.
-            ht = Utilities.Utils.ReadFile(File);
+            System.Collections.Hashtable ht = Utilities.Utils.ReadFile(File);
             return FillData(ht);
         }
         /// <summary>

@@ -114,8 +114,7 @@ namespace VisualTemplateDesigner.Structures.Modules.Hor.Navis
 		/// </summary>
 		public  DropDownData Clone()
 		{
-			DropDownData oo = new DropDownData();
-			oo = (DropDownData)MemberwiseClone();
+			DropDownData oo = (DropDownData)MemberwiseClone();
 			// Deep clone on objects
 			oo.Background = Background.Clone();
 			oo.Border = Border.Clone();
@@ -285,8 +284,7 @@ namespace VisualTemplateDesigner.Structures.Modules.Hor.Navis
 		/// </summary>
 		public DropDownData FillData(string File)
 		{
-			Hashtable ht = new Hashtable();
-			ht = Utilities.Utils.ReadFile(File);
+			Hashtable ht = Utilities.Utils.ReadFile(File);
 			return FillData(ht);
 		}
 		
