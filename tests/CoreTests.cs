@@ -12,7 +12,7 @@ using Xunit;
 namespace VisualTemplateDesigner.Tests
 {
     /// <summary>
-    /// 022's core services. The user folders of Settings (and of DataObjects.ProgramPathes) are
+    /// The main part's core services. The user folders of Settings (and of DataObjects.ProgramPathes) are
     /// moved under a temp home, and the program folder is the test's bin folder, where the build
     /// copies the data shipped beside the exe.
     /// </summary>

@@ -12,7 +12,7 @@ using Xunit;
 namespace VisualTemplateDesigner.Tests
 {
     /// <summary>
-    /// 022's structures and modules: the trees StructureSelector builds, the editors the structure
+    /// The main part's structures and modules: the trees StructureSelector builds, the editors the structure
     /// and module selections open, and the data they hand to the preview and keep. There is no PHP
     /// process here: a batch stays in the sync folder (command.dat), where the tests read it, and
     /// result.ini (PHP's answer to InitStructure) is written by the test.

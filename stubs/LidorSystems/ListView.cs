@@ -1,5 +1,5 @@
 // Stand-in for LidorSystems IntegralUI (a bought WinForms control suite), written from its callers
-// in this tree: the multi-column list view of the language editors (007 LangEditor, UcpLangEditor),
+// in this tree: the multi-column list view of the language editors (ObroRa LangEditor, UcpLangEditor),
 // whose cells can host a control, built on the WinForms ListView in detail view. The style
 // objects the designers set are kept as plain settings.
 using System;

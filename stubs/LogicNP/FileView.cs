@@ -1,5 +1,5 @@
 // Stand-in for LogicNP FileView (a bought shell file-list control), written from its callers in
-// this tree (014 Import, CatManager): a WinForms ListView that lists the files of a real folder
+// this tree (ImportDialogs Import, CatManager): a WinForms ListView that lists the files of a real folder
 // (name, size, type, date, picture width and height, thumbnails), filtered by a pattern, with the
 // events, sorting and selection the callers use. A PIDL here is just the folder's path.
 using System;

@@ -1,5 +1,5 @@
 // Stand-in for LogicNP FolderView and ShComboBox (bought shell folder-tree and folder-combo
-// controls), written from their callers in this tree (014 Import): a WinForms TreeView of the real
+// controls), written from their callers in this tree (ImportDialogs Import): a WinForms TreeView of the real
 // folders, filled as nodes open, that shows the selected folder in the FileView linked to it, and a
 // WinForms ComboBox listing the path of the folder selected in its FolderView.
 using System;

@@ -1,5 +1,5 @@
-// Stand-in for Str-ColorPicker.exe, the stand-alone program of 003_StrColorPicker that the main
-// window's Tools menu starts by its relative name: it shows part 003's colour picker on its own.
+// Stand-in for Str-ColorPicker.exe, the stand-alone program of StrColorPicker that the main
+// window's Tools menu starts by its relative name: it shows the StrColorPicker part's colour picker on its own.
 // The build compiles it beside VisualTemplateDesigner.exe, whose StrColorPicker.frmColorPicker it runs.
 using System.Drawing;
 using System.Windows.Forms;

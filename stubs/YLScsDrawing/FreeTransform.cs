@@ -1,6 +1,6 @@
 // Stands in for YLScsDrawing.Imaging.Filters.FreeTransform (a free image-warping library, not served
 // by any registry): maps a bitmap onto any four corners by a projective transform, written from
-// 013_ImagingSDK's _Transform, the one caller.
+// ImagingSDK's _Transform, the one caller.
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;

@@ -5,7 +5,7 @@ using static VisualTemplateDesigner.InternClasses.Instances;
 namespace VisualTemplateDesigner.ParaEditors
 {
     /// <summary>
-    /// Settings of the calendar sheet paragraph: the calendar tile that 002's CalSheetFX draws
+    /// Settings of the calendar sheet paragraph: the calendar tile that CalSheet's CalSheetFX draws
     /// (Objects.CalSimple: colours, roundness, stretch, square form), kept as paragraph data.
     /// </summary>
     public class CalSheetData : Objects.CalSimple

@@ -5,7 +5,7 @@ namespace VisualTemplateDesigner.ParaEditors
 {
     /// <summary>
     /// Editor of the calendar sheet (CalSheetData). Before each update the calendar tile is drawn
-    /// anew from the data (002's CalSheetFX) into the project's calender.png, and copied to the
+    /// anew from the data (CalSheet's CalSheetFX) into the project's calender.png, and copied to the
     /// site's images as ParagraphFunctions.GetCal does, so the preview shows the new tile.
     /// </summary>
     public partial class CalSheet : ParaEditorBase<CalSheetData>
