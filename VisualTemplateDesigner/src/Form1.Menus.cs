@@ -640,11 +640,10 @@ namespace VisualTemplateDesigner
             // The split button is disabled during the switch so it cannot re-enter ChangeEditMode.
             toolStripSplitButton1.Enabled = false;
             LangCtrl.LangCtrl lc = new LangCtrl.LangCtrl(LangCtrl.Language.LanguagePath + "program.ini");
-            object prevNodeSave = NodeSave;
             ChangeEditMode(EditModes.Paragraphs);
             toolStripSplitButton1.Enabled = true;
-            // ChangeEditMode stores a new NodeSave only when the switch really happened.
-            if (ReferenceEquals(NodeSave, prevNodeSave)) return;
+            // ChangeEditMode puts the paragraph tree in only when the switch really happened.
+            if (treeView1.Nodes[0] != InternClasses.Instances.ParagraphStruct) return;
             toolStripSplitButton1.Text = lc.GetMessage("_mode_paragraphs");
             toolStripSplitButton1.Image = toolStripMenuItem2.Image;
             toolStripMenuItem1.Enabled = true;
