@@ -244,14 +244,22 @@ namespace ObroRa
             {
                 if ((MainPages[pid].Parent == id) && (MainPages[pid].State == "0" || MainPages[pid].State == "1"))
                 {
-                    // A page sharing its sort value with an earlier sibling gets its own key.
-                    reg.Add(reg[MainPages[pid].Sort] == null ? MainPages[pid].Sort : MainPages[pid].Sort + " " + pid, pid);
+                    AddBySort(reg, MainPages[pid].Sort, pid);
                 }
             }
 
             if (reg.Count > 1)
                 reg = TopicSort(reg);
             return reg;
+        }
+
+        /// <summary>
+        /// Adds id under its sort value; an id whose sort value an earlier entry already holds gets
+        /// the id appended to its key, so each key holds one id.
+        /// </summary>
+        void AddBySort(NameValueCollection list, string sort, string id)
+        {
+            list.Add(list[sort] == null ? sort : sort + " " + id, id);
         }
 
         /// <summary>
@@ -336,7 +344,7 @@ namespace ObroRa
                 // Only paragraphs with State "0" are listed, one group per ContentMode value.
                 if (Paragraphs[paraid].State == "0" && Paragraphs[paraid].ContentMode == "content")
                 {
-                    key_value.Add(key_value[Paragraphs[paraid].Sort] == null ? Paragraphs[paraid].Sort : Paragraphs[paraid].Sort + " " + paraid, paraid);
+                    AddBySort(key_value, Paragraphs[paraid].Sort, paraid);
                 }
 
                 // Re-sorting after each add still leaves the collection in key order once the loop
@@ -383,7 +391,7 @@ namespace ObroRa
                     paraid = id2inc;
                     if (Paragraphs[paraid].State == "0" && Paragraphs[paraid].ContentMode == "topbar")
                     {
-                        key_value.Add(key_value[Paragraphs[paraid].Sort] == null ? Paragraphs[paraid].Sort : Paragraphs[paraid].Sort + " " + paraid, paraid);
+                        AddBySort(key_value, Paragraphs[paraid].Sort, paraid);
                     }
 
                     if (key_value.Count > 1)
@@ -417,7 +425,7 @@ namespace ObroRa
                     paraid = id2inc;
                     if (Paragraphs[paraid].State == "0" && Paragraphs[paraid].ContentMode == "topicbar")
                     {
-                        key_value.Add(key_value[Paragraphs[paraid].Sort] == null ? Paragraphs[paraid].Sort : Paragraphs[paraid].Sort + " " + paraid, paraid);
+                        AddBySort(key_value, Paragraphs[paraid].Sort, paraid);
                     }
 
                     if (key_value.Count > 1)
@@ -451,7 +459,7 @@ namespace ObroRa
                     paraid = id2inc;
                     if (Paragraphs[paraid].State == "0" && Paragraphs[paraid].ContentMode == "sidebar")
                     {
-                        key_value.Add(key_value[Paragraphs[paraid].Sort] == null ? Paragraphs[paraid].Sort : Paragraphs[paraid].Sort + " " + paraid, paraid);
+                        AddBySort(key_value, Paragraphs[paraid].Sort, paraid);
                     }
 
                     if (key_value.Count > 1)
@@ -485,7 +493,7 @@ namespace ObroRa
                     paraid = id2inc;
                     if (Paragraphs[paraid].State == "0" && Paragraphs[paraid].ContentMode == "bottombar")
                     {
-                        key_value.Add(key_value[Paragraphs[paraid].Sort] == null ? Paragraphs[paraid].Sort : Paragraphs[paraid].Sort + " " + paraid, paraid);
+                        AddBySort(key_value, Paragraphs[paraid].Sort, paraid);
                     }
 
                     if (key_value.Count > 1)
