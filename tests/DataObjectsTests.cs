@@ -46,10 +46,13 @@ namespace VisualTemplateDesigner.Tests
             Settings.MyProjectWorkPath = TestUtil.TempDir() + "/";
             var cd = new ColumnData();
             cd.SideBar = Styled();
+            cd.Index = 2;
+            cd.SynchHeight = false;
             Utils.SavePhpSerialized(cd, Settings.MyProjectWorkPath + "columns.dat");
 
             ColumnData back = new ColumnData().FillData("columns.dat");
             Assert.True(back.IsEqual(cd));
+            Assert.Equal((2, false), (back.Index, back.SynchHeight));
             Assert.Equal("ab12.jpg", back.SideBar.Background.BackGroundImage.HashName);
             Assert.Equal("hatch.png", back.SideBar.Background.BackDeco.HatchFile);
             Assert.Equal(7, back.SideBar.Radius.TopLeft);

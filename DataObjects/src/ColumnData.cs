@@ -80,14 +80,15 @@ namespace DataObjects
         }
 
         /// <summary>
-        /// File is appended to Settings.MyProjectWorkPath. Only the SideBar, ContentBar and
-        /// TopicBar keys are read, so Index and SynchHeight keep their defaults of 0 and true. A
-        /// missing bar key leaves a default ColumnItem.
+        /// File is appended to Settings.MyProjectWorkPath. Index and SynchHeight are read by
+        /// HashtableToObject, the SideBar, ContentBar and TopicBar keys below. A missing key keeps
+        /// its default.
         /// </summary>
         public ColumnData FillData(string File)
         {
             ColumnData data = new ColumnData();
             Hashtable ht = Utils.ReadFile(Settings.MyProjectWorkPath + File);
+            data = (ColumnData)Utils.HashtableToObject(ht, data);
             foreach (string k in ht.Keys)
             {
                 if ((k == "SideBar"))
