@@ -135,6 +135,9 @@ namespace VisualTemplateDesigner.Tests
             using (var g = Graphics.FromImage(pic)) g.Clear(Color.Blue);
             var t = new Transform { Points = new[] { new Point(10, 0), new Point(30, 0), new Point(40, 40), new Point(0, 40) } };
             Bitmap b = t.DoAction(pic);
+            Transform copy = t.Clone();
+            copy.TopLeft = new Point(5, 5);
+            Assert.Equal(new Point(10, 0), t.Points[0]);
 
             Assert.InRange(b.Width, 38, 41);
             Assert.InRange(b.Height, 38, 41);

@@ -158,10 +158,11 @@ namespace Imaging.SDK.Actions
 
         public Transform Clone()
         {
-            // The shallow copy shares the _points array. Setting a corner on the clone, or running
-            // DoAction on it, also changes the original's array, but not the original's corner
-            // fields.
-            return (Transform)MemberwiseClone();
+            // The clone gets its own copy of _points, so its corners and DoAction leave the
+            // original alone.
+            Transform tmp = (Transform)MemberwiseClone();
+            tmp._points = (Point[])_points.Clone();
+            return tmp;
         }
 
         public Bitmap DoAction(Bitmap Image)
