@@ -38,6 +38,7 @@ namespace VisualTemplateDesigner.Tests
             Assert.False(read.Removeable);
             Assert.Equal(640, read.CurrentWidth);
             Assert.Equal("lang/awesome.ini", read.AweLang);
+            Assert.Equal(new[] { "x#y", "z" }, read.CssData);
         }
 
         [Fact]
@@ -98,6 +99,16 @@ namespace VisualTemplateDesigner.Tests
 
             using (var imp = new Import())
                 Assert.Equal(1, imp.ImageIdxRead(dir + "images.xml")[key].InUse);
+        }
+
+        [Fact]
+        public void LinkEditor_GivesTheDialogTheImageAndDownloadSetupFiles()
+        {
+            var pd = new PluginData { ImageBrowserSetupFile = "ib.ini", ImageImportSetupFile = "ii.ini", DlBrowserSetupFile = "db.ini", DlImportSetupFile = "di.ini" };
+            string[] got = null;
+            MyDialogsTests.WhenShown<Links.Linkedit>(f => { got = new[] { f.ImageBrowserSetupFile, f.ImageImportSetupFile, f.DlBrowserSetupFile, f.DlImportSetupFile }; f.Close(); });
+            Assert.Equal(System.Windows.Forms.DialogResult.Cancel, new LinkEditor { PData = pd }.ShowDialog());
+            Assert.Equal(new[] { "ib.ini", "ii.ini", "db.ini", "di.ini" }, got);
         }
 
         [Fact]

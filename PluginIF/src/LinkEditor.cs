@@ -44,10 +44,8 @@ namespace PluginIF {
 
 		private DialogResult OpenDialog(Linkedit dialog) {
 			dialog.LangFile = _pdata.EditorLang;
-			// The image setup entries are given the download setup files, the same values as the
-			// two lines below.
-			dialog.ImageBrowserSetupFile = _pdata.DlBrowserSetupFile;
-			dialog.ImageImportSetupFile = _pdata.DlImportSetupFile;
+			dialog.ImageBrowserSetupFile = _pdata.ImageBrowserSetupFile;
+			dialog.ImageImportSetupFile = _pdata.ImageImportSetupFile;
 			dialog.DlBrowserSetupFile = _pdata.DlBrowserSetupFile;
 			dialog.DlImportSetupFile = _pdata.DlImportSetupFile;
 			dialog.Path2Downloads = _pdata.Path2Downloads;

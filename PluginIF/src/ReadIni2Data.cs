@@ -56,10 +56,10 @@ namespace PluginIF {
 							if (vType == typeof(string)) {
 								p.SetValue(DataClass, iini.Ini2String(vars), null);
 							}
-							// A string is passed to a string[] property, so SetValue throws and
-							// the catch skips it.
+							// WriteData2Ini joins the items with '#' and writes a '#' inside an
+							// item as {{VAL}}.
 							if (vType == typeof(string[])) {
-								p.SetValue(DataClass, iini.Ini2String(vars), null);
+								p.SetValue(DataClass, Array.ConvertAll(iini.Ini2String(vars).Split('#'), v => v.Replace("{{VAL}}", "#")), null);
 							}
 						}
 					} catch {
