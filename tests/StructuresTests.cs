@@ -404,6 +404,27 @@ namespace VisualTemplateDesigner.Tests
         }
 
         [Fact]
+        public void LogoDiv_LoadsThePresetItSaved()
+        {
+            AddModul("logodiv", f =>
+            {
+                Control editor = Instances.CurrentEditor;
+                Field<TextBox>(editor, "textBox1").Text = "home";
+                Field<ToolStripMenuItem>(editor, "saveToolStripMenuItem").PerformClick();
+                Field<TextBox>(editor, "textBox1").Text = "away";
+                Field<ToolStripMenuItem>(editor, "loadToolStripMenuItem").PerformClick();
+                Assert.Equal("home", Field<TextBox>(editor, "textBox1").Text);
+                Assert.Equal("home", ((Structures.Modules.Container.logodivData)Instances.ProjectData[((Structures.Modules.Container.LogoDiv)editor).Hash]).LinkName);
+                foreach (var p in Instances.ModulPresetData.Where(p => p.Name == "LogoPreset")) File.Delete(p.ZipFile);
+            }, d =>
+            {
+                // the save dialog gets a name; the load dialog picks that preset
+                if (d is GlobalDialogs.ModulSaver && d.Visible) { ((GlobalDialogs.ModulSaver)d).PresetName = "LogoPreset"; ((Button)d.AcceptButton).PerformClick(); }
+                if (d is GlobalDialogs.ModulPresetSelector && d.Visible) { d.Controls.OfType<ListBox>().First().SelectedItem = "LogoPreset"; d.Controls.OfType<Button>().First().PerformClick(); }
+            });
+        }
+
+        [Fact]
         public void ModulData_SaveAndLoadBack_WithTheirNestedSettings()
         {
             string dir = TestUtil.TempDir() + "/";

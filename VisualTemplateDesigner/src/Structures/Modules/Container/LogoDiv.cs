@@ -484,14 +484,14 @@ namespace VisualTemplateDesigner.Structures.Modules.Container
              string oldHash = Functions.GetOldHash();
 
 
-             styleabledivData data = new styleabledivData();
-             // The preset is read as styleabledivData and stored under the new hash. Image file
+             logodivData data = new logodivData();
+             // The preset is read as logodivData and stored under the new hash. Image file
              // names that carry the old hash are rewritten so they point to the copies made by
              // CopyPresetImages.
              data = data.FillData(Settings.MyProjectTempPath + @"\presets\data.dat");
 
-             data.Background.BackDeco.HatchFile = data.Background.BackDeco.HatchFile.Replace(oldHash, newHash);
-             data.Background.BackDeco.Grad16File = data.Background.BackDeco.Grad16File.Replace(oldHash, newHash);
+             data.LogoBackground.BackDeco.HatchFile = data.LogoBackground.BackDeco.HatchFile.Replace(oldHash, newHash);
+             data.LogoBackground.BackDeco.Grad16File = data.LogoBackground.BackDeco.Grad16File.Replace(oldHash, newHash);
 
              Instances.ProjectData[newHash] = data.Clone();
 
