@@ -205,6 +205,10 @@ namespace VisualTemplateDesigner.Tests
                 Assert.Equal("n1", got.PageId);
                 Assert.Equal("p1", got.ParagraphId);
                 Assert.Equal("plug-p1", got.PlugId);
+                // Removing the selection reports no paragraph.
+                got = null;
+                list.Items[1].Selected = false;
+                Assert.Null(got);
             }
         }
 
@@ -229,6 +233,9 @@ namespace VisualTemplateDesigner.Tests
                 Assert.Equal(new[] { "n1", "n2" }, tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Name));
                 var list = sel.Controls.Find("listView1", true).OfType<ListView>().Single();
                 Assert.Equal("p1,p2", string.Join(",", list.Items.Cast<ListViewItem>().Select(i => i.Name)));
+                // A page without a paragraph file lists none of the previous page's paragraphs.
+                tree.SelectedNode = tree.Nodes[0].Nodes[1];
+                Assert.Empty(list.Items);
             }
         }
     }

@@ -98,7 +98,7 @@ namespace ObroRa
             // Setting SelectedNode raises AfterSelect at once, and that handler refills listView1
             // for the page. The search below therefore runs over the chosen page's paragraphs, but
             // only once Load has attached the handler.
-            TreeNode[] pagen = PageStruct.Nodes.Find(_pageid, true);
+            TreeNode[] pagen = string.IsNullOrEmpty(_pageid) ? new TreeNode[0] : PageStruct.Nodes.Find(_pageid, true);
             bool found = false;
             int zaehler = 0;
 
@@ -328,12 +328,15 @@ namespace ObroRa
             TreeNode current = PageStruct.SelectedNode;
 
             // The page's paragraph file is named after the tree node's Name, which is the page id.
-            // When the file does not exist, nothing is reloaded and the lists are built from
-            // whatever Paragraphs already holds.
+            // When the file does not exist, Paragraphs is emptied and no paragraph is listed.
             string path2file = _path2paragraphs + "\\" + current.Name + ".xml";
             if (File.Exists(path2file))
             {
                 ReadParagraphData(path2file);
+            }
+            else
+            {
+                Paragraphs.Clear();
             }
 
             NameValueCollection key_value = new NameValueCollection();
@@ -622,7 +625,7 @@ namespace ObroRa
         private void listView1_SelectedIndexChanged(object sender, EventArgs e)
         {
             // This event also fires while the old item is deselected. With nothing selected,
-            // ParaSelected keeps its previous index.
+            // nothing is stored or raised.
             int zaehler = 0;
             for (; zaehler < listView1.Items.Count; zaehler++)
             {
@@ -632,6 +635,7 @@ namespace ObroRa
                     break;
                 }
             }
+            if (zaehler == listView1.Items.Count) return;
             label2.Text = listView1.Items[ParaSelected].Text;
             _paragraphid = listView1.Items[ParaSelected].Name;
             _plugid = listView1.Items[ParaSelected].Tag.ToString();
