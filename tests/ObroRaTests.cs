@@ -70,6 +70,13 @@ namespace VisualTemplateDesigner.Tests
             ((ToolStripItem)c.GetType().GetField(item, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(c)).PerformClick();
         }
 
+        /// <summary>The user steps into the TextBox of row i, as a click into it does.</summary>
+        static void EnterRow(Control ed, int i)
+        {
+            var lv = (LidorSystems.IntegralUI.Lists.ListView)ed.GetType().GetField("listView1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ed);
+            typeof(Control).GetMethod("OnEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(lv.Items[i].SubItems[1].Control, new object[] { System.EventArgs.Empty });
+        }
+
         static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 
         /// <summary>Answers the next file dialog with path.</summary>
@@ -97,9 +104,12 @@ namespace VisualTemplateDesigner.Tests
         public void LangEditor_ExportsTheTextsToAnArchiveAndImportsThemOnlyUnderTheSamePresetName()
         {
             string dir = Language(out string ini), zip = Path.Combine(dir, "texts.zip");
+            Assert.Equal(Path.Combine(dir, "a.cfg", "proj_langs.ini"), new LangEditor { PreseFile = Path.Combine(dir, "a.cfg", "proj.cfg") }.PreseFile);
+            Assert.Equal(Path.Combine(dir, "proj_langs.ini"), new LangEditor { PreseFile = Path.Combine(dir, "proj") }.PreseFile);
             using (var ed = new LangEditor { PreseFile = Path.Combine(dir, "proj.cfg") })
             {
                 ed.ForceLoad(ini);
+                EnterRow(ed, ed.FindItemByTag("_b"));
                 ed.FillUser(new Hashtable { { "_a", "Eins" } });
                 AnswerFileDialog(zip);
                 Click(ed, "exportToolStripMenuItem");
@@ -129,9 +139,12 @@ namespace VisualTemplateDesigner.Tests
         public void UcpLangEditor_SavesAPresetAndLoadsItBack()
         {
             string dir = Language(out string ini), cfg = Path.Combine(dir, "proj.cfg");
+            Assert.Equal(Path.Combine(dir, "a.cfg", "proj_langs.ini"), new UcpLangEditor { PreseFile = Path.Combine(dir, "a.cfg", "proj.cfg") }.PreseFile);
+            Assert.Equal(Path.Combine(dir, "proj_langs.ini"), new UcpLangEditor { PreseFile = Path.Combine(dir, "proj") }.PreseFile);
             using (var ed = new UcpLangEditor { PreseFile = cfg })
             {
                 ed.ForceLoad(ini);
+                EnterRow(ed, ed.FindItemByTag("_a"));
                 ed.FillUser(new Hashtable { { "_b", "Zwei" } });
                 PickSlot<PresetSave>("3");
                 Click(ed, "saveToolStripMenuItem");

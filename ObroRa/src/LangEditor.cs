@@ -54,7 +54,7 @@ namespace ObroRa
                 System.IO.FileInfo fi = new System.IO.FileInfo(value);
                 // Derives the preset file from any path, e.g. "C:\data\proj.cfg" gives
                 // "C:\data\proj_langs.ini".
-                _presetfile = fi.FullName.Replace(fi.Extension,"")+ "_langs.ini";
+                _presetfile = fi.FullName.Substring(0, fi.FullName.Length - fi.Extension.Length)+ "_langs.ini";
             }
             get { return _presetfile; }
         }
@@ -349,16 +349,16 @@ namespace ObroRa
 
         void tb_TextChanged(object sender, EventArgs e)
         {
-            // The text goes to whichever subitem the list has selected. With none selected, only
-            // the TextBox holds the change.
+            // The text goes to the selected subitem only when that subitem hosts this TextBox (the
+            // user edits it). Texts set by code (FillUser, restore) set their subitem themselves.
             LidorSystems.IntegralUI.Lists.ListViewSubItem si = listView1.SelectedSubItem;
             TextBox tb = (TextBox)sender;
-            if (si != null)
+            if (si != null && si.Control == tb)
             {
                 si.Text = tb.Text;
+                tb.Focus();
             }
             UpdateTextbox(listView1.Columns[1].Width);
-            tb.Focus();
         }
 
         public void InsertColumns()

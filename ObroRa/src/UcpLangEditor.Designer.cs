@@ -311,7 +311,7 @@ namespace ObroRa
 			get{ return _presetfile;}
 			set{
 				FileInfo pfile = new FileInfo(value);
-				_presetfile = pfile.FullName.Replace(pfile.Extension,"")+"_langs.ini";}
+				_presetfile = pfile.FullName.Substring(0, pfile.FullName.Length - pfile.Extension.Length)+"_langs.ini";}
 		}
 		public string UseMessageKey {
 			get{ return _usemessagekey;}
@@ -600,12 +600,12 @@ namespace ObroRa
 		{
 			LidorSystems.IntegralUI.Lists.ListViewSubItem item = this.listView1.SelectedSubItem;
 			TextBox tb = (TextBox)sender;
-			if (item != null)
+			if (item != null && item.Control == tb)
 			{
 				item.Text = tb.Text;
+				tb.Focus();
 			}
             UpdateTextbox(listView1.Columns[1].Width);
-			tb.Focus();
 		}		
 
 		#endregion
