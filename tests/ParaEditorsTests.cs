@@ -167,6 +167,10 @@ namespace VisualTemplateDesigner.Tests
             Pump(() => !((UpdateInfo)again.Tag).Cancel);
             Assert.Equal(changed, Ser(Work(again)));
             Assert.False(Instances.MustSave);
+
+            // a stored inline label position loads and shows as the fourth entry of its list
+            Utilities.Utils.SavePhpSerialized(new FormularData { LabelPosition = "inline" }, Settings.MyProjectParaData + "formular.dat");
+            Assert.Equal(3, ((ComboBox)Open("Formular").Controls.Find("comboBox7", true)[0]).SelectedIndex);
         }
 
         /// <summary>
@@ -432,6 +436,16 @@ namespace VisualTemplateDesigner.Tests
             Assert.NotEqual(form.InputBorder.Active, copy.InputBorder.Active);
             Assert.NotEqual("#010203", form.FormFont.Color);
             Assert.False(form.IsEqual(copy));
+
+            // changing every nested style of a clone leaves the source as it was
+            foreach (object d in new object[] { new AccordionData(), new BrickMode(), new ButtonMode(), new PaginationData() })
+            {
+                string source = Ser(d);
+                object clone = d.GetType().GetMethod("Clone").Invoke(d, null);
+                foreach (PropertyInfo p in clone.GetType().GetProperties().Where(p => !p.PropertyType.IsValueType && p.PropertyType != typeof(string)))
+                    Change(p.GetValue(clone, null), 1);
+                Assert.Equal(source, Ser(d));
+            }
         }
     }
 }

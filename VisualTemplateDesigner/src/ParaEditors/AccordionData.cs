@@ -312,43 +312,42 @@ namespace VisualTemplateDesigner.ParaEditors
             set { _accordcontentdistance = value; }
         }
         /// <summary>
-        /// MemberwiseClone already copies every field, so the assignments below copy the same
-        /// references again. The returned instance shares all FontData, BackgroundData, BorderData,
-        /// ShadowData, RadiusData and PaddingData objects with this one, and editing a nested
-        /// setting on either instance changes both.
+        /// MemberwiseClone copies every field, and each nested FontData, BackgroundData,
+        /// BorderData, ShadowData, RadiusData and PaddingData is then replaced with its own clone,
+        /// so editing a nested setting on either instance leaves the other unchanged.
         /// </summary>
         public AccordionData Clone()
         {
             AccordionData nInstance = (AccordionData)this.MemberwiseClone();
-            nInstance.Font = this.Font;
-            nInstance.ClosedFont = this.ClosedFont;
-            nInstance.ClosedBackground = this.ClosedBackground;
-            nInstance.ClosedBorder = this.ClosedBorder;
-            nInstance.ClosedRadius = this.ClosedRadius;
-            nInstance.ClosedShadow = this.ClosedShadow;
-            nInstance.ClosedFontHvr = this.ClosedFontHvr;
-            nInstance.ClosedBackgroundHvr = this.ClosedBackgroundHvr;
-            nInstance.ClosedBorderHvr = this.ClosedBorderHvr;
-            nInstance.ClosedRadiusHvr = this.ClosedRadiusHvr;
-            nInstance.ClosedShadowHvr = this.ClosedShadowHvr;
+            nInstance.Font = this.Font.Clone();
+            nInstance.ClosedFont = this.ClosedFont.Clone();
+            nInstance.ClosedBackground = this.ClosedBackground.Clone();
+            nInstance.ClosedBorder = this.ClosedBorder.Clone();
+            nInstance.ClosedRadius = this.ClosedRadius.Clone();
+            nInstance.ClosedShadow = this.ClosedShadow.Clone();
+            nInstance.ClosedFontHvr = this.ClosedFontHvr.Clone();
+            nInstance.ClosedBackgroundHvr = this.ClosedBackgroundHvr.Clone();
+            nInstance.ClosedBorderHvr = this.ClosedBorderHvr.Clone();
+            nInstance.ClosedRadiusHvr = this.ClosedRadiusHvr.Clone();
+            nInstance.ClosedShadowHvr = this.ClosedShadowHvr.Clone();
 
-            nInstance.OpenedFont = this.OpenedFont;
-            nInstance.OpenedBackground = this.OpenedBackground;
-            nInstance.OpenedBorder = this.OpenedBorder;
-            nInstance.OpenedRadius = this.OpenedRadius;
-            nInstance.OpenedShadow = this.OpenedShadow;
-            nInstance.OpenedFontHvr = this.OpenedFontHvr;
-            nInstance.OpenedBackgroundHvr = this.OpenedBackgroundHvr;
-            nInstance.OpenedBorderHvr = this.OpenedBorderHvr;
-            nInstance.OpenedRadiusHvr = this.OpenedRadiusHvr;
-            nInstance.OpenedShadowHvr = this.OpenedShadowHvr;
+            nInstance.OpenedFont = this.OpenedFont.Clone();
+            nInstance.OpenedBackground = this.OpenedBackground.Clone();
+            nInstance.OpenedBorder = this.OpenedBorder.Clone();
+            nInstance.OpenedRadius = this.OpenedRadius.Clone();
+            nInstance.OpenedShadow = this.OpenedShadow.Clone();
+            nInstance.OpenedFontHvr = this.OpenedFontHvr.Clone();
+            nInstance.OpenedBackgroundHvr = this.OpenedBackgroundHvr.Clone();
+            nInstance.OpenedBorderHvr = this.OpenedBorderHvr.Clone();
+            nInstance.OpenedRadiusHvr = this.OpenedRadiusHvr.Clone();
+            nInstance.OpenedShadowHvr = this.OpenedShadowHvr.Clone();
 
-            nInstance.WrapperBackground = this.WrapperBackground;
-            nInstance.WrapperBorder = this.WrapperBorder;
-            nInstance.WrapperRadius = this.WrapperRadius;
-            nInstance.WrapperShadow = this.WrapperShadow;
-            nInstance.Padding = this.Padding;
-            nInstance.WrapperPadding = this.WrapperPadding;
+            nInstance.WrapperBackground = this.WrapperBackground.Clone();
+            nInstance.WrapperBorder = this.WrapperBorder.Clone();
+            nInstance.WrapperRadius = this.WrapperRadius.Clone();
+            nInstance.WrapperShadow = this.WrapperShadow.Clone();
+            nInstance.Padding = this.Padding.Clone();
+            nInstance.WrapperPadding = this.WrapperPadding.Clone();
 
             return nInstance;
 

@@ -134,11 +134,10 @@ namespace VisualTemplateDesigner.ParaEditors {
         public RadiusData ClosedRadiusHvr { get => _closedradiushvr; set => _closedradiushvr = value; }
 
         /// <summary>
-        /// MemberwiseClone copies every int and string and every reference. Only Padding,
-        /// PanelPadding and the five FontData members are then replaced with their own copies. The
-        /// background, border, radius and shadow objects, including the panel ones and
-        /// BottomLineBg, stay the same instances in both copies, so editing one of them in the copy
-        /// also changes the source.
+        /// MemberwiseClone copies every int and string and every reference. Every nested padding,
+        /// font, background, border, radius and shadow object, including the panel ones and
+        /// BottomLineBg, is then replaced with its own copy, so editing one of them in the copy
+        /// leaves the source unchanged.
         /// </summary>
         public BrickMode Clone() {
             BrickMode c = (BrickMode)MemberwiseClone();
@@ -149,30 +148,29 @@ namespace VisualTemplateDesigner.ParaEditors {
             c.ClosedFontHvr = ClosedFontHvr.Clone();
             c.OpenedFontHvr = OpenedFontHvr.Clone();
 
-            // These assignments put back the reference the copy already holds after
-            // MemberwiseClone, so they create no new objects.
-            c.ClosedBackground = ClosedBackground;
-            c.ClosedBorder = ClosedBorder;
-            c.ClosedRadius = ClosedRadius;
-            c.ClosedShadow = ClosedShadow;
-            c.OpenedBackground = OpenedBackground;
-            c.OpenedBorder = OpenedBorder;
-            c.OpenedRadius = OpenedRadius;
-            c.OpenedShadow = OpenedShadow;
-            c.ClosedBackgroundHvr = ClosedBackgroundHvr;
-            c.ClosedBorderHvr = ClosedBorderHvr;
-            c.ClosedRadiusHvr = ClosedRadiusHvr;
-            c.ClosedShadowHvr = ClosedShadowHvr;
-            c.OpenedBackground = OpenedBackground;
-            c.OpenedBorder = OpenedBorder;
-            c.OpenedRadius = OpenedRadius;
-            c.OpenedShadow = OpenedShadow;
+            // Each style object is replaced with its own clone, so the copy shares none of them.
+            c.ClosedBackground = ClosedBackground.Clone();
+            c.ClosedBorder = ClosedBorder.Clone();
+            c.ClosedRadius = ClosedRadius.Clone();
+            c.ClosedShadow = ClosedShadow.Clone();
+            c.OpenedBackground = OpenedBackground.Clone();
+            c.OpenedBorder = OpenedBorder.Clone();
+            c.OpenedRadius = OpenedRadius.Clone();
+            c.OpenedShadow = OpenedShadow.Clone();
+            c.ClosedBackgroundHvr = ClosedBackgroundHvr.Clone();
+            c.ClosedBorderHvr = ClosedBorderHvr.Clone();
+            c.ClosedRadiusHvr = ClosedRadiusHvr.Clone();
+            c.ClosedShadowHvr = ClosedShadowHvr.Clone();
+            c.OpenedBackgroundHvr = OpenedBackgroundHvr.Clone();
+            c.OpenedBorderHvr = OpenedBorderHvr.Clone();
+            c.OpenedRadiusHvr = OpenedRadiusHvr.Clone();
+            c.OpenedShadowHvr = OpenedShadowHvr.Clone();
 
             c.PanelPadding = PanelPadding.Clone();
-            c.PanelBorder = PanelBorder;
-            c.BottomLineBg = BottomLineBg;
-            c.PanelRadius = PanelRadius;
-            c.PanelShadow = PanelShadow;
+            c.PanelBorder = PanelBorder.Clone();
+            c.BottomLineBg = BottomLineBg.Clone();
+            c.PanelRadius = PanelRadius.Clone();
+            c.PanelShadow = PanelShadow.Clone();
 
             return c;
         }

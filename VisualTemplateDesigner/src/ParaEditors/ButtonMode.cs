@@ -122,10 +122,9 @@ namespace VisualTemplateDesigner.ParaEditors {
         public RadiusData ClosedRadiusHvr { get => _closedradiushvr; set => _closedradiushvr = value; }
 
         /// <summary>
-        /// After MemberwiseClone, only Padding, PanelPadding and the five fonts become separate
-        /// copies. All background, border, radius and shadow objects, including all four hover sets
-        /// and the panel ones, are shared with the source, so editing one of them in the copy also
-        /// changes the source.
+        /// After MemberwiseClone, every nested padding, font, background, border, radius and shadow
+        /// object, including all four hover sets and the panel ones, becomes a separate copy, so
+        /// editing one of them in the copy leaves the source unchanged.
         /// </summary>
         public ButtonMode Clone() {
             ButtonMode c = (ButtonMode)MemberwiseClone();
@@ -136,29 +135,28 @@ namespace VisualTemplateDesigner.ParaEditors {
             c.ClosedFontHvr = ClosedFontHvr.Clone();
             c.OpenedFontHvr = OpenedFontHvr.Clone();
 
-            // These lines assign to the copy the same reference it already holds, so no new
-            // objects are made.
-            c.ClosedBackground = ClosedBackground;
-            c.ClosedBorder = ClosedBorder;
-            c.ClosedRadius = ClosedRadius;
-            c.ClosedShadow = ClosedShadow;
-            c.OpenedBackground = OpenedBackground;
-            c.OpenedBorder = OpenedBorder;
-            c.OpenedRadius = OpenedRadius;
-            c.OpenedShadow = OpenedShadow;
-            c.ClosedBackgroundHvr = ClosedBackgroundHvr;
-            c.ClosedBorderHvr = ClosedBorderHvr;
-            c.ClosedRadiusHvr = ClosedRadiusHvr;
-            c.ClosedShadowHvr = ClosedShadowHvr;
-            c.OpenedBackgroundHvr = OpenedBackgroundHvr;
-            c.OpenedBorderHvr = OpenedBorderHvr;
-            c.OpenedRadiusHvr = OpenedRadiusHvr;
-            c.OpenedShadowHvr = OpenedShadowHvr;
+            // Each style object is replaced with its own clone, so the copy shares none of them.
+            c.ClosedBackground = ClosedBackground.Clone();
+            c.ClosedBorder = ClosedBorder.Clone();
+            c.ClosedRadius = ClosedRadius.Clone();
+            c.ClosedShadow = ClosedShadow.Clone();
+            c.OpenedBackground = OpenedBackground.Clone();
+            c.OpenedBorder = OpenedBorder.Clone();
+            c.OpenedRadius = OpenedRadius.Clone();
+            c.OpenedShadow = OpenedShadow.Clone();
+            c.ClosedBackgroundHvr = ClosedBackgroundHvr.Clone();
+            c.ClosedBorderHvr = ClosedBorderHvr.Clone();
+            c.ClosedRadiusHvr = ClosedRadiusHvr.Clone();
+            c.ClosedShadowHvr = ClosedShadowHvr.Clone();
+            c.OpenedBackgroundHvr = OpenedBackgroundHvr.Clone();
+            c.OpenedBorderHvr = OpenedBorderHvr.Clone();
+            c.OpenedRadiusHvr = OpenedRadiusHvr.Clone();
+            c.OpenedShadowHvr = OpenedShadowHvr.Clone();
 
             c.PanelPadding = PanelPadding.Clone();
-            c.PanelBorder = PanelBorder;
-            c.PanelRadius = PanelRadius;
-            c.PanelShadow = PanelShadow;
+            c.PanelBorder = PanelBorder.Clone();
+            c.PanelRadius = PanelRadius.Clone();
+            c.PanelShadow = PanelShadow.Clone();
 
             return c;
         }

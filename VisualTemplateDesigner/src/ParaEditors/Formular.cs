@@ -137,6 +137,7 @@ namespace VisualTemplateDesigner.ParaEditors
             comboBox7.Items.Add(LangCtrl.Language.GetParaText("_label_left"));
             comboBox7.Items.Add(LangCtrl.Language.GetParaText("_label_top"));
             comboBox7.Items.Add(LangCtrl.Language.GetParaText("_label_as_placeholder"));
+            comboBox7.Items.Add(LangCtrl.Language.GetParaText("_label_inline"));
             #endregion
             #endregion
             #region comboBox1

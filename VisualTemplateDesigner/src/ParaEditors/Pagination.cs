@@ -1162,8 +1162,7 @@ namespace VisualTemplateDesigner.ParaEditors
             toolStripButton1.Enabled = false;
             toolStripButton2.Enabled = false;
             Utilities.Utils.SavePhpSerialized(_myWork, myDataFile);
-            // Read back from the file, as Clone shares the nested styles that the controls go on
-            // editing in place.
+            // The snapshot is read back from the file just saved.
             _inComing = _myWork.FillData(myDataFile);
         }
 

@@ -540,57 +540,57 @@ namespace VisualTemplateDesigner.ParaEditors
 		
 				
 		/// <summary>
-		/// Returns a copy of this instance. MemberwiseClone copies the scalar fields, but the
-		/// nested style objects are reference assignments. The copy and the original therefore
-		/// share the same Font, Border and other objects, so changing c.LinkFont.Color also changes
-		/// this instance.
+		/// Returns a copy of this instance. MemberwiseClone copies the scalar fields, and each
+		/// nested style object is replaced with its own clone. The copy and the original therefore
+		/// share no Font, Border or other object, so changing c.LinkFont.Color leaves this
+		/// instance unchanged.
 		/// </summary>
 		public PaginationData Clone()
 		{
 			PaginationData c = (PaginationData)this.MemberwiseClone();
-			c.Padding = Padding;
-			c.Font = Font;
-			c.LinkFont = LinkFont;
-			c.LinkBackground = LinkBackground;
-			c.LinkBorder = LinkBorder;
-			c.LinkRadius = LinkRadius;
-			c.LinkShadow = LinkShadow;
-			c.LinkFontHover = LinkFontHover;
-			c.LinkBackgroundHover = LinkBackgroundHover;
-			c.LinkBorderHover = LinkBorderHover;
-			c.LinkRadiusHover = LinkRadiusHover;
-			c.LinkShadowHover = LinkShadowHover;
-			c.PageFont = PageFont;
-			c.PageBackground = PageBackground;
-			c.PageBorder = PageBorder;
-			c.PageRadius = PageRadius;
-			c.PageShadow = PageShadow;
-			c.PageFontHover = PageFontHover;
-			c.PageBackgroundHover = PageBackgroundHover;
-			c.PageBorderHover = PageBorderHover;
-			c.PageRadiusHover = PageRadiusHover;
-			c.PageShadowHover = PageShadowHover;
-			c.NaviFont = NaviFont;
-			c.NaviBackground = NaviBackground;
-			c.NaviBorder = NaviBorder;
-			c.NaviRadius = NaviRadius;
-			c.NaviShadow = NaviShadow;
-			c.NaviFontHover = NaviFontHover;
-			c.NaviBackgroundHover = NaviBackgroundHover;
-			c.NaviBorderHover = NaviBorderHover;
-			c.NaviRadiusHover = NaviRadiusHover;
-			c.NaviShadowHover = NaviShadowHover;
-			c.NaviFontDis = NaviFontDis;
-			c.NaviBackgroundDis = NaviBackgroundDis;
-			c.NaviBorderDis = NaviBorderDis;
-			c.NaviRadiusDis = NaviRadiusDis;
-			c.NaviShadowDis = NaviShadowDis;
-			c.WrapperBackground = WrapperBackground;
-			c.WrapperBorder = WrapperBorder;
-			c.WrapperRadius = WrapperRadius;
-			c.WrapperShadow = WrapperShadow;
-			c.WrapperPadding = WrapperPadding;
-			c.SpacerFont = SpacerFont;
+			c.Padding = Padding.Clone();
+			c.Font = Font.Clone();
+			c.LinkFont = LinkFont.Clone();
+			c.LinkBackground = LinkBackground.Clone();
+			c.LinkBorder = LinkBorder.Clone();
+			c.LinkRadius = LinkRadius.Clone();
+			c.LinkShadow = LinkShadow.Clone();
+			c.LinkFontHover = LinkFontHover.Clone();
+			c.LinkBackgroundHover = LinkBackgroundHover.Clone();
+			c.LinkBorderHover = LinkBorderHover.Clone();
+			c.LinkRadiusHover = LinkRadiusHover.Clone();
+			c.LinkShadowHover = LinkShadowHover.Clone();
+			c.PageFont = PageFont.Clone();
+			c.PageBackground = PageBackground.Clone();
+			c.PageBorder = PageBorder.Clone();
+			c.PageRadius = PageRadius.Clone();
+			c.PageShadow = PageShadow.Clone();
+			c.PageFontHover = PageFontHover.Clone();
+			c.PageBackgroundHover = PageBackgroundHover.Clone();
+			c.PageBorderHover = PageBorderHover.Clone();
+			c.PageRadiusHover = PageRadiusHover.Clone();
+			c.PageShadowHover = PageShadowHover.Clone();
+			c.NaviFont = NaviFont.Clone();
+			c.NaviBackground = NaviBackground.Clone();
+			c.NaviBorder = NaviBorder.Clone();
+			c.NaviRadius = NaviRadius.Clone();
+			c.NaviShadow = NaviShadow.Clone();
+			c.NaviFontHover = NaviFontHover.Clone();
+			c.NaviBackgroundHover = NaviBackgroundHover.Clone();
+			c.NaviBorderHover = NaviBorderHover.Clone();
+			c.NaviRadiusHover = NaviRadiusHover.Clone();
+			c.NaviShadowHover = NaviShadowHover.Clone();
+			c.NaviFontDis = NaviFontDis.Clone();
+			c.NaviBackgroundDis = NaviBackgroundDis.Clone();
+			c.NaviBorderDis = NaviBorderDis.Clone();
+			c.NaviRadiusDis = NaviRadiusDis.Clone();
+			c.NaviShadowDis = NaviShadowDis.Clone();
+			c.WrapperBackground = WrapperBackground.Clone();
+			c.WrapperBorder = WrapperBorder.Clone();
+			c.WrapperRadius = WrapperRadius.Clone();
+			c.WrapperShadow = WrapperShadow.Clone();
+			c.WrapperPadding = WrapperPadding.Clone();
+			c.SpacerFont = SpacerFont.Clone();
 			return c;
 		}
 		
