@@ -1162,8 +1162,7 @@ namespace VisualTemplateDesigner.ParaEditors
             toolStripButton1.Enabled = false;
             toolStripButton2.Enabled = false;
             Utilities.Utils.SavePhpSerialized(_myWork, myDataFile);
-            // The snapshot is read back from the file just saved.
-            _inComing = _myWork.FillData(myDataFile);
+            _inComing = _myWork.Clone();
         }
 
         /// <summary>
